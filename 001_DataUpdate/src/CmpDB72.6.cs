@@ -1,0 +1,352 @@
+namespace DataUpdate {
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Data.SqlClient;
+    using System.Data.OleDb;
+    
+    
+internal partial class CmpDB72 : System.ComponentModel.Component {
+        
+    // <summary>
+            /// Required method for Designer support - do not modify
+            /// the contents of this method with the code editor.
+            /// </summary>
+            private void InitializeComponentPart7() {
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("BelegungsDichte", System.Data.OleDb.OleDbType.Single, 0, "BelegungsDichte"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("BeleuchtungFahrplanID", System.Data.OleDb.OleDbType.Integer, 0, "BeleuchtungFahrplanID"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Bez", System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("GeraeteFahrplanID", System.Data.OleDb.OleDbType.Integer, 0, "GeraeteFahrplanID"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Integer, 0, "ID"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("PersonenFahrplanID", System.Data.OleDb.OleDbType.Integer, 0, "PersonenFahrplanID"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpezBeleuchtungsLeistung", System.Data.OleDb.OleDbType.Single, 0, "SpezBeleuchtungsLeistung"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpezGeraeteLeistung", System.Data.OleDb.OleDbType.Single, 0, "SpezGeraeteLeistung"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("SpezGueltig", System.Data.OleDb.OleDbType.Boolean, 2, "SpezGueltig"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("TaetigkeitID", System.Data.OleDb.OleDbType.Integer, 0, "TaetigkeitID"));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_BelegungsDichte", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "BelegungsDichte", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_BeleuchtungFahrplanID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "BeleuchtungFahrplanID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_BeleuchtungFahrplanID1", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "BeleuchtungFahrplanID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Bez", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_GeraeteFahrplanID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GeraeteFahrplanID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_GeraeteFahrplanID1", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GeraeteFahrplanID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_PersonenFahrplanID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "PersonenFahrplanID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_PersonenFahrplanID1", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "PersonenFahrplanID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SpezBeleuchtungsLeistung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SpezBeleuchtungsLeistung", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SpezGeraeteLeistung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SpezGeraeteLeistung", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SpezGueltig", System.Data.OleDb.OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SpezGueltig", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand33.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_TaetigkeitID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TaetigkeitID", System.Data.DataRowVersion.Original, null));
+                // 
+                // oleDbDataAdapterNutzungLANLENOR3804
+                // 
+                this.oleDbDataAdapterNutzungLANLENOR3804.DeleteCommand = this.oleDbDeleteCommand34;
+                this.oleDbDataAdapterNutzungLANLENOR3804.InsertCommand = this.oleDbInsertCommand36;
+                this.oleDbDataAdapterNutzungLANLENOR3804.SelectCommand = this.oleDbSelectCommand36;
+                this.oleDbDataAdapterNutzungLANLENOR3804.TableMappings.AddRange(new global::System.Data.Common.DataTableMapping[] {
+                            new global::System.Data.Common.DataTableMapping("Table", "TB_NutzungLANLENOR3804", new global::System.Data.Common.DataColumnMapping[] {
+                                        new global::System.Data.Common.DataColumnMapping("Akzentbeleuchtung", "Akzentbeleuchtung"),
+                                        new global::System.Data.Common.DataColumnMapping("Begruendung", "Begruendung"),
+                                        new global::System.Data.Common.DataColumnMapping("Beleuchtungsstaerke", "Beleuchtungsstaerke"),
+                                        new global::System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                        new global::System.Data.Common.DataColumnMapping("FensterBoden", "FensterBoden"),
+                                        new global::System.Data.Common.DataColumnMapping("ID", "ID"),
+                                        new global::System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                        new global::System.Data.Common.DataColumnMapping("Nutzungsstunden", "Nutzungsstunden"),
+                                        new global::System.Data.Common.DataColumnMapping("Raumindex", "Raumindex"),
+                                        new global::System.Data.Common.DataColumnMapping("Standardnutzung", "Standardnutzung")})});
+                this.oleDbDataAdapterNutzungLANLENOR3804.UpdateCommand = this.oleDbUpdateCommand34;
+                // 
+                // oleDbDeleteCommand34
+                // 
+                this.oleDbDeleteCommand34.CommandText = "DELETE FROM TB_NutzungLANLENOR3804 WHERE (ID = ?) AND (Akzentbeleuchtung = ?) AND (Begr" +
+                    "uendung = ?) AND (Beleuchtungsstaerke = ?) AND (Bez = ?) AND (FensterBoden = ?) A" +
+                    "ND (Kbz = ?) AND (Nutzungsstunden = ?) AND (Raumindex = ?) AND (Standardnutzung " +
+                    "= ?)";
+                this.oleDbDeleteCommand34.Connection = this.oleDbConnection1;
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Akzentbeleuchtung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Akzentbeleuchtung", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Begruendung", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Begruendung", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Beleuchtungsstaerke", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Beleuchtungsstaerke", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Bez", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_FensterBoden", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "FensterBoden", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Nutzungsstunden", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Nutzungsstunden", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Raumindex", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Raumindex", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Standardnutzung", System.Data.OleDb.OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Standardnutzung", System.Data.DataRowVersion.Original, null));
+                // 
+                // oleDbInsertCommand36
+                // 
+                this.oleDbInsertCommand36.CommandText = "INSERT INTO TB_NutzungLANLENOR3804 (Akzentbeleuchtung, Begruendung, Beleuchtungsstaerke" +
+                    ", Bez, FensterBoden, ID, Kbz, Nutzungsstunden, Raumindex, Standardnutzung) VALUE" +
+                    "S (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+                this.oleDbInsertCommand36.Connection = this.oleDbConnection1;
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Akzentbeleuchtung", System.Data.OleDb.OleDbType.Single, 0, "Akzentbeleuchtung"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Begruendung", System.Data.OleDb.OleDbType.VarWChar, 50, "Begruendung"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Beleuchtungsstaerke", System.Data.OleDb.OleDbType.Single, 0, "Beleuchtungsstaerke"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Bez", System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("FensterBoden", System.Data.OleDb.OleDbType.Single, 0, "FensterBoden"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Integer, 0, "ID"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Nutzungsstunden", System.Data.OleDb.OleDbType.Single, 0, "Nutzungsstunden"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Raumindex", System.Data.OleDb.OleDbType.Single, 0, "Raumindex"));
+                this.oleDbInsertCommand36.Parameters.Add(new System.Data.OleDb.OleDbParameter("Standardnutzung", System.Data.OleDb.OleDbType.Boolean, 2, "Standardnutzung"));
+                // 
+                // oleDbSelectCommand36
+                // 
+                this.oleDbSelectCommand36.CommandText = "SELECT Akzentbeleuchtung, Begruendung, Beleuchtungsstaerke, Bez, FensterBoden, ID" +
+                    ", Kbz, Nutzungsstunden, Raumindex, Standardnutzung FROM TB_NutzungLANLENOR3804";
+                this.oleDbSelectCommand36.Connection = this.oleDbConnection1;
+                // 
+                // oleDbUpdateCommand34
+                // 
+                this.oleDbUpdateCommand34.CommandText = @"UPDATE TB_NutzungLANLENOR3804 SET Akzentbeleuchtung = ?, Begruendung = ?, Beleuchtungsstaerke = ?, Bez = ?, FensterBoden = ?, ID = ?, Kbz = ?, Nutzungsstunden = ?, Raumindex = ?, Standardnutzung = ? WHERE (ID = ?) AND (Akzentbeleuchtung = ?) AND (Begruendung = ?) AND (Beleuchtungsstaerke = ?) AND (Bez = ?) AND (FensterBoden = ?) AND (Kbz = ?) AND (Nutzungsstunden = ?) AND (Raumindex = ?) AND (Standardnutzung = ?)";
+                this.oleDbUpdateCommand34.Connection = this.oleDbConnection1;
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Akzentbeleuchtung", System.Data.OleDb.OleDbType.Single, 0, "Akzentbeleuchtung"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Begruendung", System.Data.OleDb.OleDbType.VarWChar, 50, "Begruendung"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Beleuchtungsstaerke", System.Data.OleDb.OleDbType.Single, 0, "Beleuchtungsstaerke"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Bez", System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("FensterBoden", System.Data.OleDb.OleDbType.Single, 0, "FensterBoden"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Integer, 0, "ID"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Nutzungsstunden", System.Data.OleDb.OleDbType.Single, 0, "Nutzungsstunden"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Raumindex", System.Data.OleDb.OleDbType.Single, 0, "Raumindex"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Standardnutzung", System.Data.OleDb.OleDbType.Boolean, 2, "Standardnutzung"));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Akzentbeleuchtung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Akzentbeleuchtung", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Begruendung", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Begruendung", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Beleuchtungsstaerke", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Beleuchtungsstaerke", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Bez", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_FensterBoden", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "FensterBoden", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Nutzungsstunden", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Nutzungsstunden", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Raumindex", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Raumindex", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand34.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Standardnutzung", System.Data.OleDb.OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Standardnutzung", System.Data.DataRowVersion.Original, null));
+                // 
+                // oleDbDataAdapterNutzungLANLENOR3801
+                // 
+                this.oleDbDataAdapterNutzungLANLENOR3801.DeleteCommand = this.oleDbDeleteCommand35;
+                this.oleDbDataAdapterNutzungLANLENOR3801.InsertCommand = this.oleDbInsertCommand37;
+                this.oleDbDataAdapterNutzungLANLENOR3801.SelectCommand = this.oleDbSelectCommand37;
+                this.oleDbDataAdapterNutzungLANLENOR3801.TableMappings.AddRange(new global::System.Data.Common.DataTableMapping[] {
+                            new global::System.Data.Common.DataTableMapping("Table", "TB_NutzungLANLENOR3801", new global::System.Data.Common.DataColumnMapping[] {
+                                        new global::System.Data.Common.DataColumnMapping("a_0", "a_0"),
+                                        new global::System.Data.Common.DataColumnMapping("Aussenluftvolumenstrom", "Aussenluftvolumenstrom"),
+                                        new global::System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                        new global::System.Data.Common.DataColumnMapping("C_EBF", "C_EBF"),
+                                        new global::System.Data.Common.DataColumnMapping("Elektroverbrauch", "Elektroverbrauch"),
+                                        new global::System.Data.Common.DataColumnMapping("ID", "ID"),
+                                        new global::System.Data.Common.DataColumnMapping("Innentemp", "Innentemp"),
+                                        new global::System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                        new global::System.Data.Common.DataColumnMapping("Personenflaeche", "Personenflaeche"),
+                                        new global::System.Data.Common.DataColumnMapping("Praesenzzeit", "Praesenzzeit"),
+                                        new global::System.Data.Common.DataColumnMapping("RedElektroverbrauch", "RedElektroverbrauch"),
+                                        new global::System.Data.Common.DataColumnMapping("Regulierung", "Regulierung"),
+                                        new global::System.Data.Common.DataColumnMapping("Stda_0", "Stda_0"),
+                                        new global::System.Data.Common.DataColumnMapping("StdAussenluftvolumenStrom", "StdAussenluftvolumenStrom"),
+                                        new global::System.Data.Common.DataColumnMapping("StdBez", "StdBez"),
+                                        new global::System.Data.Common.DataColumnMapping("StdC_EBF", "StdC_EBF"),
+                                        new global::System.Data.Common.DataColumnMapping("StdElektroverbrauch", "StdElektroverbrauch"),
+                                        new global::System.Data.Common.DataColumnMapping("StdGrenzwertBasis", "StdGrenzwertBasis"),
+                                        new global::System.Data.Common.DataColumnMapping("StdGrenzwertSteigung", "StdGrenzwertSteigung"),
+                                        new global::System.Data.Common.DataColumnMapping("StdInnentemp", "StdInnentemp"),
+                                        new global::System.Data.Common.DataColumnMapping("StdKbz", "StdKbz"),
+                                        new global::System.Data.Common.DataColumnMapping("StdPersonenflaeche", "StdPersonenflaeche"),
+                                        new global::System.Data.Common.DataColumnMapping("StdPraesenzzeit", "StdPraesenzzeit"),
+                                        new global::System.Data.Common.DataColumnMapping("StdRedElektroverbrauch", "StdRedElektroverbrauch"),
+                                        new global::System.Data.Common.DataColumnMapping("StdRegulierung", "StdRegulierung"),
+                                        new global::System.Data.Common.DataColumnMapping("Stdtau_0", "Stdtau_0"),
+                                        new global::System.Data.Common.DataColumnMapping("StdWaermeabgabepers", "StdWaermeabgabepers"),
+                                        new global::System.Data.Common.DataColumnMapping("StdWWWaermebedarf", "StdWWWaermebedarf"),
+                                        new global::System.Data.Common.DataColumnMapping("SysLuftID", "SysLuftID"),
+                                        new global::System.Data.Common.DataColumnMapping("tau_0", "tau_0"),
+                                        new global::System.Data.Common.DataColumnMapping("Waermeabgabepers", "Waermeabgabepers"),
+                                        new global::System.Data.Common.DataColumnMapping("WWWaermebedarf", "WWWaermebedarf")})});
+                this.oleDbDataAdapterNutzungLANLENOR3801.UpdateCommand = this.oleDbUpdateCommand35;
+                // 
+                // oleDbDeleteCommand35
+                // 
+                this.oleDbDeleteCommand35.CommandText = "DELETE FROM TB_NutzungLANLENOR3801 WHERE (ID = ?) AND (Aussenluftvolumenstrom = ?) AND" +
+                    " (Bez = ?) AND (C_EBF = ?) AND (Elektroverbrauch = ?) AND (Innentemp = ?) AND (Kb" +
+                    "z = ?) AND (Personenflaeche = ?) AND (Praesenzzeit = ?) AND (RedElektroverbrauch" +
+                    " = ?) AND (Regulierung = ?) AND (StdAussenluftvolumenStrom = ?) AND (StdBez = ?) " +
+                    "AND (StdC_EBF = ?) AND (StdElektroverbrauch = ?) AND (StdGrenzwertBasis = ?) AND " +
+                    "(StdGrenzwertSteigung = ?) AND (StdInnentemp = ?) AND (StdKbz = ?) AND (StdPerso" +
+                    "nenflaeche = ?) AND (StdPraesenzzeit = ?) AND (StdRedElektroverbrauch = ?) AND (" +
+                    "StdRegulierung = ?) AND (StdWWWaermebedarf = ?) AND (StdWaermeabgabepers = ?) AN" +
+                    "D (Stda_0 = ?) AND (Stdtau_0 = ?) AND (SysLuftID = ? OR ? IS NULL AND SysLuftID I" +
+                    "S NULL) AND (WWWaermebedarf = ?) AND (Waermeabgabepers = ?) AND (a_0 = ?) AND (ta" +
+                    "u_0 = ?)";
+                this.oleDbDeleteCommand35.Connection = this.oleDbConnection1;
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Aussenluftvolumenstrom", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Aussenluftvolumenstrom", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Bez", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_C_EBF", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "C_EBF", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Elektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Elektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Innentemp", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Innentemp", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Personenflaeche", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Personenflaeche", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Praesenzzeit", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Praesenzzeit", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_RedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RedElektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Regulierung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Regulierung", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdAussenluftvolumenStrom", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdAussenluftvolumenStrom", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdBez", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdBez", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdC_EBF", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdC_EBF", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdElektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdGrenzwertBasis", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdGrenzwertBasis", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdGrenzwertSteigung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdGrenzwertSteigung", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdInnentemp", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdInnentemp", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdKbz", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdKbz", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdPersonenflaeche", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdPersonenflaeche", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdPraesenzzeit", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdPraesenzzeit", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdRedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdRedElektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdRegulierung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdRegulierung", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdWWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdWWWaermebedarf", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdWaermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdWaermeabgabepers", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Stda_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Stda_0", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Stdtau_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Stdtau_0", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SysLuftID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SysLuftID", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SysLuftID1", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SysLuftID", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_WWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WWWaermebedarf", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Waermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Waermeabgabepers", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_a_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "a_0", System.Data.DataRowVersion.Original, null));
+                this.oleDbDeleteCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_tau_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "tau_0", System.Data.DataRowVersion.Original, null));
+                // 
+                // oleDbInsertCommand37
+                // 
+                this.oleDbInsertCommand37.CommandText = @"INSERT INTO TB_NutzungLANLENOR3801 (a_0, Aussenluftvolumenstrom, Bez, C_EBF, Elektroverbrauch, ID, Innentemp, Kbz, Personenflaeche, Praesenzzeit, RedElektroverbrauch, Regulierung, Stda_0, StdAussenluftvolumenStrom, StdBez, StdC_EBF, StdElektroverbrauch, StdGrenzwertBasis, StdGrenzwertSteigung, StdInnentemp, StdKbz, StdPersonenflaeche, StdPraesenzzeit, StdRedElektroverbrauch, StdRegulierung, Stdtau_0, StdWaermeabgabepers, StdWWWaermebedarf, SysLuftID, tau_0, Waermeabgabepers, WWWaermebedarf) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+                this.oleDbInsertCommand37.Connection = this.oleDbConnection1;
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("a_0", System.Data.OleDb.OleDbType.Single, 0, "a_0"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Aussenluftvolumenstrom", System.Data.OleDb.OleDbType.Single, 0, "Aussenluftvolumenstrom"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Bez", System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("C_EBF", System.Data.OleDb.OleDbType.Single, 0, "C_EBF"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Elektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "Elektroverbrauch"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Integer, 0, "ID"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Innentemp", System.Data.OleDb.OleDbType.Single, 0, "Innentemp"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Personenflaeche", System.Data.OleDb.OleDbType.Single, 0, "Personenflaeche"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Praesenzzeit", System.Data.OleDb.OleDbType.Single, 0, "Praesenzzeit"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("RedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "RedElektroverbrauch"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Regulierung", System.Data.OleDb.OleDbType.Single, 0, "Regulierung"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Stda_0", System.Data.OleDb.OleDbType.Single, 0, "Stda_0"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdAussenluftvolumenStrom", System.Data.OleDb.OleDbType.Single, 0, "StdAussenluftvolumenStrom"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdBez", System.Data.OleDb.OleDbType.VarWChar, 50, "StdBez"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdC_EBF", System.Data.OleDb.OleDbType.Single, 0, "StdC_EBF"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "StdElektroverbrauch"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdGrenzwertBasis", System.Data.OleDb.OleDbType.Single, 0, "StdGrenzwertBasis"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdGrenzwertSteigung", System.Data.OleDb.OleDbType.Single, 0, "StdGrenzwertSteigung"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdInnentemp", System.Data.OleDb.OleDbType.Single, 0, "StdInnentemp"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdKbz", System.Data.OleDb.OleDbType.VarWChar, 50, "StdKbz"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdPersonenflaeche", System.Data.OleDb.OleDbType.Single, 0, "StdPersonenflaeche"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdPraesenzzeit", System.Data.OleDb.OleDbType.Single, 0, "StdPraesenzzeit"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdRedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "StdRedElektroverbrauch"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdRegulierung", System.Data.OleDb.OleDbType.Single, 0, "StdRegulierung"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Stdtau_0", System.Data.OleDb.OleDbType.Single, 0, "Stdtau_0"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdWaermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, "StdWaermeabgabepers"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdWWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, "StdWWWaermebedarf"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("SysLuftID", System.Data.OleDb.OleDbType.Integer, 0, "SysLuftID"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("tau_0", System.Data.OleDb.OleDbType.Single, 0, "tau_0"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("Waermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, "Waermeabgabepers"));
+                this.oleDbInsertCommand37.Parameters.Add(new System.Data.OleDb.OleDbParameter("WWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, "WWWaermebedarf"));
+                // 
+                // oleDbSelectCommand37
+                // 
+                this.oleDbSelectCommand37.CommandText = @"SELECT a_0, Aussenluftvolumenstrom, Bez, C_EBF, Elektroverbrauch, ID, Innentemp, Kbz, Personenflaeche, Praesenzzeit, RedElektroverbrauch, Regulierung, Stda_0, StdAussenluftvolumenStrom, StdBez, StdC_EBF, StdElektroverbrauch, StdGrenzwertBasis, StdGrenzwertSteigung, StdInnentemp, StdKbz, StdPersonenflaeche, StdPraesenzzeit, StdRedElektroverbrauch, StdRegulierung, Stdtau_0, StdWaermeabgabepers, StdWWWaermebedarf, SysLuftID, tau_0, Waermeabgabepers, WWWaermebedarf FROM TB_NutzungLANLENOR3801";
+                this.oleDbSelectCommand37.Connection = this.oleDbConnection1;
+                // 
+                // oleDbUpdateCommand35
+                // 
+                this.oleDbUpdateCommand35.CommandText = "UPDATE TB_NutzungLANLENOR3801 SET a_0 = ?, Aussenluftvolumenstrom = ?, Bez = ?, C_EBF " +
+                    "= ?, Elektroverbrauch = ?, ID = ?, Innentemp = ?, Kbz = ?, Personenflaeche = ?, " +
+                    "Praesenzzeit = ?, RedElektroverbrauch = ?, Regulierung = ?, Stda_0 = ?, StdAussen" +
+                    "luftvolumenStrom = ?, StdBez = ?, StdC_EBF = ?, StdElektroverbrauch = ?, StdGrenz" +
+                    "wertBasis = ?, StdGrenzwertSteigung = ?, StdInnentemp = ?, StdKbz = ?, StdPersone" +
+                    "nflaeche = ?, StdPraesenzzeit = ?, StdRedElektroverbrauch = ?, StdRegulierung = ?" +
+                    ", Stdtau_0 = ?, StdWaermeabgabepers = ?, StdWWWaermebedarf = ?, SysLuftID = ?, t" +
+                    "au_0 = ?, Waermeabgabepers = ?, WWWaermebedarf = ? WHERE (ID = ?) AND (Aussenluft" +
+                    "volumenstrom = ?) AND (Bez = ?) AND (C_EBF = ?) AND (Elektroverbrauch = ?) AND (I" +
+                    "nnentemp = ?) AND (Kbz = ?) AND (Personenflaeche = ?) AND (Praesenzzeit = ?) AND " +
+                    "(RedElektroverbrauch = ?) AND (Regulierung = ?) AND (StdAussenluftvolumenStrom = " +
+                    "?) AND (StdBez = ?) AND (StdC_EBF = ?) AND (StdElektroverbrauch = ?) AND (StdGrenz" +
+                    "wertBasis = ?) AND (StdGrenzwertSteigung = ?) AND (StdInnentemp = ?) AND (StdKbz " +
+                    "= ?) AND (StdPersonenflaeche = ?) AND (StdPraesenzzeit = ?) AND (StdRedElektroverb" +
+                    "rauch = ?) AND (StdRegulierung = ?) AND (StdWWWaermebedarf = ?) AND (StdWaermeabg" +
+                    "abepers = ?) AND (Stda_0 = ?) AND (Stdtau_0 = ?) AND (SysLuftID = ? OR ? IS NULL " +
+                    "AND SysLuftID IS NULL) AND (WWWaermebedarf = ?) AND (Waermeabgabepers = ?) AND (a" +
+                    "_0 = ?) AND (tau_0 = ?)";
+                this.oleDbUpdateCommand35.Connection = this.oleDbConnection1;
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("a_0", System.Data.OleDb.OleDbType.Single, 0, "a_0"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Aussenluftvolumenstrom", System.Data.OleDb.OleDbType.Single, 0, "Aussenluftvolumenstrom"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Bez", System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("C_EBF", System.Data.OleDb.OleDbType.Single, 0, "C_EBF"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Elektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "Elektroverbrauch"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Integer, 0, "ID"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Innentemp", System.Data.OleDb.OleDbType.Single, 0, "Innentemp"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Personenflaeche", System.Data.OleDb.OleDbType.Single, 0, "Personenflaeche"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Praesenzzeit", System.Data.OleDb.OleDbType.Single, 0, "Praesenzzeit"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("RedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "RedElektroverbrauch"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Regulierung", System.Data.OleDb.OleDbType.Single, 0, "Regulierung"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Stda_0", System.Data.OleDb.OleDbType.Single, 0, "Stda_0"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdAussenluftvolumenStrom", System.Data.OleDb.OleDbType.Single, 0, "StdAussenluftvolumenStrom"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdBez", System.Data.OleDb.OleDbType.VarWChar, 50, "StdBez"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdC_EBF", System.Data.OleDb.OleDbType.Single, 0, "StdC_EBF"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "StdElektroverbrauch"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdGrenzwertBasis", System.Data.OleDb.OleDbType.Single, 0, "StdGrenzwertBasis"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdGrenzwertSteigung", System.Data.OleDb.OleDbType.Single, 0, "StdGrenzwertSteigung"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdInnentemp", System.Data.OleDb.OleDbType.Single, 0, "StdInnentemp"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdKbz", System.Data.OleDb.OleDbType.VarWChar, 50, "StdKbz"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdPersonenflaeche", System.Data.OleDb.OleDbType.Single, 0, "StdPersonenflaeche"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdPraesenzzeit", System.Data.OleDb.OleDbType.Single, 0, "StdPraesenzzeit"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdRedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, "StdRedElektroverbrauch"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdRegulierung", System.Data.OleDb.OleDbType.Single, 0, "StdRegulierung"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Stdtau_0", System.Data.OleDb.OleDbType.Single, 0, "Stdtau_0"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdWaermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, "StdWaermeabgabepers"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("StdWWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, "StdWWWaermebedarf"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("SysLuftID", System.Data.OleDb.OleDbType.Integer, 0, "SysLuftID"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("tau_0", System.Data.OleDb.OleDbType.Single, 0, "tau_0"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Waermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, "Waermeabgabepers"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("WWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, "WWWaermebedarf"));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Aussenluftvolumenstrom", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Aussenluftvolumenstrom", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Bez", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_C_EBF", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "C_EBF", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Elektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Elektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Innentemp", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Innentemp", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Kbz", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Personenflaeche", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Personenflaeche", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Praesenzzeit", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Praesenzzeit", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_RedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RedElektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Regulierung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Regulierung", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdAussenluftvolumenStrom", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdAussenluftvolumenStrom", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdBez", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdBez", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdC_EBF", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdC_EBF", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdElektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdGrenzwertBasis", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdGrenzwertBasis", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdGrenzwertSteigung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdGrenzwertSteigung", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdInnentemp", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdInnentemp", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdKbz", System.Data.OleDb.OleDbType.VarWChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdKbz", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdPersonenflaeche", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdPersonenflaeche", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdPraesenzzeit", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdPraesenzzeit", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdRedElektroverbrauch", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdRedElektroverbrauch", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdRegulierung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdRegulierung", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdWWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdWWWaermebedarf", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_StdWaermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StdWaermeabgabepers", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Stda_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Stda_0", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Stdtau_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Stdtau_0", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SysLuftID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SysLuftID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_SysLuftID1", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SysLuftID", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_WWWaermebedarf", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WWWaermebedarf", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Waermeabgabepers", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Waermeabgabepers", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_a_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "a_0", System.Data.DataRowVersion.Original, null));
+                this.oleDbUpdateCommand35.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_tau_0", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "tau_0", System.Data.DataRowVersion.Original, null));
+                // 
+                // oleDbDataAdapterNutzungMinergieP
+                // 
+                this.oleDbDataAdapterNutzungMinergieP.DeleteCommand = this.oleDbDeleteCommand36;
+                this.oleDbDataAdapterNutzungMinergieP.InsertCommand = this.oleDbInsertCommand38;
+                this.oleDbDataAdapterNutzungMinergieP.SelectCommand = this.oleDbSelectCommand38;
+            }
+    }
+}

@@ -1,0 +1,380 @@
+namespace DataUpdate
+{
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Data.OleDb;
+
+    internal partial class CmpDB74 : Component
+    {
+        #region missing automatic generated method InitializeComponent
+        /// <summary>
+        /// OLE DB binds each ? by position, so parameter order must match the SQL.
+        /// </summary>
+        private void InitializeComponentPart3()
+        {
+            this.oleDbUpdateCommand9.Parameters.Add(new OleDbParameter("Original_Alphai", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Alphai", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand9.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand9.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand9.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand9.Parameters.Add(new OleDbParameter("Original_TypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand9.Parameters.Add(new OleDbParameter("Original_UWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWert", DataRowVersion.Original, null));
+            // 
+            // oleDbDataAdapterTransparent
+            // 
+            this.oleDbDataAdapterTransparent.DeleteCommand = this.oleDbDeleteCommand10;
+            this.oleDbDataAdapterTransparent.InsertCommand = this.oleDbInsertCommand12;
+            this.oleDbDataAdapterTransparent.SelectCommand = this.oleDbSelectCommand12;
+            this.oleDbDataAdapterTransparent.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+                                                                                                                  new System.Data.Common.DataTableMapping("Table", "TB_Transparent", new System.Data.Common.DataColumnMapping[] {
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Beschreibung", "Beschreibung"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("GlassTypeBeschreibung", "GlassTypeBeschreibung"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("GlassTypeCode", "GlassTypeCode"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("GWert", "GWert"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("GWertGesamt", "GWertGesamt"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Hh", "Hh"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("ID", "ID"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Lg", "Lg"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("RahmenBreite", "RahmenBreite"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Spalten", "Spalten"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("StorenArt", "StorenArt"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("UWertRahmen", "UWertRahmen"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("UWertTransparent", "UWertTransparent"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("WbrTypID", "WbrTypID"),
+                                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Zeilen", "Zeilen")})});
+            this.oleDbDataAdapterTransparent.UpdateCommand = this.oleDbUpdateCommand10;
+            this.oleDbDeleteCommand10.CommandText = @"DELETE FROM TB_Transparent WHERE (ID = ?) AND (Beschreibung = ?) AND (GWert = ?) AND (GWertGesamt = ?) AND (GlassTypeBeschreibung = ?) AND (GlassTypeCode = ?) AND (Hh = ?) AND (Lg = ?) AND (RahmenBreite = ?) AND (Spalten = ?) AND (StorenArt = ?) AND (UWertRahmen = ?) AND (UWertTransparent = ?) AND (WbrTypID = ? OR ? IS NULL AND WbrTypID IS NULL) AND (Zeilen = ?)";
+            this.oleDbDeleteCommand10.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_Beschreibung", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Beschreibung", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_GWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GWert", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_GWertGesamt", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GWertGesamt", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_GlassTypeBeschreibung", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GlassTypeBeschreibung", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_GlassTypeCode", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GlassTypeCode", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_Hh", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Hh", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_Lg", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Lg", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_RahmenBreite", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RahmenBreite", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_Spalten", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Spalten", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_StorenArt", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StorenArt", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_UWertRahmen", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWertRahmen", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_UWertTransparent", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWertTransparent", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_WbrTypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_WbrTypID1", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand10.Parameters.Add(new OleDbParameter("Original_Zeilen", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Zeilen", DataRowVersion.Original, null));
+            this.oleDbInsertCommand12.CommandText = "INSERT INTO TB_Transparent (Beschreibung, GlassTypeBeschreibung, GlassTypeCode, G" +
+                "Wert, GWertGesamt, Hh, ID, Lg, RahmenBreite, Spalten, StorenArt, UWertRahmen, UW" +
+                "ertTransparent, WbrTypID, Zeilen) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?," +
+                " ?, ?)";
+            this.oleDbInsertCommand12.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("Beschreibung", OleDbType.VarWChar, 50, "Beschreibung"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("GlassTypeBeschreibung", OleDbType.VarWChar, 50, "GlassTypeBeschreibung"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("GlassTypeCode", OleDbType.Integer, 0, "GlassTypeCode"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("GWert", OleDbType.Single, 0, "GWert"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("GWertGesamt", OleDbType.Single, 0, "GWertGesamt"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("Hh", OleDbType.Single, 0, "Hh"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("Lg", OleDbType.Single, 0, "Lg"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("RahmenBreite", OleDbType.Single, 0, "RahmenBreite"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("Spalten", OleDbType.Integer, 0, "Spalten"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("StorenArt", OleDbType.Integer, 0, "StorenArt"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("UWertRahmen", OleDbType.Single, 0, "UWertRahmen"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("UWertTransparent", OleDbType.Single, 0, "UWertTransparent"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("WbrTypID", OleDbType.Integer, 0, "WbrTypID"));
+            this.oleDbInsertCommand12.Parameters.Add(new OleDbParameter("Zeilen", OleDbType.Integer, 0, "Zeilen"));
+            this.oleDbSelectCommand12.CommandText = "SELECT Beschreibung, GlassTypeBeschreibung, GlassTypeCode, GWert, GWertGesamt, Hh" +
+                ", ID, Lg, RahmenBreite, Spalten, StorenArt, UWertRahmen, UWertTransparent, WbrTy" +
+                "pID, Zeilen FROM TB_Transparent";
+            this.oleDbSelectCommand12.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand10.CommandText = @"UPDATE TB_Transparent SET Beschreibung = ?, GlassTypeBeschreibung = ?, GlassTypeCode = ?, GWert = ?, GWertGesamt = ?, Hh = ?, ID = ?, Lg = ?, RahmenBreite = ?, Spalten = ?, StorenArt = ?, UWertRahmen = ?, UWertTransparent = ?, WbrTypID = ?, Zeilen = ? WHERE (ID = ?) AND (Beschreibung = ?) AND (GWert = ?) AND (GWertGesamt = ?) AND (GlassTypeBeschreibung = ?) AND (GlassTypeCode = ?) AND (Hh = ?) AND (Lg = ?) AND (RahmenBreite = ?) AND (Spalten = ?) AND (StorenArt = ?) AND (UWertRahmen = ?) AND (UWertTransparent = ?) AND (WbrTypID = ? OR ? IS NULL AND WbrTypID IS NULL) AND (Zeilen = ?)";
+            this.oleDbUpdateCommand10.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Beschreibung", OleDbType.VarWChar, 50, "Beschreibung"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("GlassTypeBeschreibung", OleDbType.VarWChar, 50, "GlassTypeBeschreibung"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("GlassTypeCode", OleDbType.Integer, 0, "GlassTypeCode"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("GWert", OleDbType.Single, 0, "GWert"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("GWertGesamt", OleDbType.Single, 0, "GWertGesamt"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Hh", OleDbType.Single, 0, "Hh"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Lg", OleDbType.Single, 0, "Lg"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("RahmenBreite", OleDbType.Single, 0, "RahmenBreite"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Spalten", OleDbType.Integer, 0, "Spalten"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("StorenArt", OleDbType.Integer, 0, "StorenArt"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("UWertRahmen", OleDbType.Single, 0, "UWertRahmen"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("UWertTransparent", OleDbType.Single, 0, "UWertTransparent"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("WbrTypID", OleDbType.Integer, 0, "WbrTypID"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Zeilen", OleDbType.Integer, 0, "Zeilen"));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_Beschreibung", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Beschreibung", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_GWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GWert", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_GWertGesamt", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GWertGesamt", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_GlassTypeBeschreibung", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GlassTypeBeschreibung", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_GlassTypeCode", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GlassTypeCode", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_Hh", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Hh", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_Lg", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Lg", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_RahmenBreite", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RahmenBreite", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_Spalten", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Spalten", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_StorenArt", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "StorenArt", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_UWertRahmen", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWertRahmen", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_UWertTransparent", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWertTransparent", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_WbrTypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_WbrTypID1", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand10.Parameters.Add(new OleDbParameter("Original_Zeilen", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Zeilen", DataRowVersion.Original, null));
+            // 
+            // oleDbDataAdapterRollladenKasten
+            // 
+            this.oleDbDataAdapterRollladenKasten.DeleteCommand = this.oleDbDeleteCommand11;
+            this.oleDbDataAdapterRollladenKasten.InsertCommand = this.oleDbInsertCommand13;
+            this.oleDbDataAdapterRollladenKasten.SelectCommand = this.oleDbSelectCommand13;
+            this.oleDbDataAdapterRollladenKasten.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+                                                                                                                      new System.Data.Common.DataTableMapping("Table", "TB_RollladenKasten", new System.Data.Common.DataColumnMapping[] {
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("Hh", "Hh"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("ID", "ID"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("UWert", "UWert")})});
+            this.oleDbDataAdapterRollladenKasten.UpdateCommand = this.oleDbUpdateCommand11;
+            this.oleDbDeleteCommand11.CommandText = "DELETE FROM TB_RollladenKasten WHERE (ID = ?) AND (Hh = ?) AND (UWert = ?)";
+            this.oleDbDeleteCommand11.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand11.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand11.Parameters.Add(new OleDbParameter("Original_Hh", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Hh", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand11.Parameters.Add(new OleDbParameter("Original_UWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWert", DataRowVersion.Original, null));
+            this.oleDbInsertCommand13.CommandText = "INSERT INTO TB_RollladenKasten(Hh, ID, UWert) VALUES (?, ?, ?)";
+            this.oleDbInsertCommand13.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand13.Parameters.Add(new OleDbParameter("Hh", OleDbType.Single, 0, "Hh"));
+            this.oleDbInsertCommand13.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+            this.oleDbInsertCommand13.Parameters.Add(new OleDbParameter("UWert", OleDbType.Single, 0, "UWert"));
+            this.oleDbSelectCommand13.CommandText = "SELECT Hh, ID, UWert FROM TB_RollladenKasten";
+            this.oleDbSelectCommand13.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand11.CommandText = "UPDATE TB_RollladenKasten SET Hh = ?, ID = ?, UWert = ? WHERE (ID = ?) AND (Hh =" +
+                " ?) AND (UWert = ?)";
+            this.oleDbUpdateCommand11.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand11.Parameters.Add(new OleDbParameter("Hh", OleDbType.Single, 0, "Hh"));
+            this.oleDbUpdateCommand11.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+            this.oleDbUpdateCommand11.Parameters.Add(new OleDbParameter("UWert", OleDbType.Single, 0, "UWert"));
+            this.oleDbUpdateCommand11.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand11.Parameters.Add(new OleDbParameter("Original_Hh", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Hh", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand11.Parameters.Add(new OleDbParameter("Original_UWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWert", DataRowVersion.Original, null));
+            // 
+            // oleDbDataAdapterFensterTuereTyp
+            // 
+            this.oleDbDataAdapterFensterTuereTyp.DeleteCommand = this.oleDbDeleteCommand12;
+            this.oleDbDataAdapterFensterTuereTyp.InsertCommand = this.oleDbInsertCommand14;
+            this.oleDbDataAdapterFensterTuereTyp.SelectCommand = this.oleDbSelectCommand14;
+            this.oleDbDataAdapterFensterTuereTyp.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+                                                                                                                      new System.Data.Common.DataTableMapping("Table", "TB_FensterTuereTyp", new System.Data.Common.DataColumnMapping[] {
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("Fr", "Fr"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("GWert", "GWert"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("ID", "ID"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("Reihenfolge", "Reihenfolge"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("TypID", "TypID"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("UWert", "UWert"),
+                                                                                                                                                                                                             new System.Data.Common.DataColumnMapping("WbrTypID", "WbrTypID")})});
+            this.oleDbDataAdapterFensterTuereTyp.UpdateCommand = this.oleDbUpdateCommand12;
+            this.oleDbDeleteCommand12.CommandText = "DELETE FROM TB_FensterTuereTyp WHERE (ID = ?) AND (Bez = ?) AND (Fr = ?) AND (GW" +
+                "ert = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (TypID = ?) AND (UWert = ?) AND" +
+                " (WbrTypID = ? OR ? IS NULL AND WbrTypID IS NULL)";
+            this.oleDbDeleteCommand12.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_Fr", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Fr", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_GWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GWert", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_TypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_UWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWert", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_WbrTypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand12.Parameters.Add(new OleDbParameter("Original_WbrTypID1", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            this.oleDbInsertCommand14.CommandText = "INSERT INTO TB_FensterTuereTyp (Bez, Fr, GWert, Kbz, Reihenfolge, TypID, UWert, W" +
+                "brTypID, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this.oleDbInsertCommand14.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("Fr", OleDbType.Single, 0, "Fr"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("GWert", OleDbType.Single, 0, "GWert"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("TypID", OleDbType.Integer, 0, "TypID"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("UWert", OleDbType.Single, 0, "UWert"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("WbrTypID", OleDbType.Integer, 0, "WbrTypID"));
+            this.oleDbInsertCommand14.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+            this.oleDbSelectCommand14.CommandText = "SELECT Bez, Fr, GWert, ID, Kbz, Reihenfolge, TypID, UWert, WbrTypID FROM TB_Fenst" +
+                "erTuereTyp";
+            this.oleDbSelectCommand14.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand12.CommandText = "UPDATE TB_FensterTuereTyp SET Bez = ?, Fr = ?, GWert = ?, Kbz = ?, Reihenfolge =" +
+                " ?, TypID = ?, UWert = ?, WbrTypID = ? WHERE (ID = ?) AND (Bez = ?) AND (Fr = ?)" +
+                " AND (GWert = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (TypID = ?) AND (UWert =" +
+                " ?) AND (WbrTypID = ? OR ? IS NULL AND WbrTypID IS NULL)";
+            this.oleDbUpdateCommand12.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Fr", OleDbType.Single, 0, "Fr"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("GWert", OleDbType.Single, 0, "GWert"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("TypID", OleDbType.Integer, 0, "TypID"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("UWert", OleDbType.Single, 0, "UWert"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("WbrTypID", OleDbType.Integer, 0, "WbrTypID"));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_Fr", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Fr", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_GWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "GWert", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_TypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_UWert", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "UWert", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_WbrTypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand12.Parameters.Add(new OleDbParameter("Original_WbrTypID1", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WbrTypID", DataRowVersion.Original, null));
+            // 
+            // oleDbDataAdapterWaermeBrkTyp
+            // 
+            this.oleDbDataAdapterWaermeBrkTyp.DeleteCommand = this.oleDbDeleteCommand13;
+            this.oleDbDataAdapterWaermeBrkTyp.InsertCommand = this.oleDbInsertCommand15;
+            this.oleDbDataAdapterWaermeBrkTyp.SelectCommand = this.oleDbSelectCommand15;
+            this.oleDbDataAdapterWaermeBrkTyp.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+                                                                                                                  new System.Data.Common.DataTableMapping("Table", "TB_WaermeBrkTyp", new System.Data.Common.DataColumnMapping[] {
+                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Beschreibung", "Beschreibung"),
+                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("ChiPsi", "ChiPsi"),
+                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("ID", "ID"),
+                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("Reihenfolge", "Reihenfolge"),
+                                                                                                                                                                                                       new System.Data.Common.DataColumnMapping("TypID", "TypID")})});
+            this.oleDbDataAdapterWaermeBrkTyp.UpdateCommand = this.oleDbUpdateCommand13;
+            this.oleDbDeleteCommand13.CommandText = "DELETE FROM TB_WaermeBrkTyp WHERE (ID = ?) AND (Beschreibung = ?) AND (Bez = ?) A" +
+                "ND (ChiPsi = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (TypID = ?)";
+            this.oleDbDeleteCommand13.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand13.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand13.Parameters.Add(new OleDbParameter("Original_Beschreibung", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Beschreibung", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand13.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand13.Parameters.Add(new OleDbParameter("Original_ChiPsi", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ChiPsi", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand13.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand13.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand13.Parameters.Add(new OleDbParameter("Original_TypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", DataRowVersion.Original, null));
+            this.oleDbInsertCommand15.CommandText = "INSERT INTO TB_WaermeBrkTyp (Beschreibung, Bez, ChiPsi, Kbz, Reihenfolge, TypID, " +
+                "ID) VALUES (?, ?, ?, ?, ?, ?, ?)";
+            this.oleDbInsertCommand15.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand15.Parameters.Add(new OleDbParameter("Beschreibung", OleDbType.VarWChar, 50, "Beschreibung"));
+            this.oleDbInsertCommand15.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbInsertCommand15.Parameters.Add(new OleDbParameter("ChiPsi", OleDbType.Single, 0, "ChiPsi"));
+            this.oleDbInsertCommand15.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbInsertCommand15.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbInsertCommand15.Parameters.Add(new OleDbParameter("TypID", OleDbType.Integer, 0, "TypID"));
+            this.oleDbInsertCommand15.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+            this.oleDbSelectCommand15.CommandText = "SELECT Beschreibung, Bez, ChiPsi, ID, Kbz, Reihenfolge, TypID FROM TB_WaermeBrkTyp";
+            this.oleDbSelectCommand15.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand13.CommandText = "UPDATE TB_WaermeBrkTyp SET Beschreibung = ?, Bez = ?, ChiPsi = ?, Kbz = ?, Reihenf" +
+                "olge = ?, TypID = ? WHERE (ID = ?) AND (Beschreibung = ?) AND (Bez = ?) AND (Chi" +
+                "Psi = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (TypID = ?)";
+            this.oleDbUpdateCommand13.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Beschreibung", OleDbType.VarWChar, 50, "Beschreibung"));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("ChiPsi", OleDbType.Single, 0, "ChiPsi"));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("TypID", OleDbType.Integer, 0, "TypID"));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Original_Beschreibung", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Beschreibung", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Original_ChiPsi", OleDbType.Single, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ChiPsi", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand13.Parameters.Add(new OleDbParameter("Original_TypID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", DataRowVersion.Original, null));
+            // 
+            // oleDbDataAdapterJahresFahrplanWochenFahrplan
+            // 
+            this.oleDbDataAdapterJahresFahrplanWochenFahrplan.DeleteCommand = this.oleDbDeleteCommand14;
+            this.oleDbDataAdapterJahresFahrplanWochenFahrplan.InsertCommand = this.oleDbInsertCommand16;
+            this.oleDbDataAdapterJahresFahrplanWochenFahrplan.SelectCommand = this.oleDbSelectCommand16;
+            this.oleDbDataAdapterJahresFahrplanWochenFahrplan.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+                                                                                                                                new System.Data.Common.DataTableMapping("Table", "TZ_JahresFahrplanWochenFahrplan", new System.Data.Common.DataColumnMapping[] {
+                                                                                                                                                                                                                                     new System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                                                                                                                                                                                                                     new System.Data.Common.DataColumnMapping("EndDatum", "EndDatum"),
+                                                                                                                                                                                                                                     new System.Data.Common.DataColumnMapping("ID", "ID"),
+                                                                                                                                                                                                                                     new System.Data.Common.DataColumnMapping("JahresFahrplanID", "JahresFahrplanID"),
+                                                                                                                                                                                                                                     new System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                                                                                                                                                                                                                     new System.Data.Common.DataColumnMapping("Reihenfolge", "Reihenfolge"),
+                                                                                                                                                                                                                                     new System.Data.Common.DataColumnMapping("WochenFahrplanID", "WochenFahrplanID")})});
+            this.oleDbDataAdapterJahresFahrplanWochenFahrplan.UpdateCommand = this.oleDbUpdateCommand14;
+            this.oleDbDeleteCommand14.CommandText = "DELETE FROM TZ_JahresFahrplanWochenFahrplan WHERE (ID = ?) AND (Bez = ?) AND (End" +
+                "Datum = ?) AND (JahresFahrplanID = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (W" +
+                "ochenFahrplanID = ?)";
+            this.oleDbDeleteCommand14.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand14.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand14.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand14.Parameters.Add(new OleDbParameter("Original_EndDatum", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "EndDatum", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand14.Parameters.Add(new OleDbParameter("Original_JahresFahrplanID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "JahresFahrplanID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand14.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand14.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand14.Parameters.Add(new OleDbParameter("Original_WochenFahrplanID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WochenFahrplanID", DataRowVersion.Original, null));
+            this.oleDbInsertCommand16.CommandText = "INSERT INTO TZ_JahresFahrplanWochenFahrplan(Bez, EndDatum, JahresFahrplanID, Kbz" +
+                ", Reihenfolge, WochenFahrplanID) VALUES (?, ?, ?, ?, ?, ?)";
+            this.oleDbInsertCommand16.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand16.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbInsertCommand16.Parameters.Add(new OleDbParameter("EndDatum", OleDbType.VarWChar, 50, "EndDatum"));
+            this.oleDbInsertCommand16.Parameters.Add(new OleDbParameter("JahresFahrplanID", OleDbType.Integer, 0, "JahresFahrplanID"));
+            this.oleDbInsertCommand16.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbInsertCommand16.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbInsertCommand16.Parameters.Add(new OleDbParameter("WochenFahrplanID", OleDbType.Integer, 0, "WochenFahrplanID"));
+            this.oleDbSelectCommand16.CommandText = "SELECT Bez, EndDatum, ID, JahresFahrplanID, Kbz, Reihenfolge, WochenFahrplanID FR" +
+                "OM TZ_JahresFahrplanWochenFahrplan";
+            this.oleDbSelectCommand16.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand14.CommandText = @"UPDATE TZ_JahresFahrplanWochenFahrplan SET Bez = ?, EndDatum = ?, JahresFahrplanID = ?, Kbz = ?, Reihenfolge = ?, WochenFahrplanID = ? WHERE (ID = ?) AND (Bez = ?) AND (EndDatum = ?) AND (JahresFahrplanID = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (WochenFahrplanID = ?)";
+            this.oleDbUpdateCommand14.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("EndDatum", OleDbType.VarWChar, 50, "EndDatum"));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("JahresFahrplanID", OleDbType.Integer, 0, "JahresFahrplanID"));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("WochenFahrplanID", OleDbType.Integer, 0, "WochenFahrplanID"));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Original_EndDatum", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "EndDatum", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Original_JahresFahrplanID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "JahresFahrplanID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand14.Parameters.Add(new OleDbParameter("Original_WochenFahrplanID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "WochenFahrplanID", DataRowVersion.Original, null));
+            // 
+            // oleDbDataAdapterJahresFahrplan
+            // 
+            this.oleDbDataAdapterJahresFahrplan.DeleteCommand = this.oleDbDeleteCommand15;
+            this.oleDbDataAdapterJahresFahrplan.InsertCommand = this.oleDbInsertCommand17;
+            this.oleDbDataAdapterJahresFahrplan.SelectCommand = this.oleDbSelectCommand17;
+            this.oleDbDataAdapterJahresFahrplan.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+                                                                                                                    new System.Data.Common.DataTableMapping("Table", "TB_JahresFahrplan", new System.Data.Common.DataColumnMapping[] {
+                                                                                                                                                                                                           new System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                                                                                                                                                                                           new System.Data.Common.DataColumnMapping("ID", "ID"),
+                                                                                                                                                                                                           new System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                                                                                                                                                                                           new System.Data.Common.DataColumnMapping("Reihenfolge", "Reihenfolge")})});
+            this.oleDbDataAdapterJahresFahrplan.UpdateCommand = this.oleDbUpdateCommand15;
+            this.oleDbDeleteCommand15.CommandText = "DELETE FROM TB_JahresFahrplan WHERE (ID = ?) AND (Bez = ?) AND (Kbz = ?) AND (Rei" +
+                "henfolge = ?)";
+            this.oleDbDeleteCommand15.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand15.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand15.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand15.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbDeleteCommand15.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            this.oleDbInsertCommand17.CommandText = "INSERT INTO TB_JahresFahrplan (Bez, Kbz, Reihenfolge, ID) VALUES (?, ?, ?, ?)";
+            this.oleDbInsertCommand17.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand17.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbInsertCommand17.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbInsertCommand17.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbInsertCommand17.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
+            this.oleDbSelectCommand17.CommandText = "SELECT Bez, ID, Kbz, Reihenfolge FROM TB_JahresFahrplan";
+            this.oleDbSelectCommand17.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand15.CommandText = "UPDATE TB_JahresFahrplan SET Bez = ?, Kbz = ?, Reihenfolge = ? WHERE (ID = ?) AND" +
+                " (Bez = ?) AND (Kbz = ?) AND (Reihenfolge = ?)";
+            this.oleDbUpdateCommand15.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand15.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbUpdateCommand15.Parameters.Add(new OleDbParameter("Kbz", OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbUpdateCommand15.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbUpdateCommand15.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand15.Parameters.Add(new OleDbParameter("Original_Bez", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand15.Parameters.Add(new OleDbParameter("Original_Kbz", OleDbType.VarWChar, 50, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", DataRowVersion.Original, null));
+            this.oleDbUpdateCommand15.Parameters.Add(new OleDbParameter("Original_Reihenfolge", OleDbType.Integer, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", DataRowVersion.Original, null));
+            // 
+            // oleDbDataAdapterWochenFahrplan
+            // 
+            this.oleDbDataAdapterWochenFahrplan.DeleteCommand = this.oleDbDeleteCommand16;
+            this.oleDbDataAdapterWochenFahrplan.InsertCommand = this.oleDbInsertCommand18;
+            this.oleDbDataAdapterWochenFahrplan.SelectCommand = this.oleDbSelectCommand18;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,345 @@
+#pragma warning disable 1591
+
+namespace DataUpdate {
+    using System.Data;
+    
+    
+    internal partial class CmpDB80 : global::System.ComponentModel.Component {
+
+        private void InitializeComponentPart5() {
+            this.oleDbDataAdapterWochenFahrplan.TableMappings.AddRange(new global::System.Data.Common.DataTableMapping[] {
+                        new global::System.Data.Common.DataTableMapping("Table", "TB_WochenFahrplan", new global::System.Data.Common.DataColumnMapping[] {
+                                new global::System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                new global::System.Data.Common.DataColumnMapping("DiID", "DiID"),
+                                new global::System.Data.Common.DataColumnMapping("DoID", "DoID"),
+                                new global::System.Data.Common.DataColumnMapping("FrID", "FrID"),
+                                new global::System.Data.Common.DataColumnMapping("ID", "ID"),
+                                new global::System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                new global::System.Data.Common.DataColumnMapping("MiID", "MiID"),
+                                new global::System.Data.Common.DataColumnMapping("MoID", "MoID"),
+                                new global::System.Data.Common.DataColumnMapping("Reihenfolge", "Reihenfolge"),
+                                new global::System.Data.Common.DataColumnMapping("SaID", "SaID"),
+                                new global::System.Data.Common.DataColumnMapping("SoID", "SoID"),
+                                new global::System.Data.Common.DataColumnMapping("TypID", "TypID"),
+                                new global::System.Data.Common.DataColumnMapping("AnzahlArbeitstag", "AnzahlArbeitstag"),
+                                new global::System.Data.Common.DataColumnMapping("IstStandardNutzung", "IstStandardNutzung"),
+                                new global::System.Data.Common.DataColumnMapping("Standby", "Standby")})});
+            this.oleDbDataAdapterWochenFahrplan.UpdateCommand = this.oleDbUpdateCommand16;
+            this.oleDbDeleteCommand16.CommandText = "DELETE FROM TB_WochenFahrplan WHERE (ID = ?) AND (AnzahlArbeitstag = ?) AND (Bez" +
+                " = ?) AND (DiID = ? OR ? IS NULL AND DiID IS NULL) AND (DoID = ? OR ? IS NULL A" +
+                "ND DoID IS NULL) AND (FrID = ? OR ? IS NULL AND FrID IS NULL) AND (IstStandardNu" +
+                "tzung = ?) AND (Kbz = ?) AND (MiID = ? OR ? IS NULL AND MiID IS NULL) AND (MoID " +
+                "= ? OR ? IS NULL AND MoID IS NULL) AND (Reihenfolge = ?) AND (SaID = ? OR ? IS N" +
+                "ULL AND SaID IS NULL) AND (SoID = ? OR ? IS NULL AND SoID IS NULL) AND (Standby " +
+                "= ?) AND (TypID = ?)";
+            this.oleDbDeleteCommand16.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_AnzahlArbeitstag", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "AnzahlArbeitstag", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DiID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DiID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DoID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DoID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_FrID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "FrID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_FrID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "FrID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IstStandardNutzung", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MiID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MiID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MoID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MoID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SaID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SaID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SaID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SaID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SoID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SoID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Standby", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Standby", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TypID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbInsertCommand18.CommandText = "INSERT INTO TB_WochenFahrplan (Bez, DiID, DoID, FrID, Kbz, MiID, MoID, Reihenfolg" +
+                "e, SaID, SoID, TypID, AnzahlArbeitstag, IstStandardNutzung, Standby, ID) VALUES " +
+                "(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this.oleDbInsertCommand18.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DiID", global::System.Data.OleDb.OleDbType.Integer, 0, "DiID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DoID", global::System.Data.OleDb.OleDbType.Integer, 0, "DoID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("FrID", global::System.Data.OleDb.OleDbType.Integer, 0, "FrID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MiID", global::System.Data.OleDb.OleDbType.Integer, 0, "MiID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MoID", global::System.Data.OleDb.OleDbType.Integer, 0, "MoID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SaID", global::System.Data.OleDb.OleDbType.Integer, 0, "SaID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SoID", global::System.Data.OleDb.OleDbType.Integer, 0, "SoID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TypID", global::System.Data.OleDb.OleDbType.Integer, 0, "TypID"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("AnzahlArbeitstag", global::System.Data.OleDb.OleDbType.Integer, 0, "AnzahlArbeitstag"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, "IstStandardNutzung"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Standby", global::System.Data.OleDb.OleDbType.Integer, 0, "Standby"));
+            this.oleDbInsertCommand18.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ID", global::System.Data.OleDb.OleDbType.Integer, 0, "ID"));
+            this.oleDbSelectCommand18.CommandText = "SELECT Bez, DiID, DoID, FrID, ID, Kbz, MiID, MoID, Reihenfolge, SaID, SoID, TypID," +
+                " AnzahlArbeitstag, IstStandardNutzung, Standby FROM TB_WochenFahrplan";
+            this.oleDbSelectCommand18.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand16.CommandText = @"UPDATE TB_WochenFahrplan SET Bez = ?, DiID = ?, DoID = ?, FrID = ?, Kbz = ?, MiID = ?, MoID = ?, Reihenfolge = ?, SaID = ?, SoID = ?, TypID = ?, AnzahlArbeitstag = ?, IstStandardNutzung = ?, Standby = ? WHERE (ID = ?) AND (AnzahlArbeitstag = ?) AND (Bez = ?) AND (DiID = ? OR ? IS NULL AND DiID IS NULL) AND (DoID = ? OR ? IS NULL AND DoID IS NULL) AND (FrID = ? OR ? IS NULL AND FrID IS NULL) AND (IstStandardNutzung = ?) AND (Kbz = ?) AND (MiID = ? OR ? IS NULL AND MiID IS NULL) AND (MoID = ? OR ? IS NULL AND MoID IS NULL) AND (Reihenfolge = ?) AND (SaID = ? OR ? IS NULL AND SaID IS NULL) AND (SoID = ? OR ? IS NULL AND SoID IS NULL) AND (Standby = ?) AND (TypID = ?)";
+            this.oleDbUpdateCommand16.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DiID", global::System.Data.OleDb.OleDbType.Integer, 0, "DiID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DoID", global::System.Data.OleDb.OleDbType.Integer, 0, "DoID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("FrID", global::System.Data.OleDb.OleDbType.Integer, 0, "FrID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MiID", global::System.Data.OleDb.OleDbType.Integer, 0, "MiID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MoID", global::System.Data.OleDb.OleDbType.Integer, 0, "MoID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SaID", global::System.Data.OleDb.OleDbType.Integer, 0, "SaID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("SoID", global::System.Data.OleDb.OleDbType.Integer, 0, "SoID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TypID", global::System.Data.OleDb.OleDbType.Integer, 0, "TypID"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("AnzahlArbeitstag", global::System.Data.OleDb.OleDbType.Integer, 0, "AnzahlArbeitstag"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, "IstStandardNutzung"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Standby", global::System.Data.OleDb.OleDbType.Integer, 0, "Standby"));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_AnzahlArbeitstag", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "AnzahlArbeitstag", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DiID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DiID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DoID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_DoID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_FrID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "FrID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_FrID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "FrID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IstStandardNutzung", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MiID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MiID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MiID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MoID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_MoID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SaID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SaID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SaID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SaID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SoID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_SoID1", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SoID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Standby", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Standby", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand16.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TypID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDataAdapterTagesFahrplan.DeleteCommand = this.oleDbDeleteCommand17;
+            this.oleDbDataAdapterTagesFahrplan.InsertCommand = this.oleDbInsertCommand19;
+            this.oleDbDataAdapterTagesFahrplan.SelectCommand = this.oleDbSelectCommand19;
+            this.oleDbDataAdapterTagesFahrplan.TableMappings.AddRange(new global::System.Data.Common.DataTableMapping[] {
+                        new global::System.Data.Common.DataTableMapping("Table", "TB_TagesFahrplan", new global::System.Data.Common.DataColumnMapping[] {
+                                new global::System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                new global::System.Data.Common.DataColumnMapping("ID", "ID"),
+                                new global::System.Data.Common.DataColumnMapping("IstStandardNutzung", "IstStandardNutzung"),
+                                new global::System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                new global::System.Data.Common.DataColumnMapping("Std1", "Std1"),
+                                new global::System.Data.Common.DataColumnMapping("Reihenfolge", "Reihenfolge"),
+                                new global::System.Data.Common.DataColumnMapping("Std10", "Std10"),
+                                new global::System.Data.Common.DataColumnMapping("Std12", "Std12"),
+                                new global::System.Data.Common.DataColumnMapping("Std11", "Std11"),
+                                new global::System.Data.Common.DataColumnMapping("Std13", "Std13"),
+                                new global::System.Data.Common.DataColumnMapping("Std14", "Std14"),
+                                new global::System.Data.Common.DataColumnMapping("Std15", "Std15"),
+                                new global::System.Data.Common.DataColumnMapping("Std16", "Std16"),
+                                new global::System.Data.Common.DataColumnMapping("Std17", "Std17"),
+                                new global::System.Data.Common.DataColumnMapping("Std18", "Std18"),
+                                new global::System.Data.Common.DataColumnMapping("Std19", "Std19"),
+                                new global::System.Data.Common.DataColumnMapping("Std2", "Std2"),
+                                new global::System.Data.Common.DataColumnMapping("Std20", "Std20"),
+                                new global::System.Data.Common.DataColumnMapping("Std21", "Std21"),
+                                new global::System.Data.Common.DataColumnMapping("Std22", "Std22"),
+                                new global::System.Data.Common.DataColumnMapping("Std23", "Std23"),
+                                new global::System.Data.Common.DataColumnMapping("Std24", "Std24"),
+                                new global::System.Data.Common.DataColumnMapping("Std3", "Std3"),
+                                new global::System.Data.Common.DataColumnMapping("Std4", "Std4"),
+                                new global::System.Data.Common.DataColumnMapping("Std5", "Std5"),
+                                new global::System.Data.Common.DataColumnMapping("Std6", "Std6"),
+                                new global::System.Data.Common.DataColumnMapping("Std7", "Std7"),
+                                new global::System.Data.Common.DataColumnMapping("Std8", "Std8"),
+                                new global::System.Data.Common.DataColumnMapping("Std9", "Std9"),
+                                new global::System.Data.Common.DataColumnMapping("TypID", "TypID")})});
+            this.oleDbDataAdapterTagesFahrplan.UpdateCommand = this.oleDbUpdateCommand17;
+            this.oleDbDeleteCommand17.CommandText = "DELETE FROM TB_TagesFahrplan WHERE (ID = ?) AND (Bez = ?) AND (IstStandardNutzung" +
+                " = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (Std1 = ?) AND (Std10 = ?) AND (St" +
+                "d11 = ?) AND (Std12 = ?) AND (Std13 = ?) AND (Std14 = ?) AND (Std15 = ?) AND (St" +
+                "d16 = ?) AND (Std17 = ?) AND (Std18 = ?) AND (Std19 = ?) AND (Std2 = ?) AND (Std" +
+                "20 = ?) AND (Std21 = ?) AND (Std22 = ?) AND (Std23 = ?) AND (Std24 = ?) AND (Std" +
+                "3 = ?) AND (Std4 = ?) AND (Std5 = ?) AND (Std6 = ?) AND (Std7 = ?) AND (Std8 = ?" +
+                ") AND (Std9 = ?) AND (TypID = ?)";
+            this.oleDbDeleteCommand17.Connection = this.oleDbConnection1;
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IstStandardNutzung", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std1", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std1", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std10", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std10", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std11", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std11", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std12", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std12", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std13", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std13", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std14", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std14", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std15", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std15", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std16", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std16", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std17", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std17", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std18", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std18", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std19", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std19", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std2", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std2", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std20", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std20", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std21", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std21", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std22", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std22", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std23", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std23", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std24", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std24", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std3", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std3", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std4", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std4", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std5", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std5", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std6", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std6", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std7", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std7", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std8", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std8", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std9", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std9", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDeleteCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TypID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbInsertCommand19.CommandText = @"INSERT INTO TB_TagesFahrplan (Bez, IstStandardNutzung, Kbz, Std1, Reihenfolge, Std10, Std12, Std11, Std13, Std14, Std15, Std16, Std17, Std18, Std19, Std2, Std20, Std21, Std22, Std23, Std24, Std3, Std4, Std5, Std6, Std7, Std8, Std9, TypID, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this.oleDbInsertCommand19.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, "IstStandardNutzung"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std1", global::System.Data.OleDb.OleDbType.Single, 0, "Std1"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std10", global::System.Data.OleDb.OleDbType.Single, 0, "Std10"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std12", global::System.Data.OleDb.OleDbType.Single, 0, "Std12"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std11", global::System.Data.OleDb.OleDbType.Single, 0, "Std11"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std13", global::System.Data.OleDb.OleDbType.Single, 0, "Std13"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std14", global::System.Data.OleDb.OleDbType.Single, 0, "Std14"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std15", global::System.Data.OleDb.OleDbType.Single, 0, "Std15"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std16", global::System.Data.OleDb.OleDbType.Single, 0, "Std16"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std17", global::System.Data.OleDb.OleDbType.Single, 0, "Std17"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std18", global::System.Data.OleDb.OleDbType.Single, 0, "Std18"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std19", global::System.Data.OleDb.OleDbType.Single, 0, "Std19"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std2", global::System.Data.OleDb.OleDbType.Single, 0, "Std2"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std20", global::System.Data.OleDb.OleDbType.Single, 0, "Std20"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std21", global::System.Data.OleDb.OleDbType.Single, 0, "Std21"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std22", global::System.Data.OleDb.OleDbType.Single, 0, "Std22"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std23", global::System.Data.OleDb.OleDbType.Single, 0, "Std23"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std24", global::System.Data.OleDb.OleDbType.Single, 0, "Std24"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std3", global::System.Data.OleDb.OleDbType.Single, 0, "Std3"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std4", global::System.Data.OleDb.OleDbType.Single, 0, "Std4"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std5", global::System.Data.OleDb.OleDbType.Single, 0, "Std5"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std6", global::System.Data.OleDb.OleDbType.Single, 0, "Std6"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std7", global::System.Data.OleDb.OleDbType.Single, 0, "Std7"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std8", global::System.Data.OleDb.OleDbType.Single, 0, "Std8"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std9", global::System.Data.OleDb.OleDbType.Single, 0, "Std9"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TypID", global::System.Data.OleDb.OleDbType.Integer, 0, "TypID"));
+            this.oleDbInsertCommand19.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ID", global::System.Data.OleDb.OleDbType.Integer, 0, "ID"));
+            this.oleDbSelectCommand19.CommandText = "SELECT Bez, ID, IstStandardNutzung, Kbz, Std1, Reihenfolge, Std10, Std12, Std11, " +
+                "Std13, Std14, Std15, Std16, Std17, Std18, Std19, Std2, Std20, Std21, Std22, Std2" +
+                "3, Std24, Std3, Std4, Std5, Std6, Std7, Std8, Std9, TypID FROM TB_TagesFahrplan";
+            this.oleDbSelectCommand19.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand17.CommandText = "UPDATE TB_TagesFahrplan SET Bez = ?, IstStandardNutzung = ?, Kbz = ?, Std1 = ?, Re" +
+                "ihenfolge = ?, Std10 = ?, Std12 = ?, Std11 = ?, Std13 = ?, Std14 = ?, Std15 = ?," +
+                " Std16 = ?, Std17 = ?, Std18 = ?, Std19 = ?, Std2 = ?, Std20 = ?, Std21 = ?, Std" +
+                "22 = ?, Std23 = ?, Std24 = ?, Std3 = ?, Std4 = ?, Std5 = ?, Std6 = ?, Std7 = ?, " +
+                "Std8 = ?, Std9 = ?, TypID = ? WHERE (ID = ?) AND (Bez = ?) AND (IstStandardNutzun" +
+                "g = ?) AND (Kbz = ?) AND (Reihenfolge = ?) AND (Std1 = ?) AND (Std10 = ?) AND (St" +
+                "d11 = ?) AND (Std12 = ?) AND (Std13 = ?) AND (Std14 = ?) AND (Std15 = ?) AND (St" +
+                "d16 = ?) AND (Std17 = ?) AND (Std18 = ?) AND (Std19 = ?) AND (Std2 = ?) AND (Std" +
+                "20 = ?) AND (Std21 = ?) AND (Std22 = ?) AND (Std23 = ?) AND (Std24 = ?) AND (Std" +
+                "3 = ?) AND (Std4 = ?) AND (Std5 = ?) AND (Std6 = ?) AND (Std7 = ?) AND (Std8 = ?" +
+                ") AND (Std9 = ?) AND (TypID = ?)";
+            this.oleDbUpdateCommand17.Connection = this.oleDbConnection1;
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, "IstStandardNutzung"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, "Kbz"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std1", global::System.Data.OleDb.OleDbType.Single, 0, "Std1"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, "Reihenfolge"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std10", global::System.Data.OleDb.OleDbType.Single, 0, "Std10"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std12", global::System.Data.OleDb.OleDbType.Single, 0, "Std12"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std11", global::System.Data.OleDb.OleDbType.Single, 0, "Std11"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std13", global::System.Data.OleDb.OleDbType.Single, 0, "Std13"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std14", global::System.Data.OleDb.OleDbType.Single, 0, "Std14"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std15", global::System.Data.OleDb.OleDbType.Single, 0, "Std15"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std16", global::System.Data.OleDb.OleDbType.Single, 0, "Std16"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std17", global::System.Data.OleDb.OleDbType.Single, 0, "Std17"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std18", global::System.Data.OleDb.OleDbType.Single, 0, "Std18"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std19", global::System.Data.OleDb.OleDbType.Single, 0, "Std19"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std2", global::System.Data.OleDb.OleDbType.Single, 0, "Std2"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std20", global::System.Data.OleDb.OleDbType.Single, 0, "Std20"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std21", global::System.Data.OleDb.OleDbType.Single, 0, "Std21"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std22", global::System.Data.OleDb.OleDbType.Single, 0, "Std22"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std23", global::System.Data.OleDb.OleDbType.Single, 0, "Std23"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std24", global::System.Data.OleDb.OleDbType.Single, 0, "Std24"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std3", global::System.Data.OleDb.OleDbType.Single, 0, "Std3"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std4", global::System.Data.OleDb.OleDbType.Single, 0, "Std4"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std5", global::System.Data.OleDb.OleDbType.Single, 0, "Std5"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std6", global::System.Data.OleDb.OleDbType.Single, 0, "Std6"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std7", global::System.Data.OleDb.OleDbType.Single, 0, "Std7"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std8", global::System.Data.OleDb.OleDbType.Single, 0, "Std8"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Std9", global::System.Data.OleDb.OleDbType.Single, 0, "Std9"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TypID", global::System.Data.OleDb.OleDbType.Integer, 0, "TypID"));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Bez", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Bez", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_IstStandardNutzung", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IstStandardNutzung", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Kbz", global::System.Data.OleDb.OleDbType.VarWChar, 50, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Kbz", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Reihenfolge", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Reihenfolge", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std1", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std1", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std10", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std10", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std11", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std11", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std12", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std12", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std13", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std13", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std14", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std14", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std15", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std15", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std16", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std16", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std17", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std17", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std18", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std18", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std19", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std19", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std2", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std2", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std20", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std20", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std21", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std21", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std22", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std22", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std23", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std23", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std24", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std24", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std3", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std3", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std4", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std4", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std5", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std5", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std6", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std6", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std7", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std7", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std8", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std8", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Std9", global::System.Data.OleDb.OleDbType.Single, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Std9", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbUpdateCommand17.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TypID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TypID", global::System.Data.DataRowVersion.Original, null));
+            this.oleDbDataAdapterHaus.DeleteCommand = this.oleDbDeleteCommand18;
+            this.oleDbDataAdapterHaus.InsertCommand = this.oleDbInsertCommand20;
+            this.oleDbDataAdapterHaus.SelectCommand = this.oleDbSelectCommand20;
+            this.oleDbDataAdapterHaus.TableMappings.AddRange(new global::System.Data.Common.DataTableMapping[] {
+                        new global::System.Data.Common.DataTableMapping("Table", "TB_Haus", new global::System.Data.Common.DataColumnMapping[] {
+                                new global::System.Data.Common.DataColumnMapping("Abschirmung", "Abschirmung"),
+                                new global::System.Data.Common.DataColumnMapping("Achsex", "Achsex"),
+                                new global::System.Data.Common.DataColumnMapping("Achsey", "Achsey"),
+                                new global::System.Data.Common.DataColumnMapping("Achsez", "Achsez"),
+                                new global::System.Data.Common.DataColumnMapping("ArtBauvorhaben", "ArtBauvorhaben"),
+                                new global::System.Data.Common.DataColumnMapping("Azimut", "Azimut"),
+                                new global::System.Data.Common.DataColumnMapping("Beschreibung", "Beschreibung"),
+                                new global::System.Data.Common.DataColumnMapping("Bez", "Bez"),
+                                new global::System.Data.Common.DataColumnMapping("GebaeudelageID", "GebaeudelageID"),
+                                new global::System.Data.Common.DataColumnMapping("GleichzeitigkeitLANLENOR384201", "GleichzeitigkeitLANLENOR384201"),
+                                new global::System.Data.Common.DataColumnMapping("HimmelsRichtung", "HimmelsRichtung"),
+                                new global::System.Data.Common.DataColumnMapping("HoeheStandort", "HoeheStandort"),
+                                new global::System.Data.Common.DataColumnMapping("ID", "ID"),
+                                new global::System.Data.Common.DataColumnMapping("Kbz", "Kbz"),
+                                new global::System.Data.Common.DataColumnMapping("Lueftungsverluste", "Lueftungsverluste"),
+                                new global::System.Data.Common.DataColumnMapping("Luftdurchlaessigkeit", "Luftdurchlaessigkeit"),
+                                new global::System.Data.Common.DataColumnMapping("Luftwechsel", "Luftwechsel"),
+                                new global::System.Data.Common.DataColumnMapping("MeteoEN12831ID", "MeteoEN12831ID"),
+                                new global::System.Data.Common.DataColumnMapping("MeteoLANLENOR3801ID", "MeteoLANLENOR3801ID"),
+                                new global::System.Data.Common.DataColumnMapping("MeteoLANLENOR3801OptID", "MeteoLANLENOR3801OptID"),
+                                new global::System.Data.Common.DataColumnMapping("MeteoLANLENOR3804ID", "MeteoLANLENOR3804ID"),
+                                new global::System.Data.Common.DataColumnMapping("MeteoLANLENOR3822dID", "MeteoLANLENOR3822dID"),
+                                new global::System.Data.Common.DataColumnMapping("MeteoLANLENOR3823ID", "MeteoLANLENOR3823ID"),
+                                new global::System.Data.Common.DataColumnMapping("MeteoLANLENOR3842ID", "MeteoLANLENOR3842ID"),
+                                new global::System.Data.Common.DataColumnMapping("Neigung", "Neigung"),
+                                new global::System.Data.Common.DataColumnMapping("NGFBGFBoden", "NGFBGFBoden"),
+                                new global::System.Data.Common.DataColumnMapping("NGFBGFFassade", "NGFBGFFassade"),
+                                new global::System.Data.Common.DataColumnMapping("ProjektStandID", "ProjektStandID"),
+                                new global::System.Data.Common.DataColumnMapping("ProjektTypID", "ProjektTypID"),
+                                new global::System.Data.Common.DataColumnMapping("ProjID", "ProjID"),
+                                new global::System.Data.Common.DataColumnMapping("Reihenfolge", "Reihenfolge"),
+                                new global::System.Data.Common.DataColumnMapping("Sachbearbeiter", "Sachbearbeiter"),
+                                new global::System.Data.Common.DataColumnMapping("Sonnenschutzsteuerung", "Sonnenschutzsteuerung"),
+                                new global::System.Data.Common.DataColumnMapping("VorgEtHh", "VorgEtHh"),
+                                new global::System.Data.Common.DataColumnMapping("VorgEtLichteHh", "VorgEtLichteHh"),
+                                new global::System.Data.Common.DataColumnMapping("Zeitkonstante", "Zeitkonstante")})});
+            this.oleDbDataAdapterHaus.UpdateCommand = this.oleDbUpdateCommand18;
+            this.oleDbDeleteCommand18.CommandText = @"DELETE FROM TB_Haus WHERE (ID = ?) AND (Abschirmung = ?) AND (Achsex = ?) AND (Achsey = ?) AND (Achsez = ?) AND (ArtBauvorhaben = ?) AND (Azimut = ?) AND (Beschreibung = ?) AND (Bez = ?) AND (GebaeudelageID = ?) AND (GleichzeitigkeitLANLENOR384201 = ?) AND (HimmelsRichtung = ?) AND (HoeheStandort = ?) AND (Kbz = ?) AND (Lueftungsverluste = ?) AND (Luftdurchlaessigkeit = ?) AND (Luftwechsel = ?) AND (MeteoEN12831ID = ? OR ? IS NULL AND MeteoEN12831ID IS NULL) AND (MeteoLANLENOR3801ID = ? OR ? IS NULL AND MeteoLANLENOR3801ID IS NULL) AND (MeteoLANLENOR3801OptID = ? OR ? IS NULL AND MeteoLANLENOR3801OptID IS NULL) AND (MeteoLANLENOR3804ID = ? OR ? IS NULL AND MeteoLANLENOR3804ID IS NULL) AND (MeteoLANLENOR3822dID = ? OR ? IS NULL AND MeteoLANLENOR3822dID IS NULL) AND (MeteoLANLENOR3823ID = ? OR ? IS NULL AND MeteoLANLENOR3823ID IS NULL) AND (MeteoLANLENOR3842ID = ? OR ? IS NULL AND MeteoLANLENOR3842ID IS NULL) AND (NGFBGFBoden = ?) AND (NGFBGFFassade = ?) AND (Neigung = ?) AND (ProjID = ?) AND (ProjektStandID = ?) AND (ProjektTypID = ?) AND (Reihenfolge = ?) AND (Sachbearbeiter = ?) AND (Sonnenschutzsteuerung = ?) AND (VorgEtHh = ?) AND (VorgEtLichteHh = ?) AND (Zeitkonstante = ?)";
+        }
+    }
+}
+#pragma warning restore 1591

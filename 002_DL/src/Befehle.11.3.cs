@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+
+
+namespace DL
+        
+{
+    internal partial class Befehle 
+    {
+        /// <summary>
+        /// Typed access to the single column "Ausdr1"; it throws on DBNull.
+        /// </summary>
+        internal class SystemKaelteErzeugung_LReader : Reader
+        {
+            internal SystemKaelteErzeugung_LReader(OleDbDataReader pOleDbDataReader) : base(pOleDbDataReader){}
+
+                internal int Ausdr1
+                {
+                    get { return (int)mOleDbDataReader["Ausdr1"]; }
+                }
+
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace GL.DO
+{
+    /// <summary>
+    /// Fixed ID 4; only Sensor is set. The class name is the text keyword.
+    /// </summary>
+    public class BeleuchtungsRegelungImmerAus : BeleuchtungsRegelung
+    {
+        public BeleuchtungsRegelungImmerAus(Projekt pProjekt)
+        {
+            mProjekt = pProjekt;
+            mKeywort = this.GetType().Name;
+        }
+
+        public override int ID
+        {
+            get { return 4; }
+        }
+
+        public override bool Manuel
+        {
+            get { return false; }
+        }
+
+        public override bool Präsenz
+        {
+            get { return false; }
+        }
+
+        public override bool Sensor
+        {
+            get { return true; }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace GL.DO
+{
+	/// <summary>
+	/// Holds no state or behavior.
+	/// </summary>
+	public class FensterTuereSeiteRaum
+	{
+		public FensterTuereSeiteRaum()
+		{
+		}
+
+	}
+
+
+
+}

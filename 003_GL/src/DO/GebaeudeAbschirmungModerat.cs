@@ -1,0 +1,47 @@
+namespace GL.DO
+{
+	using GL.SA;
+	using GL.Sprache;
+	using DL;
+	using TB;
+
+	/// <summary>
+	/// Gebäudeabschirmung: moderat.
+	/// </summary>
+	public class GebaeudeAbschirmungModerat : GebaeudeAbschirmung
+	{
+		/// <summary>
+		/// Keyword is the class name, so renaming the class changes the text lookup.
+		/// </summary>
+		public GebaeudeAbschirmungModerat(Projekt pProjekt)
+		{
+			this.mProjekt = pProjekt;
+			this.mKeywort = this.GetType().Name;
+		}
+		#region id
+
+		public override int GetID
+		{
+			get
+			{
+				return 2;
+			}
+
+		}
+		#endregion
+		#region "Korrektur"
+		/// <summary>
+		/// Gibt an wieviele Prozente man von den Luftwechsel abziehen soll.
+		/// </summary>
+		/// <param name="pAnzahl">Legt fest wie hoch der Rückgabewert sein soll, je nach dem was gewolle ist.</param>
+		/// <returns>eine Zahl</returns>
+		public override float Korrektur(int pAnzahl)
+		{
+			// Values 0, 0.02, then 0.03 for any other count.
+			if (pAnzahl == 0) return 0.00F;
+			if (pAnzahl == 1) return 0.02F;
+			else return 0.03F;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,12 @@
+namespace GL.DO
+{
+	/// <summary>
+	/// Declares no members; it only has a parameterless constructor.
+	/// </summary>
+	public class WandBodenSeiteRaum
+	{
+		public WandBodenSeiteRaum()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace GL
+{
+	namespace DO
+	{
+public class SektorRaum
+{
+public SektorRaum()
+{
+}
+}
+}
+}

@@ -1,0 +1,50 @@
+using System.Data;
+using System.Windows.Forms;
+using GL.DO;
+
+namespace RENDAZO.EingabeBedingungen
+{
+	/// <summary>
+	/// Prüft ob Ventilator vorhanden ist oder nicht.
+	/// </summary>
+	public class BedingungMitVentilator : Bedingung
+	{
+		/// <summary>
+		/// Klasse mit der eine Bedingung der Zelle geprüft wird um die Eigenschaft zu schreiben oder nicht.
+		/// </summary>
+		public BedingungMitVentilator() : base()
+		{
+		}
+
+		/// <summary>
+		/// Prüft ob Ventilator vorhanden
+		/// </summary>
+		/// <param name="pSource">
+		/// Das DataGrid in der Datengrid Spalte
+		/// </param>
+		/// <param name="pRowNum">
+		/// Die Zeile im DataGrit
+		/// </param>
+		/// <returns>
+		/// Gibt den Wert erfüllt oder nicht erfüllt von AntwortBedingungen
+		/// </returns>
+		public override AntwortBedingung BedingungErfült(CurrencyManager pSource, int pRowNum)
+		{
+			// pRowNum indexes the rows in the view's current order.
+			DataRowView				lDataRowView	= (DataRowView)pSource.List[ pRowNum ];
+			// The cell must hold a SystemLüftungsGerätAnlagenTyp. DBNull or any other type makes
+			// this cast throw.
+			SystemLüftungsGerätAnlagenTyp anlagenTyp	= (SystemLüftungsGerätAnlagenTyp)lDataRowView["dgcAnlagenTyp"];
+
+			// The condition is met only when the unit type has a fan.
+			if(anlagenTyp.MitVentilator)
+			{
+				return AntwortBedingung.erfüllt;
+			}
+			else
+			{
+				return AntwortBedingung.nichterfüllt;
+			}
+		}
+	}
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace RENDAZO.Tabellen
+{
+	/// <summary>
+	/// DataGrid whose column header height can be set, by writing the grid's non-public
+	/// "headerFontHeight" field.
+	/// </summary>
+	public class DataGridTitelGross : DataGrid
+	{
+
+		#region Consts
+		private Int32 mColumnHeaderHeight = 60;
+		#endregion
+		
+		#region Public Constructors
+        public DataGridTitelGross()
+		{
+		}
+		#endregion
+		
+		#region Public Properties
+
+		/// <summary>
+		/// Value in pixel, a value smaller than zero leaves the header size unchanged
+		/// </summary>
+        [Description("Sets the column header height in pixels"),
+        DefaultValueAttribute(30),
+        Browsable(true),
+        Category("Layout")]
+        public Int32 ColumnHeaderHeight
+        {
+            get {return mColumnHeaderHeight;}
+            set 
+            {
+                mColumnHeaderHeight = value;
+                // Forces a layout pass so that the new height shows at once.
+                this.OnLayout(null);
+            }
+		}
+		#endregion
+		
+		#region Protected Methods
+		/// <summary>
+		/// The height is set again before every layout, because the base grid may recompute its
+		/// header size.
+		/// </summary>
+		protected override void OnLayout(LayoutEventArgs levent)
+		{
+			SetColumnHeaderSize();
+			base.OnLayout(levent);
+		}
+		#endregion
+		
+		#region Private Methods
+		private void SetColumnHeaderSize()
+		{
+			try
+			{
+                DataGrid lDataGrid = new DataGrid();
+                // The field is looked up through reflection on the base DataGrid type; if it
+                // cannot be found, lFieldInfo is null and the exception goes to the catch.
+                FieldInfo lFieldInfo = lDataGrid.GetType().GetField("headerFontHeight", BindingFlags.NonPublic | BindingFlags.Instance);
+                Int32 lValue = (Int32)lFieldInfo.GetValue(this);
+
+                // A negative value leaves the header height as the grid set it.
+                if (mColumnHeaderHeight >= 0)
+                    lFieldInfo.SetValue(this, ColumnHeaderHeight);
+			}
+			catch (Exception ex)
+			{
+				Debug.Assert(false, ex.ToString());
+				throw ex;
+			}
+		}
+		#endregion
+	}
+}
