@@ -2,7 +2,6 @@ namespace DataUpdate
 {
     using System;
     using System.ComponentModel;
-    using CmpPro;
     using System.Data.OleDb;
 
     internal partial class CmpDB80 : System.ComponentModel.Component

@@ -12,7 +12,7 @@ namespace DL
 		public int EinheitBereichID;
 		
 
-		public BereichEinheit(DatenLogik.UserDbProj pUserDbProj) : base(pUserDbProj){}
+		public BereichEinheit(UserDbProj pUserDbProj) : base(pUserDbProj){}
 
 		protected override void EinfuegenSchablone() 
 		{
@@ -29,7 +29,7 @@ namespace DL
 			mUserDbProj.Con.BereichEinheit_D(DBID);
 		}
 
-		public static BereichEinheit[] Select(int einheitbereichid, DatenLogik.UserDbProj pUserDbProj) 
+		public static BereichEinheit[] Select(int einheitbereichid, UserDbProj pUserDbProj) 
 		{
            System.Collections.ArrayList AList = new System.Collections.ArrayList(20);
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Data.OleDb;
-using plPlanHaus;
-using plBasis;
 
 namespace DL
 {

@@ -58,7 +58,7 @@ namespace DL
 
 		protected override void EinfuegenSchablone()
 		{
-			mUserDbProj.Con.NutzungLANLENOR3801_I(ID, Einheit.Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
+			mUserDbProj.Con.NutzungLANLENOR3801_I(ID, Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
 			// The inserted key is fetched by a follow-up query, so no other insert may run on this
 			// connection in between.
 			DBID = (int)mUserDbProj.Con.NutzungLANLENOR3801_L().Scalar();
@@ -66,7 +66,7 @@ namespace DL
 
 		protected override void AendernSchablone()
 		{
-			mUserDbProj.Con.NutzungLANLENOR3801_U(ID, Einheit.Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
+			mUserDbProj.Con.NutzungLANLENOR3801_U(ID, Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
 		}
 
 		protected override void LoeschenSchablone()
@@ -113,7 +113,7 @@ namespace DL
 		{
 			System.Collections.ArrayList alDaten = new System.Collections.ArrayList(20);
 
-			Einheit.Befehle.NutzungLANLENOR3801_SReader rdr = pUserDbProj.Con.NutzungLANLENOR3801_S(HausID);
+			Befehle.NutzungLANLENOR3801_SReader rdr = pUserDbProj.Con.NutzungLANLENOR3801_S(HausID);
 			while(rdr.Read())
 			{
 				DLNutzung dlallg = new DLNutzungMitKonstruktor(rdr, pUserDbProj);
@@ -128,7 +128,7 @@ namespace DL
 
 		private class DLNutzungMitKonstruktor: DLNutzung
 		{
-			public DLNutzungMitKonstruktor(Einheit.Befehle.NutzungLANLENOR3801_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
+			public DLNutzungMitKonstruktor(Befehle.NutzungLANLENOR3801_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
 			{
 				DBID = rdr.ID;
 				HausID = rdr.HausID;
@@ -140,7 +140,7 @@ namespace DL
 
 		private class DLNutzung3801MitKonstruktor: DLNutzung3801
 		{
-			public DLNutzung3801MitKonstruktor(Einheit.Befehle.NutzungLANLENOR3801_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
+			public DLNutzung3801MitKonstruktor(Befehle.NutzungLANLENOR3801_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
 			{
 				DBID = rdr.ID;
 

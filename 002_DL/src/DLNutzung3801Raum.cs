@@ -67,7 +67,7 @@ namespace DL
 		protected override void EinfuegenSchablone()
 		{
 			// SysLuftID 0 goes through MitNull before it reaches the database.
-			mUserDbProj.Con.NutzungLANLENOR3801Raum_I(ID, Einheit.Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
+			mUserDbProj.Con.NutzungLANLENOR3801Raum_I(ID, Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
 			// The new key is read back with a second query right after the insert. Keep both on
 			// the same connection with nothing in between, or DBID may pick up another row's key.
 			DBID = (int)mUserDbProj.Con.NutzungLANLENOR3801Raum_L().Scalar();
@@ -75,7 +75,7 @@ namespace DL
 
 		protected override void AendernSchablone()
 		{
-			mUserDbProj.Con.NutzungLANLENOR3801Raum_U(ID, Einheit.Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
+			mUserDbProj.Con.NutzungLANLENOR3801Raum_U(ID, Befehle.MitNull(SysLuftID), Kbz, OptBez, Bez, StdBez, Innentemp, StdInnentemp, Personenflaeche, StdPersonenflaeche, Waermeabgabepers, StdWaermeabgabepers, Praesenzzeit, StdPraesenzzeit, Elektroverbrauch, StdElektroverbrauch, RedElektroverbrauch, StdRedElektroverbrauch, Aussenluftvolumenstrom, StdAussenluftvolumenstrom, WWWaermebedarf, StdWWWaermebedarf, StdGrenzwertBasis, StdGrenzwertSteigung, C_EBF, StdC_EBF, a_0, Stda_0, tau_0, Stdtau_0, Regulierung, StdRegulierung);
 		}
 
 		protected override void LoeschenSchablone()
@@ -124,7 +124,7 @@ namespace DL
 		{
 			System.Collections.ArrayList alDaten = new System.Collections.ArrayList(20);
 
-			Einheit.Befehle.NutzungLANLENOR3801Raum_SReader rdr = pUserDbProj.Con.NutzungLANLENOR3801Raum_S(HausID);
+			Befehle.NutzungLANLENOR3801Raum_SReader rdr = pUserDbProj.Con.NutzungLANLENOR3801Raum_S(HausID);
 			while(rdr.Read())
 			{
 				DLNutzung dlallg = new DLNutzungMitKonstruktor(rdr, pUserDbProj);
@@ -143,7 +143,7 @@ namespace DL
 		/// </summary>
 		private class DLNutzungMitKonstruktor: DLNutzung
 		{
-			public DLNutzungMitKonstruktor(Einheit.Befehle.NutzungLANLENOR3801Raum_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
+			public DLNutzungMitKonstruktor(Befehle.NutzungLANLENOR3801Raum_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
 			{
 				DBID = rdr.ID;
 				HausID = rdr.HausID;
@@ -156,7 +156,7 @@ namespace DL
 
 		private class DLNutzung3801RaumMitKonstruktor: DLNutzung3801Raum
 		{
-			public DLNutzung3801RaumMitKonstruktor(Einheit.Befehle.NutzungLANLENOR3801Raum_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
+			public DLNutzung3801RaumMitKonstruktor(Befehle.NutzungLANLENOR3801Raum_SReader rdr, UserDbProj pUserDbProj): base(pUserDbProj)
 			{
 				DBID = rdr.ID;
 

@@ -100,14 +100,13 @@ namespace DL
         }
 
         /// <summary>
-        /// Richtung is +1 for up and -1 for down. The three order calls run in this sequence; their
-        /// statements use the NutzungMinergie prefix, not NutzungMinergieRaum.
+        /// Richtung is +1 for up and -1 for down. The three order calls run in this sequence.
         /// </summary>
         private void Move(int Richtung)
         {
-            this.mUserDbProj.Con.NutzungMinergie_Order1(this.DBID, Richtung);
-            this.mUserDbProj.Con.NutzungMinergie_Order2(this.DBID, Richtung);
-            this.mUserDbProj.Con.NutzungMinergie_Order3(this.DBID);
+            this.mUserDbProj.Con.NutzungMinergieRaum_Order1(this.DBID, Richtung);
+            this.mUserDbProj.Con.NutzungMinergieRaum_Order2(this.DBID, Richtung);
+            this.mUserDbProj.Con.NutzungMinergieRaum_Order3(this.DBID);
         }
 
         void IDLOrder.MoveDown()

@@ -1,5 +1,4 @@
 using System;
-using Stereometrie;
 using System.Collections;
 
 namespace DL

@@ -23,7 +23,7 @@ namespace DL
 		public float RWert = 0;
 
 
-		public DLSchicht(DatenLogik.UserDbProj pUserDbProj) : base(pUserDbProj){}
+		public DLSchicht(UserDbProj pUserDbProj) : base(pUserDbProj){}
 
 		private void Move(int Richtung)
 		{
@@ -64,7 +64,7 @@ namespace DL
 			mUserDbProj.Con.Schicht_U(DBID, AfbID, Kbz, Bez, Dicke, Dichte, Cp, Lambda, Ueberwacht, LamdaD, IstRWert, RWert, Kategorie);
 		}
 
-		public static DLSchicht[] Select(int AfbID, DatenLogik.UserDbProj pUserDbProj) 
+		public static DLSchicht[] Select(int AfbID, UserDbProj pUserDbProj) 
 		{
            ArrayList AL = new ArrayList(20);
 
@@ -104,9 +104,9 @@ namespace DL
 		/// </summary>
 		private class DLOConstructor : IDLOConstructor
 		{
-			private DatenLogik.UserDbProj mUserDbProj = null;
+			private UserDbProj mUserDbProj = null;
 
-			public DLOConstructor(DatenLogik.UserDbProj pUserDbProj)
+			public DLOConstructor(UserDbProj pUserDbProj)
 			{
 				mUserDbProj = pUserDbProj;
 			}

@@ -1,6 +1,5 @@
 using System.Data.Common;
 using System.Data.Odbc;
-using BerechnungsSoftware;
 
 namespace DL
 {

@@ -45,7 +45,7 @@ namespace DL
 		{
 			System.Collections.ArrayList alDaten = new System.Collections.ArrayList(20);
 
-			Einheit.Befehle.MeteoStationZusatz_SReader rdr = pUserDbProj.Con.MeteoStationZusatz_S(pID);
+			Befehle.MeteoStationZusatz_SReader rdr = pUserDbProj.Con.MeteoStationZusatz_S(pID);
 			while(rdr.Read())
 			{
 				MeteoStationZusatz dl = new MeteoStationZusatz(pUserDbProj);

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Data.OleDb;
-using TreeViewOrderInterface;
 
 namespace DL
 {
@@ -49,7 +48,7 @@ namespace DL
 		public float GewUmbau = 0.2f;
 
 
-		public NutzungMinergiePRaum(DatenLogik.UserDbProj pUserDbProj) : base(pUserDbProj){}
+		public NutzungMinergiePRaum(UserDbProj pUserDbProj) : base(pUserDbProj){}
 
 		/// <summary>
 		/// Setting a usage only copies its key, so this row is tied to that usage by a shared key.
@@ -133,7 +132,7 @@ namespace DL
 			this.mAllgemein = pAllgemein;
 			this.mSpeziell = pSpeziell;
 		}
-		public static NutzungMinergiePRaumLade[] Select(int HausID, DatenLogik.UserDbProj pUserDbProj)
+		public static NutzungMinergiePRaumLade[] Select(int HausID, UserDbProj pUserDbProj)
 		{
 			ArrayList AL = new ArrayList(20);
 
@@ -153,7 +152,7 @@ namespace DL
 
 		private class DLNutzungMitKonstruktor : DLNutzung
 		{
-			public DLNutzungMitKonstruktor(Befehle.NutzungMinergiePRaum_SReader rdr, DatenLogik.UserDbProj pUserDbProj) : base(pUserDbProj)
+			public DLNutzungMitKonstruktor(Befehle.NutzungMinergiePRaum_SReader rdr, UserDbProj pUserDbProj) : base(pUserDbProj)
 			{
 				this.DBID = rdr.ID;
 				this.HausID = rdr.HausID;
@@ -166,7 +165,7 @@ namespace DL
 
 		private class DLNutzungMinergiePRaumMitKonstruktor : NutzungMinergiePRaum
 		{
-			public DLNutzungMinergiePRaumMitKonstruktor(Befehle.NutzungMinergiePRaum_SReader rdr, DatenLogik.UserDbProj pUserDbProj) : base(pUserDbProj)
+			public DLNutzungMinergiePRaumMitKonstruktor(Befehle.NutzungMinergiePRaum_SReader rdr, UserDbProj pUserDbProj) : base(pUserDbProj)
 			{
 				this.DBID = rdr.ID;
 				// These placeholder names fill Bez and Kbz of the specific object, which are meant

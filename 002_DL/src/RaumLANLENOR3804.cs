@@ -1,6 +1,5 @@
 using System;
 
-using Befehle;
 
 namespace DL
 {

@@ -1,8 +1,6 @@
 using System;
 using DL;
 using System.Collections;
-using Stereometrie;
-using Stereometrie.Global;
 namespace DL
 {
 	/// <summary>

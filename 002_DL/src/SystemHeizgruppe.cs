@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Data.OleDb;
-using TreeViewOrderInterface;
 
 namespace DL
 {
@@ -18,7 +17,7 @@ namespace DL
 		public float Ruecklauf = 40;
 
 
-		public SystemHeizgruppe(DatenLogik.UserDbProj pUserDbProj) : base(pUserDbProj){}
+		public SystemHeizgruppe(UserDbProj pUserDbProj) : base(pUserDbProj){}
 		
 		private void Move(int Richtung)
 		{
@@ -62,7 +61,7 @@ namespace DL
 		}
 
 
-		public static SystemHeizgruppe[] Select(int pHausID, DatenLogik.UserDbProj pUserDbProj) 
+		public static SystemHeizgruppe[] Select(int pHausID, UserDbProj pUserDbProj) 
 		{
            ArrayList AList = new ArrayList(20);
 

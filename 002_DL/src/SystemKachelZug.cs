@@ -29,7 +29,7 @@ namespace DL
 
 
 
-		public SystemKachelZug(DatenLogik.UserDbProj pUserDbProj) : base(pUserDbProj){}
+		public SystemKachelZug(UserDbProj pUserDbProj) : base(pUserDbProj){}
 		
 		protected override void EinfuegenSchablone() 
 		{
@@ -59,7 +59,7 @@ namespace DL
 			mUserDbProj.Con.SystemKachelZug_D(DBID);
 		}
 
-		public static SystemKachelZug[] Select(int SysKachelOfenID, DatenLogik.UserDbProj pUserDbProj) 
+		public static SystemKachelZug[] Select(int SysKachelOfenID, UserDbProj pUserDbProj) 
 		{
            System.Collections.ArrayList AList = new System.Collections.ArrayList(20);
 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
-using Stereometrie;
 
 namespace DL
         

@@ -1,7 +1,5 @@
 using System.Data.Common;
 using System.Data.Odbc;
-using BerechnungsSoftware;
-using Stereometrie;
 
 namespace DL
 {

@@ -5,7 +5,6 @@ namespace RENDAZO{
 	using System.Collections;
 	using HinweisBoxen;
 	using Register;
-	using DatenLogik;
 	using RENDAZO.Tabellen;
 	
 	

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 
 using GL.DO;
 
-using RENDAZO.Bilder;
 
-using NetAPI;
 
 #endregion
 

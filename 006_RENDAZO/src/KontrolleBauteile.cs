@@ -3,7 +3,6 @@ namespace RENDAZO
 	using System;
 
 	using RENDAZO.Formen;
-	using RENDAZO.Berechnung;
 
 	/// <summary>
 	/// Summary description for KontrolleBauteile.

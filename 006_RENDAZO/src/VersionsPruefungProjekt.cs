@@ -1,11 +1,9 @@
 using System;
 using GL;
 using GL.DO;
-using GL.Tools;
 
 using System.Data.OleDb;
 using System.IO;
-using NetAPIFile;
 
 
 
@@ -17,7 +15,7 @@ namespace RENDAZO
     {
         public VersionsPruefungProjekt() { }
 
-        public void ProjektVersionUpdate(FileInfo pProjektFile, PfadName.PfadeuNamen pPfadeUndDateien)
+        public void ProjektVersionUpdate(FileInfo pProjektFile, GL.PfadName.PfadeuNamen pPfadeUndDateien)
         {
 
             #region Datenmanagement

@@ -92,11 +92,11 @@ namespace RENDAZO
 		{
 			// Both texts are cached in fields so the click handler can compare the item caption
 			// against them and swap it, so a toggle depends on these exact localized strings.
-			strAbsolutWert = new GL.Sprache.DrateTiaWin("mniWertAbsolut", mHauptform.Benutzer.sprache).SprachText;
-			strSpezifischWert = new GL.Sprache.DrateTiaWin("mniWertSpezifisch", mHauptform.Benutzer.sprache).SprachText;
+			strAbsolutWert = new GL.Sprache.IdeaNetWin("mniWertAbsolut", mHauptform.Benutzer.sprache).SprachText;
+			strSpezifischWert = new GL.Sprache.IdeaNetWin("mniWertSpezifisch", mHauptform.Benutzer.sprache).SprachText;
 
-			strPhysikSymbole = new GL.Sprache.DrateTiaWin("mniPhysikSymbole", mHauptform.Benutzer.sprache).SprachText;
-			strBezeichnungText = new GL.Sprache.DrateTiaWin("mniBezeichnungText", mHauptform.Benutzer.sprache).SprachText;
+			strPhysikSymbole = new GL.Sprache.IdeaNetWin("mniPhysikSymbole", mHauptform.Benutzer.sprache).SprachText;
+			strBezeichnungText = new GL.Sprache.IdeaNetWin("mniBezeichnungText", mHauptform.Benutzer.sprache).SprachText;
 
 			mniMenueItem mnuIAnsicht = new mniMenueItem("mniAnsicht", mHauptform.Benutzer);
 
@@ -302,7 +302,7 @@ namespace RENDAZO
 		/// </summary>
 		private void mniSprache(string pSprache)
 		{
-			DrateTiaAPIFile.clsTextleser mTextLeser = new DrateTiaAPIFile.clsTextleser();
+			IdeaNetAPIFile.clsTextleser mTextLeser = new IdeaNetAPIFile.clsTextleser();
 			mTextLeser.SetNewText("IDEA", "Language", pSprache, mHauptform.Benutzer.pfadeundnamen.OptDatei.FullName);
 			RENDAZO.HinweisBoxen.HinweisBox.Hinweis("ProgrammNeuStartenFürSprache");
 		}

@@ -4,7 +4,6 @@ namespace DL.FirmaStammdaten
 	using System.ComponentModel;
   using System.Data.OleDb;
 	using System.Windows.Forms;
-	using Stereometrie; 
 		
 	/// <summary>
 	/// Summary description for CmpFensterTuereTyp.

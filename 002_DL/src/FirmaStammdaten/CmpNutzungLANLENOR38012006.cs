@@ -1,7 +1,6 @@
 namespace DL.FirmaStammdaten
 {
 	using System;
-	using DL.Medien;
 	using System.Data;
 	using System.ComponentModel;
 	using System.Data.OleDb;

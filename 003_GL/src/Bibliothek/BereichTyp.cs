@@ -4,15 +4,11 @@ using System.Data;
 using DL;
 using GL.TB;
 using GL.MN;
-using GL.StammDaten;
-using DL.Stammdaten;
 using System.Windows.Forms;
 using System.Windows;
-using DL.Projekt;
 using GL.DO;
 using GL.SA;
 using GL.Sprache;
-using DL.Mo;
 
 namespace GL.Bibliothek
 {

@@ -1,10 +1,8 @@
 using TP = System.ComponentModel.TypeConverter;
-using PropertyHavenTab = LCF.Eigenschaften.PropertyHavenTab;
 using System.Data.SqlClient;
 using System.Data;
 using GL.SA;
 using GL.TB;
-using GL.SQM;
 
 namespace GL.Bibliothek
 {

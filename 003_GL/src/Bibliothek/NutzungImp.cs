@@ -4,8 +4,6 @@ using System.IO;
 
 using GL.DO;
 using GL.TB;
-using GL.FO;
-using GL.BE;
 
 namespace GL.Bibliothek
 {

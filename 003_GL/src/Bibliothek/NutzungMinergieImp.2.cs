@@ -5,7 +5,6 @@ using DL.FirmaStammdaten;
 using DL;
 using GL;
 using GL.DO;
-using GL.Exceptions;
 using GL.Sprache;
 using GL.TB;
 

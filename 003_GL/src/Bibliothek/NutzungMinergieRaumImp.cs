@@ -3,15 +3,11 @@ using DL.FirmaStammdaten;
 using System.IO;
 using DL;
 using GL.MN;
-using DL.Stammdaten;
 using System.Windows.Forms;
 using System.Windows;
-using DL.Projekt;
 using GL.DO;
 using GL.SA;
-using GL.StammDaten;
 using GL.Sprache;
-using DL.Mo;
 
 namespace GL.Bibliothek
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using GL.SA;
 using GL.MN;
 using GL.TB;
-using GL.SP;
 using DL;
 using System.Collections;
 
@@ -21,7 +20,7 @@ namespace GL.DO
         /// in the tree. The default name ends in the count of existing build-ups plus one, which
         /// can repeat after a deletion.
         /// </summary>
-        public static Aufbau neu(WandBodenTyp pParent, SP.IPage pIPage)
+        public static Aufbau neu(WandBodenTyp pParent, GL.DO.IPage pIPage)
         {
             DL.DLAufbau lDLOAufbau = new DL.DLAufbau(pParent.ProjektWurzel.userDbProj);
             lDLOAufbau.Bez = new Sprache.IdeaNetWin("neuBezAufbau", 
@@ -89,7 +88,7 @@ namespace GL.DO
         /// The layers are released first, then this node is removed from the page and from the
         /// parent. The parent reference is cleared last, since the earlier steps still need it.
         /// </summary>
-        internal void Dispose(SP.IPage pGuiObject)
+        internal void Dispose(GL.DO.IPage pGuiObject)
         {
             // Iterates over an array copy because disposing a layer takes it out of mSchichten.
             foreach (Schicht Schicht in mSchichten.CopyToArray())
@@ -107,7 +106,7 @@ namespace GL.DO
         /// Layers are deleted before this row, then the in-memory objects and GUI nodes are
         /// released.
         /// </summary>
-        void IKopierLoeschbar.Delete(SP.IPage pGuiObject)
+        void IKopierLoeschbar.Delete(GL.DO.IPage pGuiObject)
         {
             foreach (Schicht Schicht in mSchichten.CopyToArray())
             {
@@ -314,13 +313,13 @@ namespace GL.DO
             get { return DLOAufbau.ID; }
         }
 
-        void IMove.MoveUP(SP.IPage pGuiObject)
+        void IMove.MoveUP(GL.DO.IPage pGuiObject)
         {
             // MoveUP passes +1 and MoveDown passes -1 to the same index move on the parent's list.
             mIMoveImp.MoveGLIndex(1, mWandBodenTyp.aufbauten, this, DLOAufbau, pGuiObject);
         }
 
-        void IMove.MoveDown(SP.IPage pGuiObject)
+        void IMove.MoveDown(GL.DO.IPage pGuiObject)
         {
             mIMoveImp.MoveGLIndex(-1, mWandBodenTyp.aufbauten, this, DLOAufbau, pGuiObject);
         }
@@ -380,7 +379,7 @@ namespace GL.DO
         }
         #endregion
 
-        public void SichtbarBaum(SP.IPage pIPage)
+        public void SichtbarBaum(GL.DO.IPage pIPage)
         {
             // When build-up nodes are hidden, the layers are skipped as well.
             if (ProjektWurzel.GetSichtbareKnoten.Aufbaut)
@@ -413,7 +412,7 @@ namespace GL.DO
         /// <summary>
         /// The page is refreshed before the row is written.
         /// </summary>
-        public void Update(SP.IPage pIPage)
+        public void Update(GL.DO.IPage pIPage)
         {
             pIPage.Update(this);
             DLOAufbau.Updata();

@@ -8,7 +8,7 @@ namespace GL.DO
     /// Base for the fixed lighting control types; the displayed name is the translated text for the
     /// keyword set by each subclass.
     /// </summary>
-    public abstract class BeleuchtungsRegelung : IIcon, GL.SA.abstrcls
+    public abstract class BeleuchtungsRegelung : IIcon, GL.DO.abstrcls
     {
         protected string mKeywort;
         protected Projekt mProjekt;

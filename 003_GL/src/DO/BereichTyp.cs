@@ -2,15 +2,12 @@ using System;
 using System.Data;
 
 using GL.DO;
-using GL.DO.GLBaum;
 using GL.Sprache;
 using GL.TB;
 using GL.SA;
 using GL.MN;
-using GL.Ausgabeart;
 
 
-using GL.GLPlus;
 
 
 

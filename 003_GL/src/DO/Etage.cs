@@ -4,7 +4,6 @@ using GL.DO;
 using GL.MN;
 using GL.SA;
 using DL;
-using GL.MO;
 using GL.Sprache;
 using GL.TB;
 using System.Collections;

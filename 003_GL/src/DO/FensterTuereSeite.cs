@@ -243,7 +243,7 @@ namespace GL.DO
         #endregion
 
         #region HatKS Members
-        public GL._3D.KS KS
+        public _3D.KS KS
         {
             get { return ((_3D.HatKS)mFensterTuereImpAbstrcls).KS; }
         }

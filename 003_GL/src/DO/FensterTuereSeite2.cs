@@ -1,4 +1,3 @@
-using GL.VE;
 
 namespace GL.DO
 {

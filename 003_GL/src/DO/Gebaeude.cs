@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 
 using DL;
-using GL.FO;
 using GL.TB;
 using GL.MN;
 using GL.SA;
@@ -312,7 +311,7 @@ namespace GL.DO
         /// Deletes the units first, then floors, areas and shadings, each looping over an array
         /// copy because Delete removes items from the live collection. Dispose runs last.
         /// </summary>
-        internal void Delete(GL.FO.IPage pGuiObject)
+        internal void Delete(GL.DO.IPage pGuiObject)
         {
             Projekt aProjekt = mParent.ProjektWurzel;
             meinheiten.Delete(pGuiObject);
@@ -417,7 +416,7 @@ namespace GL.DO
         /// <summary>
         /// Refreshes the GUI before writing the house record.
         /// </summary>
-        public void Update(GL.FO.IPage pIPage)
+        public void Update(GL.DO.IPage pIPage)
         {
             pIPage.Update(this);
             mDLOHaus.Updata();

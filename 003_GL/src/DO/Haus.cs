@@ -1,17 +1,11 @@
 using System;
-using GL.CO.LS;
 using GL.SA;
 using GL.MN;
-using GL.MN.image;
 using GL.TB;
-using GL.MN.ip;
 using GL.Sprache;
-using GL.CA;
-using Geometrie;
 using System.Collections;
 using System.Data;
 using DL;
-using DatenLogik;
 
 namespace GL.DO
 {

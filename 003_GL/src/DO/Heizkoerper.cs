@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Geometrieelement;
 using DL;
 using System.Data;
 using GL.TB;

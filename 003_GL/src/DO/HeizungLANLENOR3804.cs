@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GL.Imp;
 
 /// <summary>
 /// Namensraum GL.DO - Datenspeicher objektorientiert.
@@ -14,7 +13,7 @@ namespace GL.DO
     {
         private DL.HeizungLANLENOR3804 mDLO;
         private GL.SA.HeizungenLANLENOR3804 mParent;
-        private GL.SystemHeizungErzeugung mSystemHeizungErzeugung = null;
+        private GL.DO.SystemHeizungErzeugung mSystemHeizungErzeugung = null;
 
         private IMoveImp mIMoveImp = new IMoveImp();
 
@@ -29,7 +28,7 @@ namespace GL.DO
             mDLO = pDLO;
             mParent.Add(this);
             
-            GL.Haus mHaus = (GL.Haus)((GL.IParent)pParent).Find(typeof(GL.Haus));
+            GL.DO.Haus mHaus = (GL.DO.Haus)((GL.DO.IParent)pParent).Find(typeof(GL.DO.Haus));
              
             if (pDLO.SysHEID != 0)
             {
@@ -45,8 +44,8 @@ namespace GL.DO
         /// </summary>
         public static HeizungLANLENOR3804 neu(GL.SA.HeizungenLANLENOR3804 parent, IPage pGuiObject)
         {
-            DL.HeizungLANLENOR3804 mDLO = new DL.HeizungLANLENOR3804(((GL.IParent)parent).ProjektWurzel.userDbProj);
-            mDLO.Bez = new GL.Sprache.IdeaNetWin("neuHeizungLANLENOR3804", ((GL.IParent)parent).ProjektWurzel.sprache).SprachText;
+            DL.HeizungLANLENOR3804 mDLO = new DL.HeizungLANLENOR3804(((GL.DO.IParent)parent).ProjektWurzel.userDbProj);
+            mDLO.Bez = new GL.Sprache.IdeaNetWin("neuHeizungLANLENOR3804", ((GL.DO.IParent)parent).ProjektWurzel.sprache).SprachText;
             // The default number is the count plus 1, for example the third entry gets "... 3".
             mDLO.Bez = mDLO.Bez + " " + (parent.Count + 1).ToString();
             mDLO.RaumID = parent.GetTechnik.GetRaumBereich.ID;
@@ -66,12 +65,12 @@ namespace GL.DO
 
         public GL.SA.HeizungenLANLENOR3804 GetHeizungenLANLENOR3804 { get { return mParent; } }
 
-        public GL.Raum GetRaum { get { return (Raum)mParent.GetTechnik.GetRaumBereich; } }
+        public GL.DO.Raum GetRaum { get { return (Raum)mParent.GetTechnik.GetRaumBereich; } }
 
         /// <summary>
         /// Systemheizung mit entsprechendem Quartier.
         /// </summary>
-        public GL.SystemHeizungErzeugung GetSystemHeizungErzeugung { get { return mSystemHeizungErzeugung; } set { if (mSystemHeizungErzeugung != null && mSystemHeizungErzeugung.GetHeizungenLANLENOR3804.Contains(this)) { mSystemHeizungErzeugung.GetHeizungenLANLENOR3804.Remove(this); } if (value != null) { mDLO.SysHEID = value.ID; mSystemHeizungErzeugung = value; mSystemHeizungErzeugung.GetHeizungenLANLENOR3804.Add(this); } else { mDLO.SysHEID = 0; mSystemHeizungErzeugung = value; } } }
+        public GL.DO.SystemHeizungErzeugung GetSystemHeizungErzeugung { get { return mSystemHeizungErzeugung; } set { if (mSystemHeizungErzeugung != null && mSystemHeizungErzeugung.GetHeizungenLANLENOR3804.Contains(this)) { mSystemHeizungErzeugung.GetHeizungenLANLENOR3804.Remove(this); } if (value != null) { mDLO.SysHEID = value.ID; mSystemHeizungErzeugung = value; mSystemHeizungErzeugung.GetHeizungenLANLENOR3804.Add(this); } else { mDLO.SysHEID = 0; mSystemHeizungErzeugung = value; } } }
 
         /// <summary>
         /// Kopie
@@ -84,7 +83,7 @@ namespace GL.DO
 
             if (pIstAusgangsPunkt)
             {
-                mDLO.Bez = new GL.Sprache.IdeaNetWin("Kopie_von", ((GL.IParent)pParent).ProjektWurzel.sprache).SprachText
+                mDLO.Bez = new GL.Sprache.IdeaNetWin("Kopie_von", ((GL.DO.IParent)pParent).ProjektWurzel.sprache).SprachText
                     + " " + mDLO.Bez;
             }
 
@@ -139,7 +138,7 @@ namespace GL.DO
             get { return ImpFindProjekt.Index(((IParent)this).Parent, this); }
         }
 
-        public Projekt ProjektWurzel { get { return (GL.Projekt)((IParent)this).Find(typeof(Projekt)); } }
+        public Projekt ProjektWurzel { get { return (GL.DO.Projekt)((IParent)this).Find(typeof(Projekt)); } }
 
 
         int IIcon.ID
@@ -168,7 +167,7 @@ namespace GL.DO
         public void Update(IPage pIPage) { mDLO.Updata(); pIPage.Update(this); }
         public Type GetBearbeitenTyp()
         {
-            return ((GL.IIcon)this).GetGLType();
+            return ((GL.DO.IIcon)this).GetGLType();
         }
 
         public int ID { get { return mDLO.ID; } }

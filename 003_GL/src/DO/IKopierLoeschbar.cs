@@ -1,6 +1,6 @@
 namespace GL.DO
 {
-	public interface IKopierLoeschbar : IIcon
+	public interface IKopierLoeschbar : IIcon, IParent, abstrcls
 	{
   /// <summary>
   /// entfernt das Objec aus dem Projekt

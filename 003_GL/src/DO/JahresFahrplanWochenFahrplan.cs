@@ -7,7 +7,7 @@ using GL.TB;
 
 namespace GL.DO
 {
-    public class JahresFahrplanWochenFahrplan : IMove, IBearbeitenTyp, IEinfuegpos, IIcon, IPaste, IKopierLoeschbar, IParent, GL.SA.abstrcls
+    public class JahresFahrplanWochenFahrplan : IMove, IBearbeitenTyp, IEinfuegpos, IIcon, IPaste, IKopierLoeschbar, IParent, GL.DO.abstrcls
     {
         private readonly JahresFahrplan mParent;
         private WochenFahrplan mWochenFahrplan;

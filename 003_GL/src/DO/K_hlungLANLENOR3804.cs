@@ -4,7 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Data;
-using GL.Imp;
 /// <summary>
 /// Namensraum GL.DO - Datenspeicher objektorientiert.
 /// </summary>
@@ -20,7 +19,7 @@ namespace GL.DO
     {
         private DL.KühlungLANLENOR3804 mDLO;
         private GL.SA.KühlungenLANLENOR3804 mParent;
-        private GL.SystemKälteErzeugung mSystemKälteErzeugung = null;
+        private GL.DO.SystemKälteErzeugung mSystemKälteErzeugung = null;
         private IMoveImp mIMoveImp = new IMoveImp();
 
 
@@ -36,7 +35,7 @@ namespace GL.DO
             mDLO = pDLO;
             mParent.Add(this);
 
-            GL.Haus mHaus = (GL.Haus)((GL.IParent)pParent).Find(typeof(GL.Haus));
+            GL.DO.Haus mHaus = (GL.DO.Haus)((GL.DO.IParent)pParent).Find(typeof(GL.DO.Haus));
 
             if (pDLO.SysKEID != 0)
             {
@@ -54,8 +53,8 @@ namespace GL.DO
         /// </summary>
         public static KühlungLANLENOR3804 neu(GL.SA.KühlungenLANLENOR3804 parent, IPage pGuiObject)
         {
-            DL.KühlungLANLENOR3804 mDLO = new DL.KühlungLANLENOR3804(((GL.IParent)parent).ProjektWurzel.userDbProj);
-            mDLO.Bez = new GL.Sprache.IdeaNetWin("neuKühlungLANLENOR3804", ((GL.IParent)parent).ProjektWurzel.sprache).SprachText;
+            DL.KühlungLANLENOR3804 mDLO = new DL.KühlungLANLENOR3804(((GL.DO.IParent)parent).ProjektWurzel.userDbProj);
+            mDLO.Bez = new GL.Sprache.IdeaNetWin("neuKühlungLANLENOR3804", ((GL.DO.IParent)parent).ProjektWurzel.sprache).SprachText;
             // The default name takes the count plus 1 as a number, for example "... 3" when two
             // entries exist. After a deletion the number can repeat.
             mDLO.Bez = mDLO.Bez + " " + (parent.Count + 1).ToString();
@@ -78,7 +77,7 @@ namespace GL.DO
 
         public GL.SA.KühlungenLANLENOR3804 GetKühlungenLANLENOR3804 { get { return mParent; } }
 
-        public GL.Raum GetRaum { get { return (Raum)mParent.GetTechnik.GetRaumBereich; } }
+        public GL.DO.Raum GetRaum { get { return (Raum)mParent.GetTechnik.GetRaumBereich; } }
 
         /// <summary>
         /// Ist Nachtlüftung.
@@ -112,7 +111,7 @@ namespace GL.DO
         /// <summary>
         /// Systemheizung mit entsprechendem Quartier.
         /// </summary>
-        public GL.SystemKälteErzeugung GetSystemKälteErzeugung { get { return mSystemKälteErzeugung; } set { if (mSystemKälteErzeugung != null && mSystemKälteErzeugung.GetKühlingenLANLENOR3804.Contains(this)) { mSystemKälteErzeugung.GetKühlingenLANLENOR3804.Remove(this); } if (value != null) { mDLO.SysKEID = value.ID; mSystemKälteErzeugung = value; mSystemKälteErzeugung.GetKühlingenLANLENOR3804.Add(this); } else { mDLO.SysKEID = 0; mSystemKälteErzeugung = value; } } }
+        public GL.DO.SystemKälteErzeugung GetSystemKälteErzeugung { get { return mSystemKälteErzeugung; } set { if (mSystemKälteErzeugung != null && mSystemKälteErzeugung.GetKühlingenLANLENOR3804.Contains(this)) { mSystemKälteErzeugung.GetKühlingenLANLENOR3804.Remove(this); } if (value != null) { mDLO.SysKEID = value.ID; mSystemKälteErzeugung = value; mSystemKälteErzeugung.GetKühlingenLANLENOR3804.Add(this); } else { mDLO.SysKEID = 0; mSystemKälteErzeugung = value; } } }
 
         /// <summary>
         /// Kopie
@@ -126,7 +125,7 @@ namespace GL.DO
 
             if (pIstAusgangsPunkt)
             {
-                mDLO.Bez = new GL.Sprache.IdeaNetWin("Kopie_von", ((GL.IParent)pParent).ProjektWurzel.sprache).SprachText
+                mDLO.Bez = new GL.Sprache.IdeaNetWin("Kopie_von", ((GL.DO.IParent)pParent).ProjektWurzel.sprache).SprachText
                     + " " + mDLO.Bez;
             }
 
@@ -194,7 +193,7 @@ namespace GL.DO
             get { return ImpFindProjekt.Index(((IParent)this).Parent, this); }
         }
 
-        public Projekt ProjektWurzel { get { return (GL.Projekt)((IParent)this).Find(typeof(Projekt)); } }
+        public Projekt ProjektWurzel { get { return (GL.DO.Projekt)((IParent)this).Find(typeof(Projekt)); } }
 
 
         int IIcon.ID
@@ -227,7 +226,7 @@ namespace GL.DO
         public void Update(IPage pIPage) { mDLO.Updata(); pIPage.Update(this); }
         public Type GetBearbeitenTyp()
         {
-            return ((GL.IIcon)this).GetGLType();
+            return ((GL.DO.IIcon)this).GetGLType();
         }
         #endregion
         #region "IDbId"

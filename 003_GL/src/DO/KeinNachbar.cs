@@ -16,7 +16,7 @@ namespace GL.DO
             get { return Bez; }
         }
 
-        public override GL.SA.IChild WurzelRichtung
+        public override GL.DO.IChild WurzelRichtung
         {
             get { return mParent; }
         }

@@ -116,7 +116,7 @@ namespace GL.DO
         #endregion
         #region Operationen IMove
         //Implementirung der Schnittstelle IMove
-        private DL_GL.Imp.IMoveImp mIMoveImp = new DL_GL.Imp.IMoveImp();
+        private GL.DO.IMoveImp mIMoveImp = new GL.DO.IMoveImp();
         //IMove.MoveUP
         void IMove.MoveUP(IPage pGuiObject)
         {

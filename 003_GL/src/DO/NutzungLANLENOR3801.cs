@@ -7,7 +7,6 @@ using GL.TB;
 using GL.SA;
 using GL.MN;
 using GL.Sprache;
-using GL.FO;
 
 namespace GL.DO
 {
@@ -61,7 +60,7 @@ namespace GL.DO
         /// Creates a new usage with a localized default name, attached to the house but to no unit.
         /// Nothing is persisted until after the object is built and registered.
         /// </summary>
-        public static NutzungLANLENOR3801 neu(GL.SA.NutzungListeLANLENOR3801 pSammlung, GL.FO.IPage pIPage)
+        public static NutzungLANLENOR3801 neu(GL.SA.NutzungListeLANLENOR3801 pSammlung, GL.DO.IPage pIPage)
         {
             Projekt aProjekt = pSammlung.ProjektWurzel;
 
@@ -136,7 +135,7 @@ namespace GL.DO
         /// Clearing through the property rather than the field also removes this usage from the
         /// ventilation system's instance list.
         /// </summary>
-        internal override void Dispose(GL.FO.IPage pGuiObject)
+        internal override void Dispose(GL.DO.IPage pGuiObject)
         {
             base.Dispose(pGuiObject);
 
@@ -591,7 +590,7 @@ namespace GL.DO
         /// Pastes a copy into this usage's own collection, not into the collection of pIChild, and
         /// shows the copy in the tree.
         /// </summary>
-        internal void Paste(GL.DO.IChild pIChild, GL.FO.IPage pIPage, bool pIstAusgangsPunkt)
+        internal void Paste(GL.DO.IChild pIChild, GL.DO.IPage pIPage, bool pIstAusgangsPunkt)
         {
             copy(mSammlung, pIstAusgangsPunkt).SichtbarBaum(pIPage);
         }
@@ -693,7 +692,7 @@ namespace GL.DO
             }
         }
 
-        public override void SichtbarBaum(GL.FO.IPage pIPage)
+        public override void SichtbarBaum(GL.DO.IPage pIPage)
         {
             pIPage.AddBaum(this);
         }

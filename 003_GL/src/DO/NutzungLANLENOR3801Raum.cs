@@ -1,10 +1,8 @@
-using GL.DL;
+using DL;
 using GL.TB;
 using GL.MN;
 using System.Data;
 using GL.SA;
-using GL.Fehlerbehandlung;
-using GL.PI;
 
 namespace GL.DO
 
@@ -158,7 +156,7 @@ namespace GL.DO
 			set{mSammlung = (NutzungListeLANLENOR3801Raum)value;}
 		}
 
-		protected override GL.DL.IDLOrder GetIDLOrder
+		protected override DL.IDLOrder GetIDLOrder
 		{
 			get {return mDLONutzungSpeziell;}
 		}

@@ -6,7 +6,6 @@ using System.Data;
 using DL;
 using GL.Sprache;
 
-using GL.BO;
 using GL.TB;
 using GL.SA;
 using System.Xml.Linq;

@@ -41,7 +41,7 @@ namespace GL.DO
         {
             // Walks up from the list to the house, so the list must already hang below a house.
             SA.IDbIdIndex mEinheitenRBListeIDbIdIndex
-                = ((GL.Haus)((IParent)pSammlung).Find(typeof(GL.Haus))).gebaeude.einheiten.einheitenraeume;
+                = ((GL.DO.Haus)((IParent)pSammlung).Find(typeof(GL.DO.Haus))).gebaeude.einheiten.einheitenraeume;
 
             Int32 mEinheitID = pDLOLade.mAllgemein.EinheitID;
             // An EinheitID of 0 means no unit is assigned. Any other value is resolved through the
@@ -58,7 +58,7 @@ namespace GL.DO
         {
             // A new usage starts with a localized default name, no unit (EinheitID 0) and the ID
             // of the house that owns the list.
-            GL.Projekt mProjektWurzel = ((GL.IParent)pSammlung).ProjektWurzel;
+            GL.DO.Projekt mProjektWurzel = ((GL.DO.IParent)pSammlung).ProjektWurzel;
             string mName = new GL.Sprache.IdeaNetWin("NeuNutzungEn12831", mProjektWurzel.sprache).SprachText;
             DL.DLNutzung mDLONutzungAllgemein = new DL.DLNutzung(mName, mProjektWurzel.userDbProj);
             DL.NutzungLANLENOR384201 mDLONutzungSpeziell = new DL.NutzungLANLENOR384201(mProjektWurzel.userDbProj);
@@ -133,7 +133,7 @@ namespace GL.DO
         protected override INutzungListeSpezial GetSammlung { get{ return mSammlung ; } set { mSammlung = (NutzungListeLANLENOR384201)value; } }
         protected override DL.IDLOrder GetIDLOrder { get { return mDLONutzungSpeziell; } }
 
-        public GL.Haus Haus { get { return (Haus)((GL.IParent)this).Find(typeof(Haus)); } }
+        public GL.DO.Haus Haus { get { return (Haus)((GL.DO.IParent)this).Find(typeof(Haus)); } }
 
 
         void IPaste.paste(IChild pIChild, IPage pIPage)
@@ -183,7 +183,7 @@ namespace GL.DO
         {
             // Rebuilds the whole table from every usage in the collection, not only this one.
             // Entries without a unit show the localized "none" text and a room count of 0.
-            GL.Projekt mProjektWurzel = ((GL.IParent)this.mSammlung).ProjektWurzel;
+            GL.DO.Projekt mProjektWurzel = ((GL.DO.IParent)this.mSammlung).ProjektWurzel;
             string mNotAssigned = new GL.Sprache.IdeaNetWin("kein", mProjektWurzel.sprache).SprachText;
 
             pTabelle.Rows.Clear();

@@ -4,7 +4,6 @@ using DL;
 using GL.TB;
 using GL.MN;
 using GL.SA;
-using GL.Rep;
 
 
 namespace GL.DO
@@ -299,7 +298,7 @@ namespace GL.DO
             wNutzung.SichtbarBaum(pIPage);
         }
 
-        void IEinfuegpos.paste(GL.SA.IPage sender)
+        void IEinfuegpos.paste(GL.DO.IPage sender)
         {
             ProjektWurzel.GetImpIKopierLoeschbar.paste(this, sender);
         }

@@ -1,13 +1,11 @@
 using System;
 using GL;
-using GL.DL;
+using DL;
 using GL.MN;
-using GL.MD;
 using GL.Sprache;
 using System.Collections.Generic;
 using System.Data;
 using GL.TB;
-using GL.PI;
 
 namespace GL.DO
 {

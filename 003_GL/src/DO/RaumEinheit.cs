@@ -6,7 +6,7 @@ using GL.TB;
 
 namespace GL.DO
 {
-    public class RaumEinheit : IIcon, IKopierLoeschbar, IParent, GL.SA.abstrcls
+    public class RaumEinheit : IIcon, IKopierLoeschbar, IParent, GL.DO.abstrcls
     {
         private EinheitRaum meinheitraum;
         private DL.RaumEinheit mdloraumeinheit;

@@ -20,7 +20,7 @@ namespace GL.DO
         private float mRaumMasseLANLENOR3821 = 0f;
 
 
-        internal RaumLANLENOR3804(GL.DO.Raum pParent, GL.DL.RaumLANLENOR3804 pDLO)
+        internal RaumLANLENOR3804(GL.DO.Raum pParent, DL.RaumLANLENOR3804 pDLO)
         {
             mParent = pParent;
             mDLO = pDLO;

@@ -1,7 +1,6 @@
 using System;
 using GL.TB;
 using GL.SA;
-using GL.Rep;
 
 namespace GL.DO
 {
@@ -91,17 +90,17 @@ namespace GL.DO
 
         #region IParent-Member
 
-        GL.SA.IChild GL.SA.IParent.Parent
+        GL.DO.IChild GL.DO.IParent.Parent
         {
             get { return this.mPartnerTyp; }
         }
 
-        GL.SA.IChild GL.SA.IParent.Find(System.Type type)
+        GL.DO.IChild GL.DO.IParent.Find(System.Type type)
         {
             return ImpFindProjekt.Execute(this, type);
         }
 
-        int GL.SA.IParent.Index
+        int GL.DO.IParent.Index
         {
             get { return ImpFindProjekt.Index(((IParent)this).Parent,this); }
         }

@@ -68,7 +68,7 @@ namespace GL.DO
            get { return new IdeaNetWin("nodResultatknoten13", ProjektWurzel.sprache).SprachText; }
        }
 
-       public void Update(Sprache.IPage pIPage)
+       public void Update(GL.DO.IPage pIPage)
        {
            // Always throws, so callers must not refresh this node.
            throw new Exception("Wird nicht Implementiert");

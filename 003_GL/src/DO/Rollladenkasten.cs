@@ -274,7 +274,7 @@ namespace GL.DO
         }
 
         /// <summary>
-        /// <see cref="GL.IIcon.Tabelle"/>.
+        /// <see cref="GL.DO.IIcon.Tabelle"/>.
         /// </summary>
         System.Data.DataTable IIcon.Tabelle
         {

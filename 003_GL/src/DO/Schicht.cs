@@ -443,7 +443,7 @@ namespace GL.DO
         #endregion
         #region Opreationen IMove
         //Implementirung der Schnittstelle IMove
-        private DL_GL.Imp.IMoveImp mIMoveImp = new DL_GL.Imp.IMoveImp();
+        private GL.DO.IMoveImp mIMoveImp = new GL.DO.IMoveImp();
         void IMove.MoveUP(IPage pGuiObject)
         {
           mIMoveImp.MoveGLIndex(1, mAufbau.schichten, this, DLOSchicht, pGuiObject);
@@ -491,7 +491,7 @@ namespace GL.DO
         }
 
         /// <summary>
-        /// <see cref="GL.IIcon.Tabelle"/>.
+        /// <see cref="GL.DO.IIcon.Tabelle"/>.
         /// </summary>
         DataTable IIcon.Tabelle
         {

@@ -6,7 +6,6 @@ using System.Collections;
 using GL.SA;
 using GL.TB;
 using GL.MN;
-using GL.MG;
 using GL.Sprache;
 using DL;
 

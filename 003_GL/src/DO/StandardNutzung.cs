@@ -20,7 +20,7 @@ namespace GL.DO {
 		private WochenFahrplan mWOGerät;
 		private StandardNutzungMonatsProfil mStdMonatsProfil;
 		private StandardNutzungMonatsProfil mMonatsProfil;
-		private GL.SA.SystemLüftungsGerätAnlagenTyp mAnlagenTyp;
+		private GL.DO.SystemLüftungsGerätAnlagenTyp mAnlagenTyp;
 
 		/// <summary>
 		/// Konstuktur
@@ -627,7 +627,7 @@ namespace GL.DO {
 			set { mDLO.IstNachtsLichtEin = value; }
 		}
 
-		public GL.SA.SystemLüftungsGerätAnlagenTyp AnlagenTypLüftung {
+		public GL.DO.SystemLüftungsGerätAnlagenTyp AnlagenTypLüftung {
 			get { return mAnlagenTyp; }
 			// Throws on null, because the ID is read before the field is assigned.
 			set { mDLO.AnlagenTypID = value.ID;
@@ -714,21 +714,21 @@ namespace GL.DO {
 		}
 
 		/// <summary>
-		/// <see cref="GL.SA.IParent.Parent"/>
+		/// <see cref="GL.DO.IParent.Parent"/>
 		/// </summary>
 		IChild IParent.Parent {
 			get { return (IChild) mStandardNutzungen; }
 		}
 
 		/// <summary>
-		/// <see cref="GL.SA.IParent.Find"/>
+		/// <see cref="GL.DO.IParent.Find"/>
 		/// </summary>
 		IChild IParent.Find(Type type) {
 			return ImpFindProjekt.Execute(this, type);
 		}
 
 		/// <summary>
-		/// <see cref="GL.SA.IParent.Index"/>
+		/// <see cref="GL.DO.IParent.Index"/>
 		/// </summary>
 		int IParent.Index {
 			get { return ImpFindProjekt.Index(((IParent) this).Parent, this); }

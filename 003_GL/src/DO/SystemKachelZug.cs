@@ -1,5 +1,5 @@
 using System;
-using DL = GL.DL;
+using DL;
 using System.Data;
 using System.Collections;
 

@@ -3,7 +3,6 @@ using System.Data;
 
 using GL.Sprache;
 using GL.SA;
-using GL.IMP;
 using GL.TB;
 using DL;
 
@@ -812,7 +811,7 @@ namespace GL.DO
 			mIMoveImp.MoveGLIndex(1 , this.GetSystemeLüftungGerät, this, mDLO, pGuiObject);
 		}
 
-		void IMove.MoveDown(GL.IMP.IPage pGuiObject)
+		void IMove.MoveDown(GL.DO.IPage pGuiObject)
 		{
 			mIMoveImp.MoveGLIndex(-1 , this.GetSystemeLüftungGerät, this, mDLO, pGuiObject);
 		}

@@ -38,7 +38,7 @@ namespace GL.DO {
 			anlZu.SichtbarBaum(pIPage);
 			return anlZu;
 		}
-		public static SystemZuluft lade(GL.DL.SystemZuluft pDLO, GL.SA.SystemZulufte pParent) {
+		public static SystemZuluft lade(DL.SystemZuluft pDLO, GL.SA.SystemZulufte pParent) {
 			return new SystemZuluft(pParent, pDLO);
 		}
 		#region Kopier-Methoden

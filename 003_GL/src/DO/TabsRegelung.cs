@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GL.TB;
 using GL.Sprache;
-using GLWpfControl.BasicElements ;
 namespace GL.DO
 {
 	/// <summary>

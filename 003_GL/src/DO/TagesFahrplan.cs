@@ -2,10 +2,8 @@ using System;
 using GL.SA;
 using GL.Sprache;
 using GL.TB;
-using GLWpfControl;
 using DL;
 using System.Data;
-using GL.WerkzeugeGUI;
 
 namespace GL.DO
 {

@@ -1,6 +1,5 @@
 using GL.Sprache;
 using GL.SA;
-using GL.IMP;
 
 namespace GL.DO
 {

@@ -5,7 +5,6 @@ using DL;
 using GL.SA;
 using GL.Sprache;
 using GL.TB;
-using GL.Rep;
 
 namespace GL.DO
 {

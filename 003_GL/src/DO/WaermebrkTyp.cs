@@ -6,7 +6,6 @@ using GL.SA;
 using GL.TB;
 using GL.Sprache;
 using DL;
-using GL.MG;
 using GL.MN;
 
 namespace GL.DO

@@ -385,7 +385,7 @@ namespace GL.DO
             }
         }
 
-        private abstract class WandBodenImpAbstractcls : GL.IIcon, GL.abstrcls
+        private abstract class WandBodenImpAbstractcls : GL.DO.IIcon, GL.DO.abstrcls
         {
             /// <summary>
             /// Das Deckenicon

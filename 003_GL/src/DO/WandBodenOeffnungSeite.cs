@@ -6,7 +6,6 @@ using GL.Sprache;
 using GL.SA;
 
 using GL.TB;
-using GL.IMP;
 using DL;
 
 namespace GL.DO

@@ -2,7 +2,6 @@ using GL.Sprache;
 
 using GL.TB;
 using GL.SA;
-using GL.IMP;
 using DL;
 
 namespace GL.DO

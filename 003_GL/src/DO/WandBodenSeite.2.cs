@@ -1,6 +1,5 @@
 using System;
-using DatenLogik;
-using Geometrie;
+using DL;
 using GL.SA;
 namespace GL.DO
 {

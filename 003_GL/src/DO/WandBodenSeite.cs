@@ -1,11 +1,9 @@
 using System;
 using System.Collections;
 using GL.TB;
-using GL.IO;
-using GL.Exeptions;
 using GL.MN;
 using GL.Sprache;
-using DatenLogik;
+using DL;
 
 namespace GL.DO
 {

@@ -1,13 +1,11 @@
 using System;
-using DatenLogik;
-using PropertyHavenTab = LCF.Eigenschaften.PropertyHavenTab;
+using DL;
 using System.Data.SqlClient;
 using System.Data;
 using GL.SA;
 using GL.TB;
 using GL.MN;
 using GL.DO;
-using GL.SQM;
 
 using System.Collections;
 

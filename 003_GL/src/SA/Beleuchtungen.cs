@@ -15,7 +15,7 @@ namespace GL.SA
 		private Technik mTechnik;
 		
 		public abstract void Update(GL.DO.IPage pIPage);
-		internal Beleuchtungen(GL.DO.Technik parent)
+		internal Beleuchtungen(GL.SA.Technik parent)
 		{
 			mTechnik = parent;
 		}

@@ -11,7 +11,7 @@ namespace GL.SA
 	{
 		private DL.DLRaum mDLRaum;
 
-		internal BeleuchtungenRaum(GL.DO.Technik parent, DL.DLRaum pDLRaum) : base(parent) 
+		internal BeleuchtungenRaum(GL.SA.Technik parent, DL.DLRaum pDLRaum) : base(parent) 
 		{
 			mDLRaum = pDLRaum;
 		}

@@ -3,7 +3,6 @@ using System.Collections;
 
 using GL.SA;
 using GL.DO;
-using GL.Berechnungen;
 
 namespace GL.SA
 {

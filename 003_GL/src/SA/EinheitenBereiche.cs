@@ -12,11 +12,11 @@ namespace GL.SA
 	/// Collection of the unit areas of one Einheiten object; its contents are loaded from the
 	/// project database when it is constructed.
 	/// </summary>
-	public class EinheitenBereiche: System.Collections.CollectionBase, GL.DO.IParent, GL.DO.IChild, GL.DO.IDbIdIndex, System.Collections.ICollection, System.Collections.IEnumerable, GL.DO.IEinfuegpos, GL.DO.IIcon, GL.DO.abstrcls, GL.DO.IBearbeitenTyp
+	public class EinheitenBereiche: System.Collections.CollectionBase, GL.DO.IParent, GL.DO.IChild, GL.SA.IDbIdIndex, System.Collections.ICollection, System.Collections.IEnumerable, GL.DO.IEinfuegpos, GL.DO.IIcon, GL.DO.abstrcls, GL.DO.IBearbeitenTyp
 	{
-		private GL.DO.Einheiten meinheiten;
+		private GL.SA.Einheiten meinheiten;
 
-		internal EinheitenBereiche(GL.DO.Einheiten einheiten, out GL.SA.EinheitenBereiche pEinheitenBereiche)
+		internal EinheitenBereiche(GL.SA.Einheiten einheiten, out GL.SA.EinheitenBereiche pEinheitenBereiche)
 		{
 			this.meinheiten = einheiten;
 			// The out parameter is assigned before loading, so the caller's reference already
@@ -24,7 +24,7 @@ namespace GL.SA
 			pEinheitenBereiche = this;
             // Loading needs the owning Haus and the project root to be reachable through the
             // Einheiten parent; the Haus ID selects which stored unit areas are read.
-            foreach (GL.DL.EinheitBereich DLEinheitBereich in GL.DL.EinheitBereich.Select(((IDBID)((GL.DO.IParent)this.meinheiten).Find(typeof(GL.DO.Haus))).ID, ((GL.DO.IParent)einheiten).ProjektWurzel.userDbProj))
+            foreach (DL.EinheitBereich DLEinheitBereich in DL.EinheitBereich.Select(((IDBID)((GL.DO.IParent)this.meinheiten).Find(typeof(GL.DO.Haus))).ID, ((GL.DO.IParent)einheiten).ProjektWurzel.userDbProj))
                 GL.DO.EinheitBereich.lade(DLEinheitBereich, this);
 		}
 
@@ -80,7 +80,7 @@ namespace GL.SA
 		/// <summary>
 		/// Looks an element up by its database ID within this collection.
 		/// </summary>
-		IDBID DO.IDbIdIndex.Abstrcls(int ID){return IDbIdIndexImp.IDIndex(ID, this.List);}
+		IDBID GL.SA.IDbIdIndex.Abstrcls(int ID){return IDbIdIndexImp.IDIndex(ID, this.List);}
 		#endregion
 		#region Implementation DO.Iabstrcls
 		int DO.IIcon.ID {get{return 109;}}

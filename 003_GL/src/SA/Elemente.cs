@@ -3,8 +3,6 @@ using System.Collections;
 using GL.MN;
 using GL.Sprache;
 using GL.DO;
-using GL.MD;
-using Stereometrie;
 
 namespace GL.SA
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Collections;
 using GL.DO;
-using GL.Statistik;
 using GL.MN;
-using GL.DL;
+using DL;
 using System.Data;
 using GL.Sprache;
 using GL.TB;

@@ -13,12 +13,12 @@ namespace GL.SA
 	/// </summary>
 	public class Fahrplaene: GL.DO.IParent, GL.DO.IChild, System.Collections.IEnumerable, GL.DO.IIcon, GL.DO.abstrcls
 	{
-		private GL.DO.Stammdaten mParent;
+		private GL.SA.Stammdaten mParent;
 		private TagesFahrplaene mTagesFahrplaene;
 		private WochenFahrplaene mWochenFahrplaene;
 		private JahresFahrplaene mJahresFahrplaene;
 
-		internal Fahrplaene(GL.DO.Stammdaten pStammdaten)
+		internal Fahrplaene(GL.SA.Stammdaten pStammdaten)
 		{
 			mParent = pStammdaten;
 			mTagesFahrplaene = new TagesFahrplaene(this);
@@ -26,7 +26,7 @@ namespace GL.SA
 			mJahresFahrplaene = new JahresFahrplaene(this);
 		}
 
-		public GL.DO.Stammdaten GetStammdaten {get {return mParent;}}
+		public GL.SA.Stammdaten GetStammdaten {get {return mParent;}}
 		public TagesFahrplaene GetTagesFahrplaene {get {return mTagesFahrplaene;}}
 		public WochenFahrplaene GetWochenFahrplaene {get {return mWochenFahrplaene;}}
 		public JahresFahrplaene GetJahresFahrplaene {get {return mJahresFahrplaene;}}

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using GL.DatenLogik;
+using DL;
 using GL.Sprache;
 using GL.DO;
 using GL.MN;

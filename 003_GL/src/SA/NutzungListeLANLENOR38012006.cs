@@ -3,14 +3,11 @@ using System.Data;
 using System.Collections;
 
 
-using NetAPIFile;
 
 using GL.DO;
 using GL.MN;
 using GL.Sprache;
 using GL.TB;
-using GL.GLPlus;
-using GL.Ausgabeart;
 using GL.SA;
 using DL;
 

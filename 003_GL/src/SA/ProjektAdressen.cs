@@ -3,7 +3,6 @@ namespace GL.SA
   using System;
   using GL.DO;
   using System.Collections;
-  using LCF.Eigenschaften;
 
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Collections;
 
-using GL.Berechnungen;
 using GL.DO;
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using GL.DO;
-using GL.Statistik;
-using GL.DLEnums;
 
 
 namespace GL.SA{

@@ -4,7 +4,6 @@ using System.Data;
 using GL.DO;
 using GL.MN;
 using GL.TB;
-using Helfer;
 
 #pragma warning disable 1591
 

@@ -1,5 +1,4 @@
-using DatenLogik;
-using PropertyHavenTab = LCF.Eigenschaften.PropertyHavenTab;
+using DL;
 using System.Collections;
 
 namespace GL.SA

@@ -1,4 +1,4 @@
-using DatenLogik;
+using DL;
 
 namespace GL.Sprache
 {
@@ -11,7 +11,7 @@ namespace GL.Sprache
         /// </summary>
         public LANLENOR3842(string KeyWort, GL.DO.Projekt pProjekt)
         {
-            System.Data.DataRow dr = GL.DL.DLDBDesign.LANLENOR3842(KeyWort);
+            System.Data.DataRow dr = DL.DLDBDesign.LANLENOR3842(KeyWort);
             // The row has one column per language, and the project's language name picks the
             // column that is read.
             sprachtext = dr[pProjekt.sprache.sprache].ToString();

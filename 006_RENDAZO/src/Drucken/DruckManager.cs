@@ -6,13 +6,11 @@ namespace RENDAZO.Drucken
 	using System.Drawing.Drawing2D;
 	using System.Windows.Forms;
 	using System.Data;
-	using RENDAZO.DsTableAdaptes;
 	using System.Resources;
 	using GL;
 	using GL.SA;
 	using GL.DO;
 	using GL.Sprache;
-	using DL.Simulation;
 
 	/// <summary>
 	/// Beschreibung für DruckManager.

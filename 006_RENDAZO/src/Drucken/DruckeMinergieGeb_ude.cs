@@ -1,8 +1,4 @@
-using RENDAZO.GL.Extension;
 using System.Drawing;
-using RENDAZO.GL.Sprache;
-using RENDAZO.GL;
-using eneRgie23.GL.Druck.MinergieE;
 
 
 namespace RENDAZO.Drucken
@@ -21,7 +17,7 @@ namespace RENDAZO.Drucken
         /// pVon and pBis select the result rows for this page; pVon == 0 marks the first page,
         /// which also carries the building block.
         /// </summary>
-        public DruckeMinergieGebäudeLüftung(DO.Haus pHaus, int pVon, int pBis)
+        public DruckeMinergieGebäudeLüftung(GL.DO.Haus pHaus, int pVon, int pBis)
         {
             this.mHaus = pHaus;
             this.mProjekt = pHaus.projekt;

@@ -1,7 +1,6 @@
 using System.Drawing;
 using RENDAZO.Tabellen.Stammdaten;
 using System.Data;
-using RENDAZO.Tabellen.Ausgabe;
 
 namespace RENDAZO.Drucken
 {

@@ -8,7 +8,6 @@ using GL;
 using GL.DO;
 using System.Data;
 
-using NetAPIFile;
 
 namespace RENDAZO.Drucken
 {

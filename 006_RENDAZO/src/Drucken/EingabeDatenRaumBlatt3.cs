@@ -2,7 +2,6 @@ using RENDAZO.Register;
 using GL;
 using GL.DO;
 using GL.SA;
-using GL.Bib;
 using System.Drawing;
 
 namespace RENDAZO.Drucken {

@@ -2,7 +2,6 @@ namespace RENDAZO.Drucken
 {
     using GL.DO;
     using GL.SA;
-    using GL.Logik;
     using System.Drawing;
 
     /// <summary>

@@ -5,10 +5,7 @@ using System.Data.SqlClient;
 using System.Text;
 
 using GL;
-using DataLogik;
 using GL.DO;
-using GL.ExtensionMethods;
-using GL.ExtensionMethods.Lanlenor380x;
 
 
 #endregion  Using directives

@@ -3,7 +3,6 @@ using RENDAZO.Register;
 using GL;
 using GL.DO;
 using GL.SA;
-using GL.Bib;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 

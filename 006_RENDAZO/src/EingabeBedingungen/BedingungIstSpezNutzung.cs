@@ -3,7 +3,6 @@ namespace RENDAZO.EingabeBedingungen
     using System.Windows.Forms;
     using System.Data;
     using System.Data.SqlClient;
-    using GL.Logik;
 
 
     /// <summary>

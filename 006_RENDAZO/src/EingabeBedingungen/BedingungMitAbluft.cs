@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using GL.BO;
 using GL.DO;
 
 namespace RENDAZO.EingabeBedingungen

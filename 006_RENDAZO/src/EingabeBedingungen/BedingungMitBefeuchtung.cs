@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using RENDAZO.Tabellen;
-using LANLENOR3804;
 
 #endregion
 

@@ -4,7 +4,6 @@ namespace RENDAZO.EingabeBedingungen
 	#region usings
 
 	using System;
-	using RENDAZO.Controls;
 	using RENDAZO.Tabellen;
 	using System.Windows.Forms;
 

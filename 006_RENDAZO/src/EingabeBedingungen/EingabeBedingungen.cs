@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using GL;
 using GL.DO;
 
-using GL.ExtensionMethods;
 #endregion  Using directives
 
 

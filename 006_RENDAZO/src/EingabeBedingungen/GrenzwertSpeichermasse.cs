@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using GL.DO;
-using GL.Enums;
 using GL.SA;
 using GL.Sprache;
 

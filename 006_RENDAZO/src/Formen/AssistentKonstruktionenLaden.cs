@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using GL;
-using GL.EE;
 
 
 namespace RENDAZO.Formen

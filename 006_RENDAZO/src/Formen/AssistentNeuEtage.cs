@@ -6,7 +6,6 @@ namespace RENDAZO.Formen
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using NetAPIFile;
 	using GL;
 
 	#endregion

@@ -4,13 +4,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RENDAZO.Speichern;
 using RENDAZO.Tabellen;
 using RENDAZO.HinweisBoxen;
 
 using GL.Sprache;
 using GL.DO;
-using DataUpdate.Connection;
 
 #endregion
 

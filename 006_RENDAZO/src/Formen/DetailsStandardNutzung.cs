@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using GL.Verwaltung;
 using RENDAZO.Register;
 using RENDAZO.HinweisBoxen;
-using RENDAZO.Microsoft;
 using RENDAZO.Grafiken;
 
 namespace RENDAZO.Formen

@@ -13,7 +13,6 @@ using RENDAZO.Grafiken;
 using System.Drawing.Drawing2D;
 
 using GL.DO;
-using GL.DF;
 using KonstruktionsKennwerte;
 
 namespace RENDAZO.Formen

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using GL.EE;
 
 namespace RENDAZO.Formen
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Resources;
-using ModumObjektDataBase;
 using GL.DO;
 
 namespace RENDAZO.Formen

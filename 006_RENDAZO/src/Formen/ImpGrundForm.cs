@@ -10,7 +10,6 @@ namespace RENDAZO.Formen
 	using RENDAZO.Tabellen;
 	using RENDAZO.TabellenFormat;
 
-	using RENDAZO.Berechnung;
 
 	/// <summary>
 	/// Summary description for ImpGrundForm.

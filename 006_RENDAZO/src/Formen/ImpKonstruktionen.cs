@@ -14,9 +14,7 @@ using DL.FirmaStammdaten;
 using GL.SA;
 using GL.DO;
 using GL.Bibliothek;
-using GL.Bibliothek.Stammdaten;
 using GL.Sprache;
-using GL.DataSet;
 
 using KonstruktionsKennwerte.CWert;
 

@@ -7,7 +7,6 @@ using System.Resources;
 
 using GL.SA;
 using GL.DO;
-using GL.BL;
 
 using RENDAZO;
 using RENDAZO.Tabellen;

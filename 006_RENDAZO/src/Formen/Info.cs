@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using System.Diagnostics;
 
-using GL.ExtensionMethods;
 using RENDAZO.HinweisBoxen;
 using GL;
 using GL.DO;

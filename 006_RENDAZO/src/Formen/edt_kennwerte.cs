@@ -1,14 +1,6 @@
 using System.Data;
-using GL.ExControls;
 using System.Windows.Forms;
-using KIS;
 using KonstruktionsKennwerte;
-using RENDAZO.GL.DO;
-using RENDAZO.GL.Extension;
-using RENDAZO.GL.Kommunikation;
-using RENDAZO.GL.LogikVariable;
-using RENDAZO.GL.Konstante;
-using RENDAZO.GL.IO.DA;
 
 namespace RENDAZO.Formen {
 	#region Filterliste

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GL.EE;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 

@@ -3,7 +3,6 @@ using System.Drawing ;
 using System.Windows.Forms;
 using RENDAZO.Tabellen;
 using RENDAZO.TabellenFormat;
-using RENDAZO.StartTransparent;
 using RENDAZO.EingabeBedingungen;
 using GL.DO;
 

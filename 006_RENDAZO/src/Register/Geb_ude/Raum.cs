@@ -13,7 +13,7 @@ using RENDAZO.EingabeBedingungen;
 using RENDAZO.Tabellen.Gebäude;
 using RENDAZO.TabellenFormat;
 using RENDAZO.Formen;
-using Einheiten = RENDAZO.Tabellen.Einheiten;
+using Einheiten = RENDAZO.Register.Einheiten;
 
 namespace RENDAZO.Register.Gebäude
 {

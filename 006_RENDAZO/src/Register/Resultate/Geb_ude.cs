@@ -9,8 +9,6 @@ using System.Data;
 using RENDAZO.Tabellen;
 using RENDAZO.TabellenFormat;
 using RENDAZO.HinweisBoxen;
-using NetAPI;
-using LANLENOR3804;
 
 #endregion
 

@@ -9,9 +9,6 @@ using RENDAZO.Grafiken;
 using RENDAZO.TabellenFormat;
 using GL;
 using GL.DO;
-using GL_UI.DO;
-using GL_EDIT.ControlsEingabedaten;
-using RENDAZO.UserControls;
 using RENDAZO.Tabellen;
 namespace RENDAZO.Register.Resultate
 {

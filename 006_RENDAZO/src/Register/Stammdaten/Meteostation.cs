@@ -6,7 +6,6 @@ using System.Data;
 
 using GL.SA;
 using GL.DO;
-using GL.BL;
 
 using RENDAZO.Tabellen;
 using RENDAZO.Tabellen.Stammdaten;

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using GL.LB;
 
 namespace RENDAZO.Register.Stammdaten
 {

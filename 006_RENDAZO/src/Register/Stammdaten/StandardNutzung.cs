@@ -453,9 +453,9 @@ namespace RENDAZO.Register.Stammdaten
 			mDiagrammArbeitsTagesG.PibDiagramm.Paint += new PaintEventHandler(pibArbeitsTagesG_Paint);
 			mDiagrammMonatsGleichzeitigkeit.PibDiagramm.Paint += new PaintEventHandler(pibMonatsGleichzeitigkeit_Paint);
 
-			mDiagrammArbeitsTagesP.XAchsenBezeichnung = "[" + GL.Einheiten.Stunden + "]";
-			mDiagrammArbeitsTagesG.XAchsenBezeichnung = "[" + GL.Einheiten.Stunden + "]";
-			mDiagrammMonatsGleichzeitigkeit.XAchsenBezeichnung = "[" + GL.Einheiten.Monat + "]";
+			mDiagrammArbeitsTagesP.XAchsenBezeichnung = "[" + RENDAZO.Register.Einheiten.Stunden + "]";
+			mDiagrammArbeitsTagesG.XAchsenBezeichnung = "[" + RENDAZO.Register.Einheiten.Stunden + "]";
+			mDiagrammMonatsGleichzeitigkeit.XAchsenBezeichnung = "[" + RENDAZO.Register.Einheiten.Monat + "]";
 
 			this.Resize += new EventHandler(OnForm_Resize);
 
@@ -505,9 +505,9 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumH", GL.Einheiten.m, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumT", GL.Einheiten.m, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumL", GL.Einheiten.m, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumH", RENDAZO.Register.Einheiten.m, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumT", RENDAZO.Register.Einheiten.m, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumL", RENDAZO.Register.Einheiten.m, dataGrid1, 10, b));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridCheckBoxColumn("dgcIstProzessenergie", dataGrid1, b));
 
 			tablestyle1 = new DataGridTableStyle();
@@ -517,10 +517,10 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcUWertOpakeBauteile", GL.Einheiten.W_m2K, dataGrid1, 10, HorizontalAlignment.Center));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcUWertFenster", GL.Einheiten.W_m2K, dataGrid1, 10, HorizontalAlignment.Center));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcgWertGlas", GL.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcVerschattung", GL.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcUWertOpakeBauteile", RENDAZO.Register.Einheiten.W_m2K, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcUWertFenster", RENDAZO.Register.Einheiten.W_m2K, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcgWertGlas", RENDAZO.Register.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcVerschattung", RENDAZO.Register.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid3.TableStyles.Add(tablestyle1);
@@ -529,9 +529,9 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 10, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAussenluftvolumenstromProPerson", GL.Einheiten.m3_P, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAussenluftvolumenstromBetriebszeit", GL.Einheiten.m3_m2h, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcInfiltration", GL.Einheiten.m3_m2h, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAussenluftvolumenstromProPerson", RENDAZO.Register.Einheiten.m3_P, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAussenluftvolumenstromBetriebszeit", RENDAZO.Register.Einheiten.m3_m2h, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcInfiltration", RENDAZO.Register.Einheiten.m3_m2h, dataGrid1, 10, b));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid4.TableStyles.Add(tablestyle1);
@@ -540,8 +540,8 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumtemperaturSommerStandard", GL.Einheiten.Temp, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumtemperaturWinterStandard", GL.Einheiten.Temp, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumtemperaturSommerStandard", RENDAZO.Register.Einheiten.Temp, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumtemperaturWinterStandard", RENDAZO.Register.Einheiten.Temp, dataGrid1, 10, b));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid6.TableStyles.Add(tablestyle1);
@@ -550,9 +550,9 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRelRaumluftfeuchteSommerStandard", GL.Einheiten.Prozent, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRelRaumluftfeuchteWinterStandard", GL.Einheiten.Prozent, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAndereFeuchtequellenStandard", GL.Einheiten.g_hm2, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRelRaumluftfeuchteSommerStandard", RENDAZO.Register.Einheiten.Prozent, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRelRaumluftfeuchteWinterStandard", RENDAZO.Register.Einheiten.Prozent, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAndereFeuchtequellenStandard", RENDAZO.Register.Einheiten.g_hm2, dataGrid1, 10, b));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid9.TableStyles.Add(tablestyle1);
@@ -561,8 +561,8 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcGlasanteilFassadeStandard", GL.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcRahmenanteil", GL.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcGlasanteilFassadeStandard", RENDAZO.Register.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcRahmenanteil", RENDAZO.Register.Einheiten.Faktoren, dataGrid1, 10, HorizontalAlignment.Center));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid10.TableStyles.Add(tablestyle1);
@@ -571,7 +571,7 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcWaermespeicherkapazitaetRaumMittel", GL.Einheiten.Wh_m2K, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcWaermespeicherkapazitaetRaumMittel", RENDAZO.Register.Einheiten.Wh_m2K, dataGrid1, 10, HorizontalAlignment.Center));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid11.TableStyles.Add(tablestyle1);
@@ -580,9 +580,9 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcPersonenflaecheNettoStandard", GL.Einheiten.m2_P, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAktivitaetsgrad", GL.Einheiten.met, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcArbeitstageWoche", GL.Einheiten.Tag, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcPersonenflaecheNettoStandard", RENDAZO.Register.Einheiten.m2_P, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAktivitaetsgrad", RENDAZO.Register.Einheiten.met, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcArbeitstageWoche", RENDAZO.Register.Einheiten.Tag, dataGrid1, 10, b));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid13.TableStyles.Add(tablestyle1);
@@ -591,8 +591,8 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcGeraetelastStandard", GL.Einheiten.W_m2, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcStandby", GL.Einheiten.Prozent, dataGrid1, 10, HorizontalAlignment.Center));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcGeraetelastStandard", RENDAZO.Register.Einheiten.W_m2, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcStandby", RENDAZO.Register.Einheiten.Prozent, dataGrid1, 10, HorizontalAlignment.Center));
 
 			tablestyle1 = new DataGridTableStyle();
 			this.dataGrid14.TableStyles.Add(tablestyle1);
@@ -601,9 +601,9 @@ namespace RENDAZO.Register.Stammdaten
 
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcCode", "", dataGrid1, 10, HorizontalAlignment.Center));
 			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau("dgcBez", "", dataGrid1, 150, HorizontalAlignment.Left));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcBeleuchtungsstaerkeWartungswert", GL.Einheiten.Lux, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumbeleuchtungStandard", GL.Einheiten.W_m2, dataGrid1, 10, b));
-			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAkzentbeleuchtungStandard", GL.Einheiten.W_m2, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcBeleuchtungsstaerkeWartungswert", RENDAZO.Register.Einheiten.Lux, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcRaumbeleuchtungStandard", RENDAZO.Register.Einheiten.W_m2, dataGrid1, 10, b));
+			tablestyle1.GridColumnStyles.Add(CreateDataGridTextBoxColumn("dgcAkzentbeleuchtungStandard", RENDAZO.Register.Einheiten.W_m2, dataGrid1, 10, b));
 
 			mDiagrammArbeitsTagesP.BoxYOffset = 10;
 			mDiagrammArbeitsTagesP.YEinheitOffset = 8;
@@ -773,7 +773,7 @@ namespace RENDAZO.Register.Stammdaten
 				// The Y axis is fixed at 0 to 90 in steps of 10 and labelled in percent for all
 				// three charts, whatever the values are. ZeichneBalken gets no other scale from
 				// here.
-				pDiagramm.YAchsenBezeichnung = "[" + GL.Einheiten.Prozent + "]";
+				pDiagramm.YAchsenBezeichnung = "[" + RENDAZO.Register.Einheiten.Prozent + "]";
 				pDiagramm.YAchse = new float[10] {0, 10, 20, 30, 40, 50, 60, 70, 80, 90};
 				pDiagramm.ZeichneBalken(pGraphics);
 			}

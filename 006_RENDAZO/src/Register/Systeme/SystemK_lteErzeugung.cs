@@ -4,16 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Text;
 using RENDAZO.Tabellen;
-using RENDAZO.Tabellen.Kasten;
 using RENDAZO.TabellenFormat;
 using RENDAZO.HinweisBoxen;
-using RENDAZO.RegUndDlg;
-using RENDAZO.Icons.ProjektBaum;
-using DatenLogik.AObjekt;
-using Anlagenkennwerte.DbObjekt.Gebaeude;
-using Anlagenkennwerte.DbObjekt.Gebaeude.Verwaltung;
 using GL.DO;
-using GL.CO;
 using GL.SA;
 
 namespace RENDAZO.Register.Systeme

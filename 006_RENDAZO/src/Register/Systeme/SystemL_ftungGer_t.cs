@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using RENDAZO;
 using GL.DO;
 using GL.SA;
-using GL.LI;
 using RENDAZO.TabellenFormat;
-using RENDAZO.FarbigeRegister;
 using RENDAZO.Tabellen.Systeme;
 using GL;
-using GL.GU;
 using RENDAZO.EingabeBedingungen;
 
 namespace RENDAZO.Register.Systeme

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using GL.DO;
-using GL.Enums;
 using GL.Sprache;
 using RENDAZO.HinweisBoxen;
 

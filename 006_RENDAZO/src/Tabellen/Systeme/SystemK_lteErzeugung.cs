@@ -7,8 +7,6 @@ using RENDAZO.HinweisBoxen;
 using GL;
 using GL.DO;
 using GL.SA;
-using GL.LI;
-using GL.GU;
 
 namespace RENDAZO.Tabellen.Systeme
 {
