@@ -472,5 +472,22 @@ public CmpDB70(System.ComponentModel.IContainer container)
 			oleDbDataAdapterFensterTuere.Fill(pDSAdresse);
 		}
 
+		/// <summary>
+		/// Write-only. It must be set before Fill or Update, because the adapters open the connection
+		/// that this property builds.
+		/// </summary>
+		public string MDBFile
+		{
+			set
+			{
+				oleDbConnection1.ConnectionString = "Jet OLEDB:Global Partial Bulk Ops=2;Jet OLEDB:Registry Path=;Jet OLEDB:Database L" +
+					"ocking Mode=1;Data Source="+value+";Mode=Share Deny None;Jet OLEDB:Engine T" +
+					"ype=5;Provider=\"Microsoft.Jet.OLEDB.4.0\";Jet OLEDB:System database=;Jet OLEDB:S" +
+					"FP=False;persist security info=False;Extended Properties=;Jet OLEDB:Compact W" +
+					"ithout Replica Repair=False;Jet OLEDB:Encrypt Database=False;Jet OLEDB:Create" +
+					" System Database=False;Jet OLEDB:Don\'t Copy Locale on Compact=False;User ID=Ad" +
+					"min;Jet OLEDB:Global Bulk Transactions=1";
+			}
+		}
 	}
 }

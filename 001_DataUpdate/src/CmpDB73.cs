@@ -402,5 +402,83 @@ namespace DataUpdate
 			oleDbDataAdapterWaermeBrk.Update(pDsDB);
 			oleDbDataAdapterFensterTuere.Update(pDsDB);
 		}
+		/// <summary>
+		/// Loads every table into the dataset, in the same order as CmpDB74.Fill.
+		/// </summary>
+		public void Fill(DsDB73 pDsDB)
+		{
+			oleDbDataAdapterBeschattungProjekt.Fill(pDsDB);
+			oleDbDataAdapterTagesFahrplan.Fill(pDsDB);
+			oleDbDataAdapterWochenFahrplan.Fill(pDsDB);
+			oleDbDataAdapterJahresFahrplan.Fill(pDsDB);
+			oleDbDataAdapterJahresFahrplanWochenFahrplan.Fill(pDsDB);
+			oleDbDataAdapterWaermeBrkTyp.Fill(pDsDB);
+			oleDbDataAdapterFensterTuereTyp.Fill(pDsDB);
+			oleDbDataAdapterRollladenKasten.Fill(pDsDB);
+			oleDbDataAdapterTransparent.Fill(pDsDB);
+			oleDbDataAdapterWandBodenTyp.Fill(pDsDB);
+			oleDbDataAdapterAufbau.Fill(pDsDB);
+			oleDbDataAdapterSchicht.Fill(pDsDB);
+			oleDbDataAdapterRaumTyp.Fill(pDsDB);
+			oleDbDataAdapterBereichTyp.Fill(pDsDB);
+			oleDbDataAdapterMeteoStation.Fill(pDsDB);
+			oleDbDataAdapterMeteoMonat.Fill(pDsDB);
+			oleDbDataAdapterProjekt.Fill(pDsDB);
+			oleDbDataAdapterAdresse.Fill(pDsDB);
+			oleDbDataAdapterRefAdresse.Fill(pDsDB);
+			oleDbDataAdapterHaus.Fill(pDsDB);
+			oleDbDataAdapterSystemZuluft.Fill(pDsDB);
+			oleDbDataAdapterSystemLANLENOR3801Lueftung.Fill(pDsDB);
+			oleDbDataAdapterSystemHeizgruppe.Fill(pDsDB);
+			oleDbDataAdapterSystemBeleuchtung.Fill(pDsDB);
+			oleDbDataAdapterSystemLANLENOR3823Lueftung.Fill(pDsDB);
+			oleDbDataAdapterRaBr.Fill(pDsDB);
+			oleDbDataAdapterBereich.Fill(pDsDB);
+			oleDbDataAdapterEtage.Fill(pDsDB);
+			oleDbDataAdapterRaum.Fill(pDsDB);
+			oleDbDataAdapterEinheit.Fill(pDsDB);
+			oleDbDataAdapterEinheitRaum.Fill(pDsDB);
+			oleDbDataAdapterEinheitBereich.Fill(pDsDB);
+			oleDbDataAdapterRaumEinheit.Fill(pDsDB);
+			oleDbDataAdapterBereichEinheit.Fill(pDsDB);
+			oleDbDataAdapterWandbodenOeffnung.Fill(pDsDB);
+			oleDbDataAdapterWandbodenOeffnungSeite.Fill(pDsDB);
+			oleDbDataAdapterFortluft.Fill(pDsDB);
+			oleDbDataAdapterZuluft.Fill(pDsDB);
+			oleDbDataAdapterAbluft.Fill(pDsDB);
+			oleDbDataAdapterGeraet.Fill(pDsDB);
+			oleDbDataAdapterHeizkoerper.Fill(pDsDB);
+			oleDbDataAdapterBeleuchtung.Fill(pDsDB);
+			oleDbDataAdapterSektor.Fill(pDsDB);
+			oleDbDataAdapterWandBoden.Fill(pDsDB);
+			oleDbDataAdapterWaermeBrk.Fill(pDsDB);
+			oleDbDataAdapterFensterTuere.Fill(pDsDB);
+			oleDbDataAdapterNutzung.Fill(pDsDB);
+			oleDbDataAdapterNutzungLANLENOR384201.Fill(pDsDB);
+			oleDbDataAdapterNutzungLANLENOR382.Fill(pDsDB);
+			oleDbDataAdapterNutzungLANLENOR3804.Fill(pDsDB);
+			oleDbDataAdapterNutzungLANLENOR3801.Fill(pDsDB);
+			oleDbDataAdapterNutzungMinergieP.Fill(pDsDB);
+			oleDbDataAdapterNutzungLANLENOR3823.Fill(pDsDB);
+			oleDbDataAdapterNutzungMinergie.Fill(pDsDB);
+		}
+
+		/// <summary>
+		/// Write-only. It must be set before Fill or Update, because the adapters open the connection
+		/// that this property builds.
+		/// </summary>
+		public string MDBFile
+		{
+			set
+			{
+				oleDbConnection1.ConnectionString = "Jet OLEDB:Global Partial Bulk Ops=2;Jet OLEDB:Registry Path=;Jet OLEDB:Database L" +
+					"ocking Mode=1;Data Source="+value+";Mode=Share Deny None;Jet OLEDB:Engine T" +
+					"ype=5;Provider=\"Microsoft.Jet.OLEDB.4.0\";Jet OLEDB:System database=;Jet OLEDB:S" +
+					"FP=False;persist security info=False;Extended Properties=;Jet OLEDB:Compact W" +
+					"ithout Replica Repair=False;Jet OLEDB:Encrypt Database=False;Jet OLEDB:Create" +
+					" System Database=False;Jet OLEDB:Don\'t Copy Locale on Compact=False;User ID=Ad" +
+					"min;Jet OLEDB:Global Bulk Transactions=1";
+			}
+		}
 	}
 }

@@ -7040,6 +7040,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SachbearbeiterColumn {
+                get {
+                    return this.columnSachbearbeiter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7143,6 +7150,21 @@ namespace DataUpdate {
             internal TB_ProjektRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Projekt = ((TB_ProjektDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sachbearbeiter {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.SachbearbeiterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sachbearbeiter\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.SachbearbeiterColumn] = value;
+                }
             }
         }
         

@@ -7957,6 +7957,90 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungColumn {
+                get {
+                    return this.columnBeschreibung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungStandortColumn {
+                get {
+                    return this.columnBeschreibungStandort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BezColumn {
+                get {
+                    return this.columnBez;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BreitengradColumn {
+                get {
+                    return this.columnBreitengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ErstelltColumn {
+                get {
+                    return this.columnErstellt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoeheStandortColumn {
+                get {
+                    return this.columnHoeheStandort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KbzColumn {
+                get {
+                    return this.columnKbz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LaengengradColumn {
+                get {
+                    return this.columnLaengengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeteoIDColumn {
+                get {
+                    return this.columnMeteoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SachbearbeiterColumn {
+                get {
+                    return this.columnSachbearbeiter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitZoneColumn {
+                get {
+                    return this.columnZeitZone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -8060,6 +8144,191 @@ namespace DataUpdate {
             internal TB_ProjektRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Projekt = ((TB_ProjektDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Beschreibung {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Beschreibung\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BeschreibungStandort {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungStandortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BeschreibungStandort\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungStandortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bez {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BezColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Bez\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BezColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Breitengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.BreitengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Breitengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BreitengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Erstellt {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.ErstelltColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Erstellt\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ErstelltColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float HoeheStandort {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.HoeheStandortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoeheStandort\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.HoeheStandortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Kbz {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.KbzColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kbz\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.KbzColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Laengengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.LaengengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Laengengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.LaengengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MeteoID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.MeteoIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MeteoID\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.MeteoIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sachbearbeiter {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.SachbearbeiterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sachbearbeiter\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.SachbearbeiterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ZeitZone {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.ZeitZoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ZeitZone\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ZeitZoneColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMeteoIDNull() {
+                return this.IsNull(this.tableTB_Projekt.MeteoIDColumn);
             }
         }
         

@@ -7290,6 +7290,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReihenfolgeColumn {
+                get {
+                    return this.columnReihenfolge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7376,6 +7383,21 @@ namespace DataUpdate {
                     base(rb) {
                 this.tableTB_NutzungLANLENOR384201 = ((TB_NutzungLANLENOR384201DataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Reihenfolge {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_NutzungLANLENOR384201.ReihenfolgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reihenfolge\' in table \'TB_NutzungLANLENOR384201\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_NutzungLANLENOR384201.ReihenfolgeColumn] = value;
+                }
+            }
         }
         
         public partial class TB_NutzungLANLENOR382DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -7415,6 +7437,13 @@ namespace DataUpdate {
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReihenfolgeColumn {
+                get {
+                    return this.columnReihenfolge;
                 }
             }
             
@@ -7551,6 +7580,21 @@ namespace DataUpdate {
                 }
                 set {
                     this[this.tableTB_NutzungLANLENOR382.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Reihenfolge {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_NutzungLANLENOR382.ReihenfolgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reihenfolge\' in table \'TB_NutzungLANLENOR382\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_NutzungLANLENOR382.ReihenfolgeColumn] = value;
                 }
             }
         }
@@ -7736,6 +7780,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReihenfolgeColumn {
+                get {
+                    return this.columnReihenfolge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7909,6 +7960,21 @@ namespace DataUpdate {
                     base(rb) {
                 this.tableTB_NutzungLANLENOR3801 = ((TB_NutzungLANLENOR3801DataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Reihenfolge {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_NutzungLANLENOR3801.ReihenfolgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reihenfolge\' in table \'TB_NutzungLANLENOR3801\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_NutzungLANLENOR3801.ReihenfolgeColumn] = value;
+                }
+            }
         }
         
         public partial class TB_NutzungMinergiePDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -7964,6 +8030,13 @@ namespace DataUpdate {
             public global::System.Data.DataColumn RegelungColumn {
                 get {
                     return this.columnRegelung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReihenfolgeColumn {
+                get {
+                    return this.columnReihenfolge;
                 }
             }
             
@@ -8148,6 +8221,21 @@ namespace DataUpdate {
                 }
                 set {
                     this[this.tableTB_NutzungMinergieP.RegelungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Reihenfolge {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_NutzungMinergieP.ReihenfolgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reihenfolge\' in table \'TB_NutzungMinergieP\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_NutzungMinergieP.ReihenfolgeColumn] = value;
                 }
             }
         }
@@ -10786,6 +10874,188 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungColumn {
+                get {
+                    return this.columnBeschreibung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungStandortColumn {
+                get {
+                    return this.columnBeschreibungStandort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BezColumn {
+                get {
+                    return this.columnBez;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BreitengradColumn {
+                get {
+                    return this.columnBreitengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ErstelltColumn {
+                get {
+                    return this.columnErstellt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoeheStandortColumn {
+                get {
+                    return this.columnHoeheStandort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KbzColumn {
+                get {
+                    return this.columnKbz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LaengengradColumn {
+                get {
+                    return this.columnLaengengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SachbearbeiterColumn {
+                get {
+                    return this.columnSachbearbeiter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitZoneColumn {
+                get {
+                    return this.columnZeitZone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerEN12831Column {
+                get {
+                    return this.columnBerEN12831;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerKachelofenColumn {
+                get {
+                    return this.columnBerKachelofen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergieColumn {
+                get {
+                    return this.columnBerMinergie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergiePColumn {
+                get {
+                    return this.columnBerMinergieP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3801Column {
+                get {
+                    return this.columnBerLANLENOR3801;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3804Column {
+                get {
+                    return this.columnBerLANLENOR3804;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3822dColumn {
+                get {
+                    return this.columnBerLANLENOR3822d;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3823Column {
+                get {
+                    return this.columnBerLANLENOR3823;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3842Column {
+                get {
+                    return this.columnBerLANLENOR3842;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GeaendertColumn {
+                get {
+                    return this.columnGeaendert;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeteoEN12831IDColumn {
+                get {
+                    return this.columnMeteoEN12831ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeteoLANLENOR3801IDColumn {
+                get {
+                    return this.columnMeteoLANLENOR3801ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeteoLANLENOR3822dIDColumn {
+                get {
+                    return this.columnMeteoLANLENOR3822dID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeteoLANLENOR3823IDColumn {
+                get {
+                    return this.columnMeteoLANLENOR3823ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeteoLANLENOR3842IDColumn {
+                get {
+                    return this.columnMeteoLANLENOR3842ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -10931,6 +11201,346 @@ namespace DataUpdate {
             internal TB_ProjektRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Projekt = ((TB_ProjektDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerEN12831 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerEN12831Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerEN12831\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerEN12831Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerKachelofen {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerKachelofenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerKachelofen\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerKachelofenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3801 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3801Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3801\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3801Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3804 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3804Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3804\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3804Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3822d {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3822dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3822d\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3822dColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3823 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3823Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3823\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3823Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3842 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3842Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3842\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3842Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergie {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergieColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergie\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergieColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergieP {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergiePColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergieP\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergiePColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Beschreibung {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Beschreibung\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BeschreibungStandort {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungStandortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BeschreibungStandort\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungStandortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bez {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BezColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Bez\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BezColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Breitengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.BreitengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Breitengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BreitengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Erstellt {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.ErstelltColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Erstellt\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ErstelltColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Geaendert {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.GeaendertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Geaendert\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.GeaendertColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float HoeheStandort {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.HoeheStandortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoeheStandort\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.HoeheStandortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Kbz {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.KbzColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kbz\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.KbzColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Laengengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.LaengengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Laengengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.LaengengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sachbearbeiter {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.SachbearbeiterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sachbearbeiter\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.SachbearbeiterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ZeitZone {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.ZeitZoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ZeitZone\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ZeitZoneColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeteoEN12831IDNull() {
+                this[this.tableTB_Projekt.MeteoEN12831IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeteoLANLENOR3801IDNull() {
+                this[this.tableTB_Projekt.MeteoLANLENOR3801IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeteoLANLENOR3822dIDNull() {
+                this[this.tableTB_Projekt.MeteoLANLENOR3822dIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeteoLANLENOR3823IDNull() {
+                this[this.tableTB_Projekt.MeteoLANLENOR3823IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeteoLANLENOR3842IDNull() {
+                this[this.tableTB_Projekt.MeteoLANLENOR3842IDColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -11098,6 +11708,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReihenfolgeColumn {
+                get {
+                    return this.columnReihenfolge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11226,6 +11843,21 @@ namespace DataUpdate {
                     this[this.tableTB_NutzungLANLENOR3823.IDColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Reihenfolge {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_NutzungLANLENOR3823.ReihenfolgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reihenfolge\' in table \'TB_NutzungLANLENOR3823\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_NutzungLANLENOR3823.ReihenfolgeColumn] = value;
+                }
+            }
         }
         
         public partial class TB_NutzungMinergieDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -11268,6 +11900,13 @@ namespace DataUpdate {
             public global::System.Data.DataColumn RegelungColumn {
                 get {
                     return this.columnRegelung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReihenfolgeColumn {
+                get {
+                    return this.columnReihenfolge;
                 }
             }
             
@@ -11413,6 +12052,21 @@ namespace DataUpdate {
                 }
                 set {
                     this[this.tableTB_NutzungMinergie.RegelungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Reihenfolge {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_NutzungMinergie.ReihenfolgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Reihenfolge\' in table \'TB_NutzungMinergie\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_NutzungMinergie.ReihenfolgeColumn] = value;
                 }
             }
         }

@@ -4927,6 +4927,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MasseColumn {
+                get {
+                    return this.columnMasse;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5072,6 +5079,21 @@ namespace DataUpdate {
             internal TB_RaumRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Raum = ((TB_RaumDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Masse {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Raum.MasseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Masse\' in table \'TB_Raum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Raum.MasseColumn] = value;
+                }
             }
         }
         
@@ -7550,6 +7572,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrColumn {
+                get {
+                    return this.columnBr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LgColumn {
+                get {
+                    return this.columnLg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7659,6 +7695,36 @@ namespace DataUpdate {
             internal TB_SektorRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Sektor = ((TB_SektorDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Br {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Sektor.BrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Br\' in table \'TB_Sektor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Sektor.BrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Lg {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Sektor.LgColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Lg\' in table \'TB_Sektor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Sektor.LgColumn] = value;
+                }
             }
         }
         

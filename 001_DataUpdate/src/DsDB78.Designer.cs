@@ -2059,6 +2059,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BezeichnungLANLENORNutzungColumn {
+                get {
+                    return this.columnBezeichnungLANLENORNutzung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2154,6 +2161,21 @@ namespace DataUpdate {
                     base(rb) {
                 this.tableTB_RaumTyp = ((TB_RaumTypDataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BezeichnungLANLENORNutzung {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_RaumTyp.BezeichnungLANLENORNutzungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BezeichnungLANLENORNutzung\' in table \'TB_RaumTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_RaumTyp.BezeichnungLANLENORNutzungColumn] = value;
+                }
+            }
         }
         
         public partial class TB_SchichtDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -2186,6 +2208,20 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IstRWertColumn {
+                get {
+                    return this.columnIstRWert;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RWertColumn {
+                get {
+                    return this.columnRWert;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2304,6 +2340,36 @@ namespace DataUpdate {
             internal TB_SchichtRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Schicht = ((TB_SchichtDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstRWert {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Schicht.IstRWertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IstRWert\' in table \'TB_Schicht\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Schicht.IstRWertColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float RWert {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Schicht.RWertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RWert\' in table \'TB_Schicht\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Schicht.RWertColumn] = value;
+                }
             }
         }
         
@@ -2459,6 +2525,62 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BodenflaecheColumn {
+                get {
+                    return this.columnBodenflaeche;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BodenUmfangPColumn {
+                get {
+                    return this.columnBodenUmfangP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LeitfaehigkeitErdreichColumn {
+                get {
+                    return this.columnLeitfaehigkeitErdreich;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TiefeImErdreichZColumn {
+                get {
+                    return this.columnTiefeImErdreichZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UErdreichEN13370Column {
+                get {
+                    return this.columnUErdreichEN13370;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UErdreichEN13370RechnenColumn {
+                get {
+                    return this.columnUErdreichEN13370Rechnen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WaBoTypIDColumn {
+                get {
+                    return this.columnWaBoTypID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WandstaerkeWColumn {
+                get {
+                    return this.columnWandstaerkeW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2592,6 +2714,116 @@ namespace DataUpdate {
             internal TB_WandBodenTypRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_WandBodenTyp = ((TB_WandBodenTypDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float BodenUmfangP {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.BodenUmfangPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BodenUmfangP\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.BodenUmfangPColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Bodenflaeche {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.BodenflaecheColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Bodenflaeche\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.BodenflaecheColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float LeitfaehigkeitErdreich {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.LeitfaehigkeitErdreichColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LeitfaehigkeitErdreich\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.LeitfaehigkeitErdreichColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float TiefeImErdreichZ {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.TiefeImErdreichZColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TiefeImErdreichZ\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.TiefeImErdreichZColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float UErdreichEN13370 {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.UErdreichEN13370Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UErdreichEN13370\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.UErdreichEN13370Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool UErdreichEN13370Rechnen {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_WandBodenTyp.UErdreichEN13370RechnenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UErdreichEN13370Rechnen\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.UErdreichEN13370RechnenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WandstaerkeW {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.WandstaerkeWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WandstaerkeW\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.WandstaerkeWColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWaBoTypIDNull() {
+                this[this.tableTB_WandBodenTyp.WaBoTypIDColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -2885,6 +3117,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrColumn {
+                get {
+                    return this.columnFr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3009,6 +3248,21 @@ namespace DataUpdate {
             internal TB_FensterTuereTypRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_FensterTuereTyp = ((TB_FensterTuereTypDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Fr {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_FensterTuereTyp.FrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Fr\' in table \'TB_FensterTuereTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_FensterTuereTyp.FrColumn] = value;
+                }
             }
         }
         
@@ -3744,6 +3998,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GleichzeitigkeitLANLENOR384201Column {
+                get {
+                    return this.columnGleichzeitigkeitLANLENOR384201;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitkonstanteColumn {
+                get {
+                    return this.columnZeitkonstante;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3877,6 +4145,36 @@ namespace DataUpdate {
             internal TB_HausRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Haus = ((TB_HausDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float GleichzeitigkeitLANLENOR384201 {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Haus.GleichzeitigkeitLANLENOR384201Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GleichzeitigkeitLANLENOR384201\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.GleichzeitigkeitLANLENOR384201Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Zeitkonstante {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Haus.ZeitkonstanteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zeitkonstante\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.ZeitkonstanteColumn] = value;
+                }
             }
         }
         
@@ -4515,6 +4813,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitkonstanteColumn {
+                get {
+                    return this.columnZeitkonstante;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4616,6 +4921,21 @@ namespace DataUpdate {
                     base(rb) {
                 this.tableTB_Etage = ((TB_EtageDataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Zeitkonstante {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Etage.ZeitkonstanteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zeitkonstante\' in table \'TB_Etage\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Etage.ZeitkonstanteColumn] = value;
+                }
+            }
         }
         
         public partial class TB_RaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -4661,6 +4981,20 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitkonstanteColumn {
+                get {
+                    return this.columnZeitkonstante;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitkonstanteRechnenColumn {
+                get {
+                    return this.columnZeitkonstanteRechnen;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4812,6 +5146,36 @@ namespace DataUpdate {
             internal TB_RaumRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Raum = ((TB_RaumDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Zeitkonstante {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Raum.ZeitkonstanteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zeitkonstante\' in table \'TB_Raum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Raum.ZeitkonstanteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ZeitkonstanteRechnen {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Raum.ZeitkonstanteRechnenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ZeitkonstanteRechnen\' in table \'TB_Raum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Raum.ZeitkonstanteRechnenColumn] = value;
+                }
             }
         }
         
@@ -7271,6 +7635,27 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GehoertZurEBFColumn {
+                get {
+                    return this.columnGehoertZurEBF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LichteBrColumn {
+                get {
+                    return this.columnLichteBr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LichteLgColumn {
+                get {
+                    return this.columnLichteLg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7389,6 +7774,51 @@ namespace DataUpdate {
             internal TB_SektorRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Sektor = ((TB_SektorDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool GehoertZurEBF {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Sektor.GehoertZurEBFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GehoertZurEBF\' in table \'TB_Sektor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Sektor.GehoertZurEBFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float LichteBr {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Sektor.LichteBrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LichteBr\' in table \'TB_Sektor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Sektor.LichteBrColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float LichteLg {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Sektor.LichteLgColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LichteLg\' in table \'TB_Sektor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Sektor.LichteLgColumn] = value;
+                }
             }
         }
         
@@ -9470,6 +9900,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AussentempSim2Column {
+                get {
+                    return this.columnAussentempSim2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Nennheizzeit2Column {
+                get {
+                    return this.columnNennheizzeit2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -9654,6 +10098,36 @@ namespace DataUpdate {
             internal TB_SystemKachelOfenRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_SystemKachelOfen = ((TB_SystemKachelOfenDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AussentempSim2 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_SystemKachelOfen.AussentempSim2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AussentempSim2\' in table \'TB_SystemKachelOfen\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_SystemKachelOfen.AussentempSim2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Nennheizzeit2 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_SystemKachelOfen.Nennheizzeit2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Nennheizzeit2\' in table \'TB_SystemKachelOfen\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_SystemKachelOfen.Nennheizzeit2Column] = value;
+                }
             }
         }
         

@@ -1135,7 +1135,7 @@ namespace DataUpdate {
             }
         }
         
-        public partial class TB_MeteoStationDataTable {
+        public partial class TB_MeteoStationDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
@@ -1167,6 +1167,10 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnWindklasseFeierLage;
             private global::System.Data.DataColumn columnWindrichtungExponierteLage;
             private global::System.Data.DataColumn columnIstLANLENOR3804;
+            private TB_MeteoStationRowChangeEventHandler ot;
+            private TB_MeteoStationRowChangeEventHandler ou;
+            private TB_MeteoStationRowChangeEventHandler ov;
+            private TB_MeteoStationRowChangeEventHandler ow;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoStationDataTable() {
@@ -1181,6 +1185,13 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IstLANLENOR3804Column {
+                get {
+                    return this.columnIstLANLENOR3804;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1207,6 +1218,21 @@ namespace DataUpdate {
             internal TB_MeteoStationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_MeteoStation = ((TB_MeteoStationDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstLANLENOR3804 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_MeteoStation.IstLANLENOR3804Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IstLANLENOR3804\' in table \'TB_MeteoStation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_MeteoStation.IstLANLENOR3804Column] = value;
+                }
             }
         }
         
@@ -1786,6 +1812,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WaermekapazitaetAussenColumn {
+                get {
+                    return this.columnWaermekapazitaetAussen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WaermekapazitaetInnenColumn {
+                get {
+                    return this.columnWaermekapazitaetInnen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1925,6 +1965,36 @@ namespace DataUpdate {
             internal TB_WandBodenTypRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_WandBodenTyp = ((TB_WandBodenTypDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WaermekapazitaetAussen {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.WaermekapazitaetAussenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WaermekapazitaetAussen\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.WaermekapazitaetAussenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WaermekapazitaetInnen {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_WandBodenTyp.WaermekapazitaetInnenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WaermekapazitaetInnen\' in table \'TB_WandBodenTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WandBodenTyp.WaermekapazitaetInnenColumn] = value;
+                }
             }
         }
         
@@ -2216,6 +2286,41 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FgColumn {
+                get {
+                    return this.columnFg;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GWertGesamtColumn {
+                get {
+                    return this.columnGWertGesamt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TauColumn {
+                get {
+                    return this.columnTau;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TauGesamtColumn {
+                get {
+                    return this.columnTauGesamt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZWertColumn {
+                get {
+                    return this.columnZWert;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2334,6 +2439,81 @@ namespace DataUpdate {
             internal TB_FensterTuereTypRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_FensterTuereTyp = ((TB_FensterTuereTypDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Fg {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_FensterTuereTyp.FgColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Fg\' in table \'TB_FensterTuereTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_FensterTuereTyp.FgColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float GWertGesamt {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_FensterTuereTyp.GWertGesamtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GWertGesamt\' in table \'TB_FensterTuereTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_FensterTuereTyp.GWertGesamtColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Tau {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_FensterTuereTyp.TauColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tau\' in table \'TB_FensterTuereTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_FensterTuereTyp.TauColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float TauGesamt {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_FensterTuereTyp.TauGesamtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TauGesamt\' in table \'TB_FensterTuereTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_FensterTuereTyp.TauGesamtColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float ZWert {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_FensterTuereTyp.ZWertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ZWert\' in table \'TB_FensterTuereTyp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_FensterTuereTyp.ZWertColumn] = value;
+                }
             }
         }
         
@@ -2720,6 +2900,27 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AnzahlArbeitstagColumn {
+                get {
+                    return this.columnAnzahlArbeitstag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IstStandardNutzungColumn {
+                get {
+                    return this.columnIstStandardNutzung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StandbyColumn {
+                get {
+                    return this.columnStandby;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2833,6 +3034,51 @@ namespace DataUpdate {
                     base(rb) {
                 this.tableTB_WochenFahrplan = ((TB_WochenFahrplanDataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AnzahlArbeitstag {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_WochenFahrplan.AnzahlArbeitstagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AnzahlArbeitstag\' in table \'TB_WochenFahrplan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WochenFahrplan.AnzahlArbeitstagColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstStandardNutzung {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_WochenFahrplan.IstStandardNutzungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IstStandardNutzung\' in table \'TB_WochenFahrplan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WochenFahrplan.IstStandardNutzungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Standby {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_WochenFahrplan.StandbyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Standby\' in table \'TB_WochenFahrplan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_WochenFahrplan.StandbyColumn] = value;
+                }
+            }
         }
         
         public partial class TB_TagesFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -2881,6 +3127,13 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IstStandardNutzungColumn {
+                get {
+                    return this.columnIstStandardNutzung;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3042,6 +3295,21 @@ namespace DataUpdate {
                     base(rb) {
                 this.tableTB_TagesFahrplan = ((TB_TagesFahrplanDataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstStandardNutzung {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_TagesFahrplan.IstStandardNutzungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IstStandardNutzung\' in table \'TB_TagesFahrplan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_TagesFahrplan.IstStandardNutzungColumn] = value;
+                }
+            }
         }
         
         public partial class TB_HausDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -3096,6 +3364,62 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoeheStandortColumn {
+                get {
+                    return this.columnHoeheStandort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NGFBGFBodenColumn {
+                get {
+                    return this.columnNGFBGFBoden;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NGFBGFFassadeColumn {
+                get {
+                    return this.columnNGFBGFFassade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjektStandIDColumn {
+                get {
+                    return this.columnProjektStandID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjektTypIDColumn {
+                get {
+                    return this.columnProjektTypID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SachbearbeiterColumn {
+                get {
+                    return this.columnSachbearbeiter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SonnenschutzsteuerungColumn {
+                get {
+                    return this.columnSonnenschutzsteuerung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeteoLANLENOR3804IDColumn {
+                get {
+                    return this.columnMeteoLANLENOR3804ID;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3274,6 +3598,116 @@ namespace DataUpdate {
             internal TB_HausRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Haus = ((TB_HausDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float HoeheStandort {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Haus.HoeheStandortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoeheStandort\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.HoeheStandortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float NGFBGFBoden {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Haus.NGFBGFBodenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NGFBGFBoden\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.NGFBGFBodenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float NGFBGFFassade {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Haus.NGFBGFFassadeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NGFBGFFassade\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.NGFBGFFassadeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjektStandID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Haus.ProjektStandIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjektStandID\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.ProjektStandIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjektTypID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Haus.ProjektTypIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjektTypID\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.ProjektTypIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sachbearbeiter {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Haus.SachbearbeiterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sachbearbeiter\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.SachbearbeiterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Sonnenschutzsteuerung {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Haus.SonnenschutzsteuerungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sonnenschutzsteuerung\' in table \'TB_Haus\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Haus.SonnenschutzsteuerungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMeteoLANLENOR3804IDNull() {
+                this[this.tableTB_Haus.MeteoLANLENOR3804IDColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -4064,6 +4498,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AnzahlColumn {
+                get {
+                    return this.columnAnzahl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IstEinheitPColumn {
+                get {
+                    return this.columnIstEinheitP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StandardNutzungIDColumn {
+                get {
+                    return this.columnStandardNutzungID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4221,6 +4683,56 @@ namespace DataUpdate {
             internal TB_RaumRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Raum = ((TB_RaumDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Anzahl {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Raum.AnzahlColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Anzahl\' in table \'TB_Raum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Raum.AnzahlColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Raum.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'TB_Raum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Raum.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IstEinheitP {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Raum.IstEinheitPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IstEinheitP\' in table \'TB_Raum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Raum.IstEinheitPColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStandardNutzungIDNull() {
+                this[this.tableTB_Raum.StandardNutzungIDColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -7256,6 +7768,160 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerEN12831Column {
+                get {
+                    return this.columnBerEN12831;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerKachelofenColumn {
+                get {
+                    return this.columnBerKachelofen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergieColumn {
+                get {
+                    return this.columnBerMinergie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergiePColumn {
+                get {
+                    return this.columnBerMinergieP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergiePRaumColumn {
+                get {
+                    return this.columnBerMinergiePRaum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergieRaumColumn {
+                get {
+                    return this.columnBerMinergieRaum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3801Column {
+                get {
+                    return this.columnBerLANLENOR3801;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3801RaumColumn {
+                get {
+                    return this.columnBerLANLENOR3801Raum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3804Column {
+                get {
+                    return this.columnBerLANLENOR3804;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3822dColumn {
+                get {
+                    return this.columnBerLANLENOR3822d;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3823Column {
+                get {
+                    return this.columnBerLANLENOR3823;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3842Column {
+                get {
+                    return this.columnBerLANLENOR3842;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungColumn {
+                get {
+                    return this.columnBeschreibung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungStandortColumn {
+                get {
+                    return this.columnBeschreibungStandort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BezColumn {
+                get {
+                    return this.columnBez;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BreitengradColumn {
+                get {
+                    return this.columnBreitengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ErstelltColumn {
+                get {
+                    return this.columnErstellt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GeaendertColumn {
+                get {
+                    return this.columnGeaendert;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KbzColumn {
+                get {
+                    return this.columnKbz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LaengengradColumn {
+                get {
+                    return this.columnLaengengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitZoneColumn {
+                get {
+                    return this.columnZeitZone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7389,6 +8055,336 @@ namespace DataUpdate {
             internal TB_ProjektRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Projekt = ((TB_ProjektDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerEN12831 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerEN12831Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerEN12831\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerEN12831Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerKachelofen {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerKachelofenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerKachelofen\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerKachelofenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3801 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3801Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3801\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3801Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3801Raum {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3801RaumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3801Raum\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3801RaumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3804 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3804Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3804\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3804Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3822d {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3822dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3822d\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3822dColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3823 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3823Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3823\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3823Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3842 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3842Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3842\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3842Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergie {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergieColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergie\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergieColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergieP {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergiePColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergieP\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergiePColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergiePRaum {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergiePRaumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergiePRaum\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergiePRaumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergieRaum {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergieRaumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergieRaum\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergieRaumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Beschreibung {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Beschreibung\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BeschreibungStandort {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungStandortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BeschreibungStandort\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungStandortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bez {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BezColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Bez\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BezColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Breitengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.BreitengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Breitengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BreitengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Erstellt {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.ErstelltColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Erstellt\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ErstelltColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Geaendert {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.GeaendertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Geaendert\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.GeaendertColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Kbz {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.KbzColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kbz\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.KbzColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Laengengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.LaengengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Laengengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.LaengengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ZeitZone {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.ZeitZoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ZeitZone\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ZeitZoneColumn] = value;
+                }
             }
         }
         
@@ -9593,6 +10589,8 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnWarmwasserbedarf60Von;
             private global::System.Data.DataColumn columnWoProfilGeraetID;
             private global::System.Data.DataColumn columnWoProfilPersonID;
+            public event TB_StandardNutzungRowChangeEventHandler TB_StandardNutzungRowChanged;
+            public event TB_StandardNutzungRowChangeEventHandler TB_StandardNutzungRowChanging;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_StandardNutzungDataTable() {

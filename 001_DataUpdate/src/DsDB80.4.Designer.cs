@@ -228,8 +228,8 @@ namespace DataUpdate {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TB_StandardNutzungRowChanged != null)) {
-                    this.TB_StandardNutzungRowChanged(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
+                if ((this.gl != null)) {
+                    this.gl(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
                 }
             }
             
@@ -237,8 +237,8 @@ namespace DataUpdate {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TB_StandardNutzungRowChanging != null)) {
-                    this.TB_StandardNutzungRowChanging(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
+                if ((this.gk != null)) {
+                    this.gk(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
                 }
             }
             
@@ -246,8 +246,8 @@ namespace DataUpdate {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TB_StandardNutzungRowDeleted != null)) {
-                    this.TB_StandardNutzungRowDeleted(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
+                if ((this.gn != null)) {
+                    this.gn(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
                 }
             }
             
@@ -255,8 +255,8 @@ namespace DataUpdate {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TB_StandardNutzungRowDeleting != null)) {
-                    this.TB_StandardNutzungRowDeleting(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
+                if ((this.gm != null)) {
+                    this.gm(this, new TB_StandardNutzungRowChangeEvent(((TB_StandardNutzungRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1285,6 +1285,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NormAuslegungsTempColumn {
+                get {
+                    return this.columnNormAuslegungsTemp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1448,6 +1462,36 @@ namespace DataUpdate {
             internal TB_MeteoStationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_MeteoStation = ((TB_MeteoStationDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_MeteoStation.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'TB_MeteoStation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_MeteoStation.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float NormAuslegungsTemp {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_MeteoStation.NormAuslegungsTempColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NormAuslegungsTemp\' in table \'TB_MeteoStation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_MeteoStation.NormAuslegungsTempColumn] = value;
+                }
             }
         }
         
@@ -4306,6 +4350,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RaumhoehenKorrLANLENOR384201Column {
+                get {
+                    return this.columnRaumhoehenKorrLANLENOR384201;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4466,6 +4517,21 @@ namespace DataUpdate {
             internal TB_RaumRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Raum = ((TB_RaumDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float RaumhoehenKorrLANLENOR384201 {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Raum.RaumhoehenKorrLANLENOR384201Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RaumhoehenKorrLANLENOR384201\' in table \'TB_Raum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Raum.RaumhoehenKorrLANLENOR384201Column] = value;
+                }
             }
         }
         
@@ -7536,6 +7602,160 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerEN12831Column {
+                get {
+                    return this.columnBerEN12831;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerKachelofenColumn {
+                get {
+                    return this.columnBerKachelofen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergieColumn {
+                get {
+                    return this.columnBerMinergie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergiePColumn {
+                get {
+                    return this.columnBerMinergieP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergiePRaumColumn {
+                get {
+                    return this.columnBerMinergiePRaum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerMinergieRaumColumn {
+                get {
+                    return this.columnBerMinergieRaum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3801Column {
+                get {
+                    return this.columnBerLANLENOR3801;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3801RaumColumn {
+                get {
+                    return this.columnBerLANLENOR3801Raum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3804Column {
+                get {
+                    return this.columnBerLANLENOR3804;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3822dColumn {
+                get {
+                    return this.columnBerLANLENOR3822d;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3823Column {
+                get {
+                    return this.columnBerLANLENOR3823;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BerLANLENOR3842Column {
+                get {
+                    return this.columnBerLANLENOR3842;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungColumn {
+                get {
+                    return this.columnBeschreibung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungStandortColumn {
+                get {
+                    return this.columnBeschreibungStandort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BezColumn {
+                get {
+                    return this.columnBez;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BreitengradColumn {
+                get {
+                    return this.columnBreitengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ErstelltColumn {
+                get {
+                    return this.columnErstellt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GeaendertColumn {
+                get {
+                    return this.columnGeaendert;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KbzColumn {
+                get {
+                    return this.columnKbz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LaengengradColumn {
+                get {
+                    return this.columnLaengengrad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZeitZoneColumn {
+                get {
+                    return this.columnZeitZone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7669,6 +7889,336 @@ namespace DataUpdate {
             internal TB_ProjektRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTB_Projekt = ((TB_ProjektDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerEN12831 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerEN12831Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerEN12831\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerEN12831Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerKachelofen {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerKachelofenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerKachelofen\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerKachelofenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3801 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3801Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3801\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3801Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3801Raum {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3801RaumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3801Raum\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3801RaumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3804 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3804Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3804\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3804Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3822d {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3822dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3822d\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3822dColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3823 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3823Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3823\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3823Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerLANLENOR3842 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerLANLENOR3842Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerLANLENOR3842\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerLANLENOR3842Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergie {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergieColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergie\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergieColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergieP {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergiePColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergieP\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergiePColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergiePRaum {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergiePRaumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergiePRaum\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergiePRaumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool BerMinergieRaum {
+                get {
+                    try {
+                        return ((bool)(this[this.tableTB_Projekt.BerMinergieRaumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BerMinergieRaum\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BerMinergieRaumColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Beschreibung {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Beschreibung\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BeschreibungStandort {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BeschreibungStandortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BeschreibungStandort\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BeschreibungStandortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Bez {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.BezColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Bez\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BezColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Breitengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.BreitengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Breitengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.BreitengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Erstellt {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.ErstelltColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Erstellt\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ErstelltColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Geaendert {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.GeaendertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Geaendert\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.GeaendertColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Kbz {
+                get {
+                    try {
+                        return ((string)(this[this.tableTB_Projekt.KbzColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kbz\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.KbzColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Laengengrad {
+                get {
+                    try {
+                        return ((float)(this[this.tableTB_Projekt.LaengengradColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Laengengrad\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.LaengengradColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ZeitZone {
+                get {
+                    try {
+                        return ((int)(this[this.tableTB_Projekt.ZeitZoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ZeitZone\' in table \'TB_Projekt\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTB_Projekt.ZeitZoneColumn] = value;
+                }
             }
         }
         
@@ -9873,6 +10423,10 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnWarmwasserbedarf60Von;
             private global::System.Data.DataColumn columnWoProfilGeraetID;
             private global::System.Data.DataColumn columnWoProfilPersonID;
+            private TB_StandardNutzungRowChangeEventHandler gk;
+            private TB_StandardNutzungRowChangeEventHandler gl;
+            private TB_StandardNutzungRowChangeEventHandler gm;
+            private TB_StandardNutzungRowChangeEventHandler gn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_StandardNutzungDataTable() {

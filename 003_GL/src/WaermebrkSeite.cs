@@ -237,7 +237,7 @@ namespace GL
 				get
 				{
 					// The position comes from the shared bridge list, not from the side list.
-					return mWaermebrk.wandBodenWaermebrkn.IndexOf(mWaermebrk);
+					return ((System.Collections.IList)mWaermebrk.wandBodenWaermebrkn).IndexOf(mWaermebrk);
 				}
 			}
 

@@ -16,8 +16,7 @@ namespace KonstruktionsKennwerte
 
         public bool KennwerteKonstruktion(WandBodenTyp pKonstruktion)
         {
-            // Constructions failing the preconditions get no values at all; with zero build-ups
-            // they pass here, yet the calculators index aufbauten[0].
+            // Constructions failing the preconditions get no values at all.
             if (Vorbedingungen.IstWaBoTypOK(pKonstruktion))
             {
                 mBerechnungUWert.UWert(pKonstruktion);

@@ -4,8 +4,8 @@ using GL.DO;
 namespace KonstruktionsKennwerte
 {
     /// <summary>
-    /// A construction passes with exactly one build-up that has layers, or with no build-ups at
-    /// all; two or more build-ups always fail.
+    /// A construction passes with exactly one build-up that has layers; no build-up or two or
+    /// more build-ups fail, since the calculators read aufbauten[0].
     /// </summary>
     public class Vorbedingungen
     {
@@ -19,7 +19,7 @@ namespace KonstruktionsKennwerte
                     OK = false;
                 }
             }
-            else if (WaBoTyp.aufbauten.Count > 0)
+            else
             {
                 OK = false;
             }

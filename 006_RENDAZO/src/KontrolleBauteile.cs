@@ -170,7 +170,7 @@ namespace RENDAZO
 			// collection being looped over.
 			foreach(GL.DO.WandBodenSeite wbs in mRaum.sektoren[0].wandbodenseiten.CopyToArray())
 			{
-				wbs.Delete(Hauptform.GetInstanz.IPageBaum);
+				((GL.DO.IKopierLoeschbar)wbs).Delete(Hauptform.GetInstanz.IPageBaum);
 			}
 		}
 

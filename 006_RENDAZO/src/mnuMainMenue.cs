@@ -288,12 +288,12 @@ namespace RENDAZO
 
 		private void mniDeutsch(object sender, EventArgs e)
 		{
-			mniSprache(GL.Sprache.EnumSprache.deu.ToString());
+			mniSprache(GL.Sprache.EnumSprache.deutsch.ToString());
 		}
 
 		private void mniFranzösisch(object sender, EventArgs e)
 		{
-			mniSprache(GL.Sprache.EnumSprache.fra.ToString());
+			mniSprache(GL.Sprache.EnumSprache.franzoesisch.ToString());
 		}
 
 		/// <summary>

@@ -36,7 +36,7 @@ namespace GL.Bibliothek
 
         public void DatenImportieren(IIcon pIIcon, DataRow pRow, IPage pIPage)
         {
-            NutzungMinergie Nutzung = NutzungMinergie.neu((SA.NutzungListeMinergie)pIIcon, pIPage);
+            GL.DO.NutzungMinergie Nutzung = GL.DO.NutzungMinergie.neu((SA.NutzungListeMinergie)pIIcon, pIPage);
             
             // The column name is built from the language code, for example "Bez_" followed by the
             // code. The row must contain that column for the project language.

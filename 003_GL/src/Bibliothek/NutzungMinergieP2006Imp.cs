@@ -50,7 +50,7 @@ namespace  GL.Bibliothek
 		/// </summary>
 		public void DatenImportieren (IIcon pIIcon, DataRow pRow, IPage pIPage)
 		{
-			NutzungMinergieP2006 neu = NutzungMinergieP2006.neu((NutzungListeMinergieP2006) pIIcon, pIPage);
+			GL.DO.NutzungMinergieP2006 neu = GL.DO.NutzungMinergieP2006.neu((NutzungListeMinergieP2006) pIIcon, pIPage);
 			DstNutzungMinergieP2006.TB_NutzungMinergieP2006Row dsRow
 				= (DstNutzungMinergieP2006.TB_NutzungMinergieP2006Row) pRow;
 			// The name column depends on the project language, so the master table needs a StdBez

@@ -33,7 +33,7 @@ namespace GL.Bibliothek
         }
         public void DatenImportieren(IIcon pIIcon, DataRow pRow, IPage pIPage)
         {
-            NutzungMinergieRaum lRaum = NutzungMinergieRaum.neu((NutzungListeMinergieRaum)pIIcon, pIPage);
+            GL.DO.NutzungMinergieRaum lRaum = GL.DO.NutzungMinergieRaum.neu((NutzungListeMinergieRaum)pIIcon, pIPage);
             // The name is read from the column for the project language, e.g. "Bez_deutsch".
             lRaum.Bez = pRow["Bez_" + mProjekt.sprache.sprache].ToString();
             lRaum.StdBez = lRaum.Bez;

@@ -13,7 +13,7 @@ namespace GL.Bibliothek
         public abstract DataSet GibDataSet();
 
         protected System.IO.FileInfo mStammFile = null;
-        protected FirmaStammdaten.DstSystemBeleuchtung mdsStamm =
+        protected DL.FirmaStammdaten.DstSystemBeleuchtung mdsStamm =
                             new DL.FirmaStammdaten.DstSystemBeleuchtung();
 
 

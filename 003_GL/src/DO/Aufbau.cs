@@ -47,7 +47,7 @@ namespace GL.DO
             return lAufbau;
         }
 
-        internal Aufbau copy(WandBodenTyp pParent, Boolean pIstAusgangsPunkt)
+        internal Aufbau copy(WandBodenTyp pParent, bool pIstAusgangsPunkt)
         {
             // The clone is moved under the target parent and inserted as a new row, so the source
             // build-up and its row stay unchanged.

@@ -12,9 +12,9 @@ namespace GL.DO
 		public AuskühlungFensterlüftung(Projekt pProjekt)
 		{
 			this.mProjekt = pProjekt;
-			this.mKeywort = new Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
+			this.mKeywort = new GL.Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
 			// The LANLENOR text is the localized "Tag/Nacht".
-			this.mTextLANLENOR3821 = new Sprache.IdeaNetWin("Tag/Nacht", mProjekt.sprache).SprachText;
+			this.mTextLANLENOR3821 = new GL.Sprache.IdeaNetWin("Tag/Nacht", mProjekt.sprache).SprachText;
 		}
 		#region id
 		public override int ID

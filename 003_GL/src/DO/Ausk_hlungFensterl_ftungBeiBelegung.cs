@@ -12,10 +12,10 @@ namespace GL.DO
 		public AuskühlungFensterlüftungBeiBelegung(Projekt pProjekt)
 		{
 			this.mProjekt = pProjekt;
-			this.mKeywort = new Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
+			this.mKeywort = new GL.Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
 			// The LANLENOR text is the localized "Tag" only, which sets it apart from window
 			// ventilation at day and night.
-			this.mTextLANLENOR3821 = new Sprache.IdeaNetWin("Tag", mProjekt.sprache).SprachText;
+			this.mTextLANLENOR3821 = new GL.Sprache.IdeaNetWin("Tag", mProjekt.sprache).SprachText;
 		}
 		#region id
 		public override int ID

@@ -12,7 +12,7 @@ namespace GL.DO
 		public AuskühlungMechLüftung(Projekt pProjekt)
 		{
 			this.mProjekt = pProjekt;
-			this.mKeywort = new Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
+			this.mKeywort = new GL.Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
 			// No time of day applies, so "-" is used.
 			this.mTextLANLENOR3821 = "-";
 		}

@@ -13,7 +13,7 @@ namespace GL.DO
 		{
 			this.mProjekt = pProjekt;
 			// The language lookup happens in the constructor, so mProjekt must be set first.
-			this.mKeywort = new Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
+			this.mKeywort = new GL.Sprache.IdeaNetWin(this.GetType().Name, mProjekt.sprache).SprachText;
 			// No time of day applies, so "-" is used.
 			this.mTextLANLENOR3821 = "-";
 		}

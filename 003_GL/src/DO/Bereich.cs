@@ -7,7 +7,7 @@ namespace GL.DO
 	/// <summary>
 	/// Implementierung der gleichnamigen Klasse in UML
 	/// </summary>
-	public class Bereich : RaumBereich, IEinfuegpos, IPaste, IKopierLoeschbar
+	public class Bereich : RaumBereich, IEinfuegpos, IPaste, IKopierLoeschbar, IMove
 	{
         /// <summary>
         /// Bereich is an area of a building. It keeps the collection it belongs to, its area type
@@ -60,7 +60,7 @@ namespace GL.DO
             // HausID and BrTypID are set after construction but before Insert, so the stored row
             // carries both keys.
             dl.HausID = parent.gebaeude.haus.ID;
-		    dl.BrTypID = pBereichTyp.ID;
+		    dl.BrTypID = ((GL.SA.IDBID)pBereichTyp).ID;
 			dl.Insert();
 			// The area is put in the tree before its first sector is created. A new area always
 			// starts with exactly one sector.
@@ -95,7 +95,7 @@ namespace GL.DO
 		static BereichTyp sBereichTyp(IParent  parent, DL.DLBereich dl)
 		{
 			Projekt proj = parent.ProjektWurzel;
-			BereichTyp t =  (BereichTyp)proj.bereichtypen.Abstrcls(dl.BrTypID);
+			BereichTyp t =  (BereichTyp)((GL.SA.IDbIdIndex)proj.bereichtypen).Abstrcls(dl.BrTypID);
 			return t;
 		}
         /// <param name="pIstAusgangsPunkt">
@@ -225,7 +225,7 @@ namespace GL.DO
                 mBereichTyp.instanzen.Remove(this);
                 mBereichTyp = value;
                 mBereichTyp.instanzen.Add(this);
-                this.DLOBereich.BrTypID = value.ID;      
+                this.DLOBereich.BrTypID = ((GL.SA.IDBID)value).ID;      
             }
 		}
 

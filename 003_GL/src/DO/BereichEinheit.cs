@@ -44,7 +44,7 @@ namespace GL.DO
 				//hat noch nicht bereich einheit
 				DL.BereichEinheit dlo = new DL.BereichEinheit(einheitbereich.ProjektWurzel.userDbProj);
 				dlo.BereichID = pbereich.ID;
-				dlo.EinheitBereichID = einheitbereich.ID;
+				dlo.EinheitBereichID = ((GL.SA.IDBID)einheitbereich).ID;
 				dlo.Insert();
 				BereichEinheit bereicheinheit = new BereichEinheit(einheitbereich, dlo, pbereich);
 				return bereicheinheit;
@@ -72,8 +72,8 @@ namespace GL.DO
 		public static void laden(EinheitBereich einheitbereich, Haus haus)
 		{
 			//lädt die Zuordnungen der Einheit aus der Datenbank
-			DL.BereichEinheit[] dlo = DL.BereichEinheit.Select(einheitbereich.ID, einheitbereich.ProjektWurzel.userDbProj);
-			SA.Sammlungabstrcls bereichsammlung = haus.Find(typeof(Bereich));
+			DL.BereichEinheit[] dlo = DL.BereichEinheit.Select(((GL.SA.IDBID)einheitbereich).ID, einheitbereich.ProjektWurzel.userDbProj);
+			SA.Sammlungabstrcls bereichsammlung = ((IChild)haus).Find(typeof(Bereich));
 
 			BereichEinheit bereicheinheit;
 			// Rows whose region ID matches no region in the house are skipped silently; for each
@@ -129,7 +129,7 @@ namespace GL.DO
 			BereichEinheit bereicheinheit = new BereichEinheit(pEinheitBereich, dlo, pBereich);
 			{
 				dlo.BereichID = pBereich.ID;
-				dlo.EinheitBereichID = pEinheitBereich.ID;
+				dlo.EinheitBereichID = ((GL.SA.IDBID)pEinheitBereich).ID;
 				dlo.Insert();
 			}
 			return bereicheinheit;

@@ -132,7 +132,7 @@ namespace GL.DO
                 if (mWbrTyp != null)
                 {
                     mWbrTyp.GetFeTuTypen.Add(this);
-                    mDLOFensterTuereTyp.WbrTypID = value.ID;
+                    mDLOFensterTuereTyp.WbrTypID = ((GL.SA.IDBID)value).ID;
                 }
                 else
                     mDLOFensterTuereTyp.WbrTypID = 0;
@@ -441,7 +441,7 @@ namespace GL.DO
             {
                 mIEnumerator.Reset();
             }
-            Boolean IEnumerator.MoveNext()
+            bool IEnumerator.MoveNext()
             {
                 return mIEnumerator.MoveNext();
             }

@@ -77,7 +77,7 @@ namespace GL.DO
 			// Systems are loaded before Insert, while the row has no ID of its own yet.
 			rtn.mSystemeNeu.Laden();
             // ProjID must be set before Insert so the row is stored under the right project.
-            dlo.ProjID = pParent.GetProjekt.ID;
+            dlo.ProjID = ((GL.SA.IDBID)pParent.GetProjekt).ID;
 			dlo.Insert();
 			rtn.SichtbarBaum(pIPage);
             return rtn;
@@ -92,13 +92,13 @@ namespace GL.DO
             Haus rtn = new Haus(parent, dl);
             rtn.mSystemeNeu.Laden();
 			// An ID of 0 means no station was chosen, so the field stays null.
-			rtn.mMeteoLANLENOR3804 = dl.MeteoLANLENOR3804ID == 0 ? null : (MeteoStation)parent.ProjektWurzel.meteostationen.Abstrcls(dl.MeteoLANLENOR3804ID);
-			rtn.mMeteoLANLENOR3801 = dl.MeteoLANLENOR3801ID == 0 ? null : (MeteoStation)parent.ProjektWurzel.meteostationen.Abstrcls(dl.MeteoLANLENOR3801ID);
-			rtn.mMeteoLANLENOR3801Opt = dl.MeteoLANLENOR3801OptID == 0 ? null : (MeteoStation)parent.ProjektWurzel.meteostationen.Abstrcls(dl.MeteoLANLENOR3801OptID);
-            rtn.mMeteoLANLENOR3822d = dl.MeteoLANLENOR3822dID == 0 ? null : (MeteoStation)parent.ProjektWurzel.meteostationen.Abstrcls(dl.MeteoLANLENOR3822dID);
-			rtn.mMeteoLANLENOR3823 = dl.MeteoLANLENOR3823ID == 0 ? null : (MeteoStation)parent.ProjektWurzel.meteostationen.Abstrcls(dl.MeteoLANLENOR3823ID);
-			rtn.mMeteoLANLENOR3842 = dl.MeteoLANLENOR3842ID == 0 ? null : (MeteoStation)parent.ProjektWurzel.meteostationen.Abstrcls(dl.MeteoLANLENOR3842ID);
-            rtn.mMeteoEN12831 = dl.MeteoEN12831ID == 0 ? null : (MeteoStation)parent.ProjektWurzel.meteostationen.Abstrcls(dl.MeteoEN12831ID);
+			rtn.mMeteoLANLENOR3804 = dl.MeteoLANLENOR3804ID == 0 ? null : (MeteoStation)((GL.SA.IDbIdIndex)parent.ProjektWurzel.meteostationen).Abstrcls(dl.MeteoLANLENOR3804ID);
+			rtn.mMeteoLANLENOR3801 = dl.MeteoLANLENOR3801ID == 0 ? null : (MeteoStation)((GL.SA.IDbIdIndex)parent.ProjektWurzel.meteostationen).Abstrcls(dl.MeteoLANLENOR3801ID);
+			rtn.mMeteoLANLENOR3801Opt = dl.MeteoLANLENOR3801OptID == 0 ? null : (MeteoStation)((GL.SA.IDbIdIndex)parent.ProjektWurzel.meteostationen).Abstrcls(dl.MeteoLANLENOR3801OptID);
+            rtn.mMeteoLANLENOR3822d = dl.MeteoLANLENOR3822dID == 0 ? null : (MeteoStation)((GL.SA.IDbIdIndex)parent.ProjektWurzel.meteostationen).Abstrcls(dl.MeteoLANLENOR3822dID);
+			rtn.mMeteoLANLENOR3823 = dl.MeteoLANLENOR3823ID == 0 ? null : (MeteoStation)((GL.SA.IDbIdIndex)parent.ProjektWurzel.meteostationen).Abstrcls(dl.MeteoLANLENOR3823ID);
+			rtn.mMeteoLANLENOR3842 = dl.MeteoLANLENOR3842ID == 0 ? null : (MeteoStation)((GL.SA.IDbIdIndex)parent.ProjektWurzel.meteostationen).Abstrcls(dl.MeteoLANLENOR3842ID);
+            rtn.mMeteoEN12831 = dl.MeteoEN12831ID == 0 ? null : (MeteoStation)((GL.SA.IDbIdIndex)parent.ProjektWurzel.meteostationen).Abstrcls(dl.MeteoEN12831ID);
             // Every child Select is keyed by rtn.ID, so the house row must already be loaded with
             // its ID.
             DLEtage[] etagenDLO = DLEtage.Select(rtn.ID, parent.GetProjekt.userDbProj);
@@ -179,7 +179,7 @@ namespace GL.DO
 		internal Haus copy(ProjektHaeuser parent, IPage pGuiObject)
 		{
             DLHaus dlo = (DLHaus)mDLO.Clone();
-            dlo.ProjID = parent.GetProjekt.ID;
+            dlo.ProjID = ((GL.SA.IDBID)parent.GetProjekt).ID;
             IdeaNetWin sprache = new IdeaNetWin("neuBezHaus", parent.GetProjekt.sprache);
 			// The name becomes the localized "copy of" prefix, a space and the old name.
 			dlo.Bez = new IdeaNetWin("Kopie_von", parent.GetProjekt.sprache).SprachText + " " + dlo.Bez;

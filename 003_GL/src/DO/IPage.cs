@@ -17,7 +17,7 @@ namespace GL.DO
 
         void BenutzerMeldung(string FehlerText);
 
-        void BenutzerMeldung(string keywort, object[] pObjectArray);
+        void BenutzerMeldung(string keywort, params object[] pObjectArray);
 
         /// <summary>
         /// Richtung gives the direction of the move.

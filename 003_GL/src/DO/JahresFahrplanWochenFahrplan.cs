@@ -31,7 +31,7 @@ namespace GL.DO
         public static JahresFahrplanWochenFahrplan neu(JahresFahrplan pParent, WochenFahrplan pWochenFahrplan, IPage pIPage)
         {
             DLJahresFahrplanWochenFahrplan dlo = new DLJahresFahrplanWochenFahrplan(pParent.ProjektWurzel.userDbProj);
-            dlo.JahresFahrplanID = pParent.ID;
+            dlo.JahresFahrplanID = ((GL.SA.IDBID)pParent).ID;
             dlo.WochenFahrplanID = pWochenFahrplan.ID;
 
             JahresFahrplanWochenFahrplan jfwf = new JahresFahrplanWochenFahrplan(pParent, pWochenFahrplan);
@@ -105,7 +105,7 @@ namespace GL.DO
         internal JahresFahrplanWochenFahrplan copy(JahresFahrplan parent, bool pIstAusgangsPunkt)
         {
             DLJahresFahrplanWochenFahrplan jfwfDLO = (DLJahresFahrplanWochenFahrplan)mDLO.Clone();
-            jfwfDLO.JahresFahrplanID = parent.ID;
+            jfwfDLO.JahresFahrplanID = ((GL.SA.IDBID)parent).ID;
 
             if (pIstAusgangsPunkt)
             {

@@ -12,5 +12,12 @@ namespace GL.DO
         Abluftanlage,
         Umluft,
         Fensterlüftung,
+        Überströmung,
+        Infiltration,
+        // Other names of the groups above.
+        Abluftsystem = Abluftanlage,
+        Zuluftsystem = Zuluftanlage,
+        Zu_Abluftsystem = Lüftungsanlage,
+        MotorischeFensteröffnung = Fensterlüftung,
     }
 }

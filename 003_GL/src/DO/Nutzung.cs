@@ -121,13 +121,13 @@ namespace GL.DO
         void IMove.MoveUP(IPage pGuiObject)
         {
             // Moving works on the same collection and order object that Parent and Index use.
-            mIMoveImp.MoveGLIndex(1, GetSammlung, this, GetIDLOrder, pGuiObject);
+            mIMoveImp.MoveGLIndex(1, (System.Collections.IList)GetSammlung, this, GetIDLOrder, pGuiObject);
         }
         
         //IMove.MoveDown
         void IMove.MoveDown(IPage pGuiObject)
         {
-            mIMoveImp.MoveGLIndex(-1, GetSammlung, this, GetIDLOrder, pGuiObject);
+            mIMoveImp.MoveGLIndex(-1, (System.Collections.IList)GetSammlung, this, GetIDLOrder, pGuiObject);
         }
 
         //IMove IMove.Index
@@ -135,7 +135,7 @@ namespace GL.DO
         {
             get
             {
-                return mIMoveImp.GetIndex(GetSammlung, this);
+                return mIMoveImp.GetIndex((System.Collections.IList)GetSammlung, this);
             }
         }
         #endregion IMove
@@ -179,7 +179,7 @@ namespace GL.DO
             get
             {
                 // The parent of a usage is its collection, not its unit.
-                return GetSammlung;
+                return (IChild)GetSammlung;
             }
         }
         #endregion Eigenschaften

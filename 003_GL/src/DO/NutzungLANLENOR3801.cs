@@ -35,7 +35,7 @@ namespace GL.DO
             // The Haus must already be reachable from the collection, because the ventilation
             // system is looked up through its system lists by the stored SysLuftID. An ID with no
             // matching system leaves the link null.
-            mSysLANLENOR3801Lueftung = ((Haus)mSammlung.Find(typeof(Haus))).GetSysteme.GetSystemLueftungen.GetSystemLANLENOR3801Lueftungen.GetSystemLANLENOR3801Lueftung(mDLONutzungSpeziell.SysLuftID);
+            mSysLANLENOR3801Lueftung = ((Haus)((IParent)mSammlung).Find(typeof(Haus))).GetSysteme.GetSystemLueftungen.GetSystemLANLENOR3801Lueftungen.GetSystemLANLENOR3801Lueftung(mDLONutzungSpeziell.SysLuftID);
 
             //Somit wird eine eventuelle Verknüpfung richtig gestellt
             if (mSysLANLENOR3801Lueftung != null) mSysLANLENOR3801Lueftung.Instanzen.Add(this);
@@ -47,7 +47,7 @@ namespace GL.DO
         /// </summary>
         public static NutzungLANLENOR3801 lade(GL.SA.NutzungListeLANLENOR3801 pSammlung, DLNutzung3801Lade pDLOLade)
         {
-            GL.SA.IDbIdIndex aEinheiten = ((Haus)pSammlung.Find(typeof(Haus))).gebaeude.einheiten.einheitenbereiche;
+            GL.SA.IDbIdIndex aEinheiten = ((Haus)((IParent)pSammlung).Find(typeof(Haus))).gebaeude.einheiten.einheitenbereiche;
 
             int aID = pDLOLade.mAllgemein.EinheitID;
 
@@ -70,7 +70,7 @@ namespace GL.DO
 
             DLNutzung3801 aDLONutzung = new DLNutzung3801(aProjekt.userDbProj);
             aDLONutzung.Bez = aBez;
-            aDLONutzungAllgemein.HausID = ((IDBID)pSammlung.Find(typeof(Haus))).ID;
+            aDLONutzungAllgemein.HausID = ((IDBID)((IParent)pSammlung).Find(typeof(Haus))).ID;
             aDLONutzungAllgemein.EinheitID = 0;
 
             // The object is constructed before the Insert calls, so it already sits in the
@@ -117,7 +117,7 @@ namespace GL.DO
             // The copy has no unit, because EinheitID 0 means none. This matches the null unit
             // passed to the constructor below.
             nutzung_copy.EinheitID = 0;
-            nutzung_copy.HausID = ((IDBID)pParent.Find(typeof(Haus))).ID;
+            nutzung_copy.HausID = ((IDBID)((IParent)pParent).Find(typeof(Haus))).ID;
 
             // The general row is inserted first so it exists before the special row is attached to
             // it and inserted.

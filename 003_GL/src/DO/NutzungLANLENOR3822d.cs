@@ -39,7 +39,7 @@ namespace GL.DO {
            
             // Unit and schedule objects are looked up by their database ID through the project's
             // ID indexes, so those objects must already be loaded before any usage is loaded.
-            IDbIdIndex realesIndex = (IDbIdIndex)((Haus) pSammlung.Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
+            IDbIdIndex realesIndex = (IDbIdIndex)((Haus) ((IParent)pSammlung).Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
 
             int EinheitID = pDLOLade.mAllgemein.EinheitID;
             // A unit ID of 0 means the usage belongs to no room unit. Only non-zero IDs are
@@ -86,7 +86,7 @@ namespace GL.DO {
             neuDLO.Bez = Bezeichnung;
             // A new usage belongs to the house that contains the collection, and it has no unit
             // yet.
-            DLLayerallgemein.HausID = ((IDBID) pSammlung.Find(typeof(Haus))).ID;
+            DLLayerallgemein.HausID = ((IDBID) ((IParent)pSammlung).Find(typeof(Haus))).ID;
             DLLayerallgemein.EinheitID = 0;
             NutzungLANLENOR3822d neu = new NutzungLANLENOR3822d(DLLayerallgemein, neuDLO, pSammlung, null);
             // The general row is inserted first so it has its database identity before the
@@ -113,7 +113,7 @@ namespace GL.DO {
 				DLLayerallgemein.Bez = DLLayerallgemein.Bez.Remove(50, DLLayerallgemein.Bez.Length - 50);
             }
             DLLayerallgemein.EinheitID = 0; // nicht unbedingt in die kopierten Einheit (bevor mehrere Bezugseinhten möglich sind)
-            DLLayerallgemein.HausID = ((IDBID) pParent.Find(typeof(Haus))).ID; // nicht unbedingt im selben Haus wie das Original
+            DLLayerallgemein.HausID = ((IDBID) ((IParent)pParent).Find(typeof(Haus))).ID; // nicht unbedingt im selben Haus wie das Original
             // Both rows are inserted before the schedules are copied. The schedule setters only
             // change the in-memory record, which is why the record is written again with Updata
             // afterwards.
@@ -194,7 +194,7 @@ namespace GL.DO {
 
         public Haus Haus {
             get {
-                return (Haus) this.Find(typeof(Haus));
+                return (Haus) ((IParent)this).Find(typeof(Haus));
             }
         }
 

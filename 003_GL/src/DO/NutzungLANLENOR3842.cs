@@ -51,7 +51,7 @@ namespace GL.DO
 
         public static NutzungLANLENOR3842 lade(GL.SA.NutzungListeLANLENOR3842 pSammlung, NutzungLANLENOR3842Lade pDLOLade)
         {
-            GL.SA.IDbIdIndex lIndexEinheitRaeume = ((Haus)pSammlung.Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
+            GL.SA.IDbIdIndex lIndexEinheitRaeume = ((Haus)((IParent)pSammlung).Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
             int ID = pDLOLade.mAllgemein.EinheitID;
             // An EinheitID of 0 means no room group is assigned, so 0 is never looked up in the
             // index. Any other ID is resolved through the house's room-group index and cast to
@@ -67,7 +67,7 @@ namespace GL.DO
             DLNutzung lDLONutzungBasis = new DLNutzung(neuBez, lprojektwurzel.userDbProj);
             DL.NutzungLANLENOR3842 lDLONutzungSpeziell = new DL.NutzungLANLENOR3842(lprojektwurzel.userDbProj);
             lDLONutzungSpeziell.Bez = neuBez;
-            lDLONutzungBasis.HausID = ((GL.SA.IDBID)pSammlung.Find(typeof(Haus))).ID;
+            lDLONutzungBasis.HausID = ((GL.SA.IDBID)((IParent)pSammlung).Find(typeof(Haus))).ID;
             // A new profile starts with no room group; 0 is the value lade treats as "none".
             lDLONutzungBasis.EinheitID = 0; //  Keine EInheiten gewählt
             NutzungLANLENOR3842 lNeueNutzung = new NutzungLANLENOR3842(lDLONutzungBasis, lDLONutzungSpeziell, pSammlung, null);
@@ -110,7 +110,7 @@ namespace GL.DO
             lDLNeuBasisNutzung.EinheitID = 0;
             // HausID comes from the target list's house, not from the cloned record, so the copy
             // belongs to the house that holds pParent.
-            lDLNeuBasisNutzung.HausID = ((GL.SA.IDBID)pParent.Find(typeof(Haus))).ID;
+            lDLNeuBasisNutzung.HausID = ((GL.SA.IDBID)((IParent)pParent).Find(typeof(Haus))).ID;
 
             // The base record is inserted first and then linked into the specific record before
             // that is inserted, so the specific record is stored with a reference to its base
@@ -172,7 +172,7 @@ namespace GL.DO
 
         public Haus Haus
         {
-            get { return (Haus)this.Find(typeof(Haus)); }
+            get { return (Haus)((IParent)this).Find(typeof(Haus)); }
         }
 
         public bool Cheminee
@@ -345,7 +345,7 @@ namespace GL.DO
 
         public static NutzungMinergiePRaum lade(GL.SA.NutzungListeMinergiePRaum pSammlung, NutzungMinergiePRaumLade pDLOLade)
         {
-            GL.SA.IDbIdIndex lIndexEinheitRaeume = ((Haus)pSammlung.Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
+            GL.SA.IDbIdIndex lIndexEinheitRaeume = ((Haus)((IParent)pSammlung).Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
             int ID = pDLOLade.mAllgemein.EinheitID;
             // An EinheitID of 0 means the profile has no room group; any other ID is resolved
             // through the house's room-group index.
@@ -360,7 +360,7 @@ namespace GL.DO
             DLNutzung lDLONutzungBasis = new DLNutzung(neuBez, lprojektwurzel.userDbProj);
             DL.NutzungMinergiePRaum lDLONutzungSpeziell = new DL.NutzungMinergiePRaum(lprojektwurzel.userDbProj);
             lDLONutzungSpeziell.Bez = neuBez;
-            lDLONutzungBasis.HausID = ((GL.SA.IDBID)pSammlung.Find(typeof(Haus))).ID;
+            lDLONutzungBasis.HausID = ((GL.SA.IDBID)((IParent)pSammlung).Find(typeof(Haus))).ID;
             // A new profile starts with no room group, stored as 0.
             lDLONutzungBasis.EinheitID = 0; //  Keine EInheiten gewählt
             NutzungMinergiePRaum lNeueNutzung = new NutzungMinergiePRaum(lDLONutzungBasis, lDLONutzungSpeziell, pSammlung, null);
@@ -395,7 +395,7 @@ namespace GL.DO
             }
 
             lDLNeuBasisNutzung.EinheitID = 0;
-            lDLNeuBasisNutzung.HausID = ((GL.SA.IDBID)pParent.Find(typeof(Haus))).ID;
+            lDLNeuBasisNutzung.HausID = ((GL.SA.IDBID)((IParent)pParent).Find(typeof(Haus))).ID;
 
             lDLNeuBasisNutzung.Insert();
             lDLNeuSpeziellNutzung.nutzung = lDLNeuBasisNutzung;
@@ -452,7 +452,7 @@ namespace GL.DO
 
         public Haus Haus
         {
-            get { return (Haus)this.Find(typeof(Haus)); }
+            get { return (Haus)((IParent)this).Find(typeof(Haus)); }
         }
 
         public string StdBez

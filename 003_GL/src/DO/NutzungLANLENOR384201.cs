@@ -10,7 +10,7 @@ namespace GL.DO
     /// <summary>
     /// Klasse <c>NutzungLANLENOR384201</c> Energienutzungbedingungen nach LANLENOR384.201.
     /// </summary>
-    public class NutzungLANLENOR384201: Nutzung, IPaste, IKopierLoeschbar
+    public class NutzungLANLENOR384201: Nutzung, IPaste, IKopierLoeschbar, IEinfuegpos
     {
         private DL.NutzungLANLENOR384201 mDLONutzungSpeziell;
         private GL.SA.NutzungListeLANLENOR384201 mSammlung;

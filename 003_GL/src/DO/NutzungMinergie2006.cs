@@ -45,7 +45,7 @@ namespace GL.DO
         /// </summary>
         public static NutzungMinergie2006 lade(NutzungListeMinergie2006 pSammlung, DL.NutzungMinergie2006Lade pDLOLade)
         {
-            IDbIdIndex raumIndex = ((Haus)pSammlung.Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
+            IDbIdIndex raumIndex = ((Haus)((IParent)pSammlung).Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
             
             int zeig = pDLOLade.mAllgemein.EinheitID;
             EinheitRaum einheitRaum = zeig == 0 ? null : (EinheitRaum)raumIndex.Abstrcls(zeig);
@@ -66,7 +66,7 @@ namespace GL.DO
             DL.NutzungMinergie2006 dlONutzungSpeziell = new DL.NutzungMinergie2006(proj.userDbProj);
             dlONutzungSpeziell.Bez = defaultBez;
 
-            dlONutzungAllgemein.HausID = ((IDBID)pSammlung.Find(typeof(Haus))).ID;
+            dlONutzungAllgemein.HausID = ((IDBID)((IParent)pSammlung).Find(typeof(Haus))).ID;
             dlONutzungAllgemein.EinheitID = 0;
 
             // The object is built before the inserts, so it is already in the collection when the
@@ -105,7 +105,7 @@ namespace GL.DO
                 dlONutzungAllg.Bez = dlONutzungAllg.Bez.Remove(50, dlONutzungAllg.Bez.Length - 50);
             }
             dlONutzungAllg.EinheitID = 0;
-            dlONutzungAllg.HausID = ((IDBID)pParent.Find(typeof(Haus))).ID;
+            dlONutzungAllg.HausID = ((IDBID)((IParent)pParent).Find(typeof(Haus))).ID;
             dlONutzungAllg.Insert();
             dlONutzungSpeziell.nutzung = dlONutzungAllg;
             dlONutzungSpeziell.Insert();
@@ -132,7 +132,7 @@ namespace GL.DO
 
         public Haus Haus
         {
-            get { return (Haus)Find(typeof(Haus)); }
+            get { return (Haus)((IParent)this).Find(typeof(Haus)); }
         }
         #endregion
         #region IPaste Member

@@ -12,7 +12,7 @@ namespace GL.DO
     ///Diese Klasse kapsuhlt die Instanzen der Einheitbasierten Nutzungen.
     /// </summary>
 
-    public class NutzungMinergieP2006 : Nutzung, IKopierLoeschbar, IEinfuegpos
+    public class NutzungMinergieP2006 : Nutzung, IKopierLoeschbar, IEinfuegpos, IPaste
     {
         #region Klassenvariablen
 

@@ -40,11 +40,11 @@ namespace GL.DO
 		public static NutzungMinergieRaum lade(NutzungListeMinergieRaum pSammlung, NutzungMinergieRaumLade pDLOLade)
 		{
 			//Einheiten-Sammlung für Raumsuche
-			IDbIdIndex einheitensammlung = ((Haus)pSammlung.Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
+			IDbIdIndex einheitensammlung = ((Haus)((IParent)pSammlung).Find(typeof(Haus))).gebaeude.einheiten.einheitenraeume;
 			// A unit ID of 0 marks an unassigned usage, so no lookup is done; any other ID is cast
 			// to EinheitRaum.
 			int einheitid = pDLOLade.mAllgemein.EinheitID;
-			EinheitRaum meineinheit = einheitid == 0 ? null : (EinheitRaum)einheitensammlung.Find(einheitid);
+			EinheitRaum meineinheit = einheitid == 0 ? null : (EinheitRaum)einheitensammlung.Abstrcls(einheitid);
 			//erzeuge GUI-Objekt
 			NutzungMinergieRaum einheitminergieraum = new NutzungMinergieRaum(
 				pDLOLade.mAllgemein,
@@ -64,7 +64,7 @@ namespace GL.DO
 			nutzungspeziell.Bez = lBez;
 			// New usages always start without a unit, tied only to the house found above the
 			// collection.
-			nutzungallgemein.HausID = ((IDBID)pSammlung.Find(typeof(Haus))).ID;
+			nutzungallgemein.HausID = ((IDBID)((IParent)pSammlung).Find(typeof(Haus))).ID;
 			nutzungallgemein.EinheitID = 0;
 			NutzungMinergieRaum nutzung = new NutzungMinergieRaum(
 				nutzungallgemein,
@@ -110,7 +110,7 @@ namespace GL.DO
 			// A copy is never assigned to a unit, even if the source was, and is bound to the
 			// house of the target collection.
 			nutzungallgemein.EinheitID = 0;
-			nutzungallgemein.HausID = ((IDBID)pParent.Find(typeof(Haus))).ID;
+			nutzungallgemein.HausID = ((IDBID)((IParent)pParent).Find(typeof(Haus))).ID;
 			// Same order as in neu: general record, then link, then specific record.
 			nutzungallgemein.Insert();
 			nutzungspeziell.nutzung = nutzungallgemein;
@@ -195,7 +195,7 @@ namespace GL.DO
 		{
 			get
 			{
-				Haus haus = (Haus)this.Find(typeof(Haus));
+				Haus haus = (Haus)((IParent)this).Find(typeof(Haus));
 				return haus;
 			}
 		}

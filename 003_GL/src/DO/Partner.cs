@@ -13,7 +13,7 @@ namespace GL.DO
 	/// Groups the seven fixed partner roles of one project under a single tree node; each role is
 	/// reached by its fixed position in PartnerTypen.
 	/// </summary>
-	public class Partner : IIcon, IParent
+	public class Partner : IIcon, IParent, IChild
 	{
 		private PartnerTypen mPartnerTypen;
 		private Projekt mParent;

@@ -31,14 +31,14 @@ namespace GL.DO
 			this.mParent = mParent;
 			mParent.partnerTypen.Add(this);
 
-			IDbIdIndex esammlung = mParent.projekt.stammdaten.Find(typeof(Adresse));
+			IDbIdIndex esammlung = ((IChild)mParent.projekt.stammdaten).Find(typeof(Adresse));
 			//suche zu jedem DLRefAdresse-Objekt die zugehörige Adresse und verbinde sie mit diesem PartnerTyp
 			foreach (DL.DLRefAdresse dlrefadresse in DL.DLRefAdresse.Select(mID,  ((IParent)mParent).ProjektWurzel.userDbProj))
 			{
 				// Every stored reference must resolve to an address already loaded in the
 				// project's master data; one unresolved address ID aborts construction with an
 				// exception, after the type has already been added to the partner.
-				Adresse adresse = (Adresse)esammlung.Find(dlrefadresse.AdrID);
+				Adresse adresse = (Adresse)esammlung.Abstrcls(dlrefadresse.AdrID);
 				if (adresse != null)
 					RefAdresse.Laden(this, adresse, dlrefadresse);
 				else

@@ -13,7 +13,7 @@ namespace GL.DO
 {
     public class Raum : RaumBereich, IPaste, IKopierLoeschbar, IParent, IEinfuegpos, IMove, IIcon, abstrcls, GL.SA.IDBID, IDarstellung, IBearbeitenTyp
     {
-        private Boolean mIconGeaendert = false;
+        private bool mIconGeaendert = false;
 
         private Etage mEtage;
         private RaumTyp mRaumTyp;
@@ -30,7 +30,7 @@ namespace GL.DO
 
         private IMoveImp mIMoveImp = new IMoveImp();
 
-        private Boolean mIstInDarstellungSichtbar = true;
+        private bool mIstInDarstellungSichtbar = true;
 
 
 
@@ -106,7 +106,7 @@ namespace GL.DO
             // because the constructor does not read them and the database row needs them before
             // Insert.
             DLORaum.EtgID = pParent.ID;
-            DLORaum.RaTypID = pRaumTyp.ID;
+            DLORaum.RaTypID = ((GL.SA.IDBID)pRaumTyp).ID;
             DLORaum.HoeheUeberBoden = pParent.Hhuboden;
 
             //Insert in DB-Datei
@@ -189,7 +189,7 @@ namespace GL.DO
         private static RaumTyp GetRaumTyp(IParent pParent, DL.DLRaum dl)
         {
             Projekt projektRoot = pParent.ProjektWurzel;
-            RaumTyp raumTyp = (RaumTyp)projektRoot.raumtypen.Abstrcls(dl.RaTypID);
+            RaumTyp raumTyp = (RaumTyp)((GL.SA.IDbIdIndex)projektRoot.raumtypen).Abstrcls(dl.RaTypID);
 
             return raumTyp;
         }
@@ -201,7 +201,7 @@ namespace GL.DO
         /// equipment separately. The "copy of" prefix is added only for the room the user started
         /// the copy from, not for rooms copied along with a parent.
         /// </summary>
-        internal Raum copy(Etage pParent, IPage sender, Boolean pIstAusgangsPunkt)
+        internal Raum copy(Etage pParent, IPage sender, bool pIstAusgangsPunkt)
         {
 
 
@@ -366,7 +366,7 @@ namespace GL.DO
                 this.mRaumTyp.instanzen.Remove(this);
                 this.mRaumTyp = value;
                 this.mRaumTyp.instanzen.Add(this);
-                DLORaum.RaTypID = value.ID;
+                DLORaum.RaTypID = ((GL.SA.IDBID)value).ID;
             }
         }
 
@@ -474,7 +474,7 @@ namespace GL.DO
             }
         }
 
-        public Boolean ZeitkonstanteRechnen
+        public bool ZeitkonstanteRechnen
         {
             get
             {
@@ -687,7 +687,7 @@ namespace GL.DO
                  mSystemLANLENOR3823Lueftung = value;
                  if (value != null)
                  {
-                     DLORaum.SystemLANLENOR3823Lueftung = value.ID;
+                     DLORaum.SystemLANLENOR3823Lueftung = ((GL.SA.IDBID)value).ID;
                      mSystemLANLENOR3823Lueftung.GetRaeume.Add(this);
                  }
                  else
@@ -925,7 +925,7 @@ namespace GL.DO
         /// with their walls, then wall openings and equipment. The tree node is added last so it
         /// shows the complete copy.
         /// </summary>
-        internal void Paste(IChild pIChild, IPage pIPage, Boolean pIstAusgangsPunkt)
+        internal void Paste(IChild pIChild, IPage pIPage, bool pIstAusgangsPunkt)
         {
             DictionaryFensterTuereSeite neueFensterTüren = new DictionaryFensterTuereSeite();
             DictionaryWandBoden neueWandböden = new DictionaryWandBoden();

@@ -38,7 +38,7 @@ namespace GL.DO
             {
                 DL.RaumEinheit dlo = new DL.RaumEinheit(einheitraum.ProjektWurzel.userDbProj);
                 dlo.RaumID = praum.ID;
-                dlo.EinheitRaumID = einheitraum.ID;
+                dlo.EinheitRaumID = ((GL.SA.IDBID)einheitraum).ID;
                 dlo.Insert();
 
                 RaumEinheit raeume = new RaumEinheit(einheitraum, dlo, praum);
@@ -57,7 +57,7 @@ namespace GL.DO
         /// </summary>
         public static void laden(EinheitRaum einheitraum, Haus haus)
         {
-            DL.RaumEinheit[] dlo = DL.RaumEinheit.Select(einheitraum.ID, einheitraum.ProjektWurzel.userDbProj);
+            DL.RaumEinheit[] dlo = DL.RaumEinheit.Select(((GL.SA.IDBID)einheitraum).ID, einheitraum.ProjektWurzel.userDbProj);
 
             Sammlungabstrcls raeume = ((IChild)haus).Find(typeof(Raum));
             RaumEinheit neueRaeume;
@@ -129,7 +129,7 @@ namespace GL.DO
             DL.RaumEinheit dloClone = (DL.RaumEinheit)this.mdloraumeinheit.Clone();
             RaumEinheit neu = new RaumEinheit(pEinheitRaum, dloClone, pRaum);
             dloClone.RaumID = pRaum.ID;
-            dloClone.EinheitRaumID = pEinheitRaum.ID;
+            dloClone.EinheitRaumID = ((GL.SA.IDBID)pEinheitRaum).ID;
             dloClone.Insert();
             return neu;
         }

@@ -7,7 +7,7 @@ namespace GL.DO
     /// <summary>
     /// Die Klasse der typenbezogenen Adressen die als Referenz benutzt werden
     /// </summary>
-    public class RefAdresse :IIcon
+    public class RefAdresse :IIcon, IParent
     {
         #region Klassenvariablen
 

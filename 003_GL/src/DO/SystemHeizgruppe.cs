@@ -230,7 +230,7 @@ namespace GL.DO
         {
             pTabelle.Rows.Clear();//Löschung der Zeilen bringt Benutzerfreundlichkeit
             System.Data.DataRow o;
-            foreach (var item in GetSystemHeizgruppen)
+            foreach (SystemHeizgruppe item in GetSystemHeizgruppen)
             {
                 o = pTabelle.NewRow();                
                 o["meinObjekt"] = item;

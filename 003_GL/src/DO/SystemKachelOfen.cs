@@ -105,7 +105,7 @@ namespace GL.DO
             if (!Instanzlos) throw new System.Exception("falsche Reihnfolge bei Dispose");
             // Iterates over a snapshot because each child removes itself from mKinder while
             // disposing.
-            foreach (var myKindZug in mKinder.CopyToArray())
+            foreach (SystemKachelZug myKindZug in mKinder.CopyToArray())
             {
                 myKindZug.Dispose(pGuiObject);
             }
@@ -375,7 +375,7 @@ namespace GL.DO
         {
             get
             {
-                foreach (var item in mKinder)
+                foreach (SystemKachelZug item in mKinder)
                 {
                     if (item.GetHeizflaecheZuege.Count != 0) return false;
                 }
@@ -401,7 +401,7 @@ namespace GL.DO
             else
             {
                 string s = "";
-                foreach (var item in mKinder)
+                foreach (SystemKachelZug item in mKinder)
                 {
                     if (item.GetHeizflaecheZuege.Count != 0)
                     {
@@ -448,7 +448,7 @@ namespace GL.DO
             {
                 System.Data.DataTable otc = GL.TB.clsDataTable.TblSysKachelOfen();
                 System.Data.DataRow o;
-                foreach (var item in SystemKachelOefen)
+                foreach (SystemKachelOfen item in SystemKachelOefen)
                 {
                     o = otc.NewRow();
                     o["dgcKbz"] = item.Kbz;
@@ -469,7 +469,7 @@ namespace GL.DO
         public void SichtbarBaum(IPage pIPage)
         {
             pIPage.AddBaum(this);
-            foreach (var item in SystemKachelZuege)
+            foreach (SystemKachelZug item in SystemKachelZuege)
             {
                 item.SichtbarBaum(pIPage);
             }

@@ -16,9 +16,9 @@ namespace GL.DO
 
         protected Projekt mProjekt;
 
-        public virtual Boolean Typisch { get { return false; } }
+        public virtual bool Typisch { get { return false; } }
 
-        public virtual Boolean Gut { get { return false; } }
+        public virtual bool Gut { get { return false; } }
 
         public string Bez
         {
@@ -95,7 +95,7 @@ namespace GL.DO
             get { return 1; }
         }
 
-        public override Boolean Typisch { get { return true; } }
+        public override bool Typisch { get { return true; } }
     }
 
     public class SystemLüftungsGerätAnlagenStandardGut : SystemLüftungsGerätAnlagenStandard
@@ -111,7 +111,7 @@ namespace GL.DO
             get { return 2; }
         }
 
-        public override Boolean Gut { get { return true; } }
+        public override bool Gut { get { return true; } }
     }
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace GL.DO
     /// Glazing part of a window or door type, holding its stored record and the links to its
     /// thermal bridge type and shading type.
     /// </summary>
-    public class Transparent : IIcon, IBearbeitenTyp
+    public class Transparent : IIcon, IBearbeitenTyp, IParent, IChild, IDBID
     {
 		private FensterTuereTyp mFensterTuereTyp;
 

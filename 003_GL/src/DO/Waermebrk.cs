@@ -39,7 +39,7 @@ namespace GL.DO
 		internal static Waermebrk laden(GL.SA.WandBodenWaermebrkn parent, DL.DLWaermebrk dl)
 		{
 			Projekt projekt = findeProjekt(parent);
-			return new Waermebrk(parent, dl, (WaermebrkTyp)projekt.waermebrkTypen.Abstrcls(dl.WbrtypID));
+			return new Waermebrk(parent, dl, (WaermebrkTyp)((GL.SA.IDbIdIndex)projekt.waermebrkTypen).Abstrcls(dl.WbrtypID));
 		}
 
 		private static Projekt findeProjekt(SA.WandBodenWaermebrkn parent)
@@ -78,11 +78,11 @@ namespace GL.DO
 		{
 			mWaermebrkTyp = typ;
 
-			dl.WbrtypID = typ.ID;
+			dl.WbrtypID = ((GL.SA.IDBID)typ).ID;
 
 			mParent = parent;
 
-			dl.WaBoID = parent.wandboden.ID;
+			dl.WaBoID = ((GL.SA.IDBID)parent.wandboden).ID;
 
 			DLOWaermebrk = dl;
 
@@ -236,7 +236,7 @@ namespace GL.DO
 				mWaermebrkTyp.instanzen.Remove(this);
 				value.instanzen.Add(this);
 				mWaermebrkTyp = value;
-				DLOWaermebrk.WbrtypID = value.ID;
+				DLOWaermebrk.WbrtypID = ((GL.SA.IDBID)value).ID;
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace GL.DO
           
             // The side code is 1 for types that face the outside and 2 otherwise. The new record
             // always starts as adiabatic (Adiabat = 1) and with azimuth 0.
-            DL.DLWandBoden mDataBase = DL.DLWandBoden.neu(wandbodentyp.Bez, ((IDBID)ts1).ID, wandbodentyp.wandBodenTypTyp.IstGegenAussen ? 1 : 2, ((IDBID)wandbodentyp).ID, ts1.ProjektWurzel.userDbProj, ((Sektor)ts1).Hh);
+            DL.DLWandBoden mDataBase = DL.DLWandBoden.neu(wandbodentyp.Bez, ((IDBID)ts1).ID, wandbodentyp.wandBodenTypTyp.IstGegenAussen ? 1 : 2, ((IDBID)wandbodentyp).ID, ((IParent)ts1).ProjektWurzel.userDbProj, ((Sektor)ts1).Hh);
             // Horizontal types get direction id 16 and vertical ones id 0, so the direction can be
             // looked up in the project's list.
             if (wandbodentyp.wandBodenTypTyp.IstHorizontal)
@@ -49,7 +49,7 @@ namespace GL.DO
             mDataBase.KS.Azimut = 0.0f;
             mDataBase.Updata();
             WandBoden mWandBoden = new WandBoden(mDataBase, wandbodentyp);
-            Projekt mProjekt = ts1.ProjektWurzel;
+            Projekt mProjekt = ((IParent)ts1).ProjektWurzel;
             // Side 2 is the project's outside zone for types that face the outside, and otherwise
             // the "no neighbour" placeholder, so a new surface is never linked to a second room.
             ThermischesSystem ts2 = wandbodentyp.wandBodenTypTyp.IstGegenAussen ? mProjekt.aussen : mProjekt.GetKeinNachbar;
@@ -540,7 +540,7 @@ namespace GL.DO
             out ILadeWandBodenSeite pLadeWandBodenSeite1,
             out ILadeWandBodenSeite pLadeWandBodenSeite2)
         {
-            WandBodenTyp mWandBodenTyp = (WandBodenTyp)pWandBodenTypen.Abstrcls(dl.WaBoTypID);
+            WandBodenTyp mWandBodenTyp = (WandBodenTyp)((GL.SA.IDbIdIndex)pWandBodenTypen).Abstrcls(dl.WaBoTypID);
             WandBoden mWandBoden = new WandBoden(dl, mWandBodenTyp);
          
             pLadeWandBodenSeite1 = new LadeWandBodenSeite1(mWandBoden, TS1);
@@ -657,7 +657,7 @@ namespace GL.DO
                 // house -> area -> zone -> name, from the first side that is exactly a Sektor.
                 if (wandbodenseite1.getThermischessystem().GetType() == typeof(Sektor))
                 {
-                    Haus mHaus = (Haus)((Sektor)wandbodenseite1.getThermischessystem()).Find(typeof(Haus));
+                    Haus mHaus = (Haus)((IParent)(Sektor)wandbodenseite1.getThermischessystem()).Find(typeof(Haus));
                     String mBez = "";
                     mBez += mHaus.Bez;
                     mBez += " -> ";
@@ -670,7 +670,7 @@ namespace GL.DO
                 }
                 else if (wandbodenseite2.getThermischessystem().GetType() == typeof(Sektor))
                 {
-                    Haus mHaus = (Haus)((Sektor)wandbodenseite2.getThermischessystem()).Find(typeof(Haus));
+                    Haus mHaus = (Haus)((IParent)(Sektor)wandbodenseite2.getThermischessystem()).Find(typeof(Haus));
                     String mBez = "";
                     mBez += mHaus.Bez;
                     mBez += " -> ";
@@ -840,7 +840,7 @@ namespace GL.DO
 
         private Haus haus
         {
-            get { return (Haus)ThermischeSeiteAsSektor.Find(typeof(Haus)); }
+            get { return (Haus)((IParent)ThermischeSeiteAsSektor).Find(typeof(Haus)); }
         }
 
         internal Himmelsrichtung himmelsrichtung

@@ -1,5 +1,4 @@
 using System;
-using DL;
 using System.Data.SqlClient;
 using System.Data;
 using GL.SA;
@@ -44,7 +43,7 @@ namespace GL.SA
 	/// <summary>
 	/// Tree node for the exhaust-air items under the building services.
 	/// </summary>
-	public class Ablufte:AblufteListe, IParent, IIcon, IEinfuegpos, IBearbeitenTyp
+	public class Ablufte:AblufteListe, IParent, IIcon, IEinfuegpos, IBearbeitenTyp, IChild
 	{
 		#region Membervariables
 		private Technik mParent;

@@ -158,9 +158,9 @@ namespace GL.SA
 			return this[i];
 		}
 		
-		Metatypen IChild.metaTypen 
+		GL.MN.Metatypen IChild.metaTypen 
 		{
-			get { return new MtnBeschattungProjekt(this);}
+			get { return new GL.MN.MtnBeschattungProjekt(this);}
 		}
 
 		#endregion

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using DL;
 using GL.Sprache;
 using GL.DO;
 using GL.MN;

@@ -18,7 +18,7 @@ namespace GL.SA
 	/// Project list of room usage profiles for this norm edition. Parent links must match both
 	/// ways, as with the other lists.
 	/// </summary>
-	public class NutzungListeLANLENOR38012006 : CollectionBase, INutzungListeSpezial
+	public class NutzungListeLANLENOR38012006 : CollectionBase, INutzungListeSpezial, IParent, IChild, IIcon
 	{
 		private NutzungListe mNutzungListe;
 
@@ -107,7 +107,7 @@ namespace GL.SA
                     else
                     {
                         lNewRow["dgcEinheit"]        = lUn.GetIEinheit.Bez;
-                        lNewRow["dgcAnzRaum"]        = ((EinheitRaum)lUn.GetIEinheit).raeumeeinheiten.Count;
+                        lNewRow["dgcAnzRaum"]        = ((GL.DO.EinheitRaum)lUn.GetIEinheit).raeumeeinheiten.Count;
                     }
                     
                     lNewRow["dgcStdBeschreibung"]    = lUn.StdBez;

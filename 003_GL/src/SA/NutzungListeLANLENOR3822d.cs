@@ -18,7 +18,7 @@ namespace GL.SA
 	/// Project list of usage profiles of this norm. Each entry must name this list as its parent,
 	/// so the link runs both ways.
 	/// </summary>
-	public class NutzungListeLANLENOR3822d : CollectionBase, INutzungListeSpezial
+	public class NutzungListeLANLENOR3822d : CollectionBase, INutzungListeSpezial, IParent, IChild, IIcon
 	{
 		private NutzungListe mNutzungListe;
 

@@ -13,7 +13,7 @@ namespace GL.SA{
     /// Efficiency-standard usage profiles, a child list of a NutzungListe, which is its tree
     /// parent.
     /// </summary>
-    public class NutzungListeMinergie : CollectionBase, INutzungListeSpezial
+    public class NutzungListeMinergie : CollectionBase, INutzungListeSpezial, IParent, IChild, IIcon
     {
         NutzungListe mNutzungListe;
         

@@ -12,7 +12,7 @@ namespace GL.SA
 /// Usage profiles for the low-energy standard, held under a NutzungListe. Membership is
 /// bidirectional: the child must already point to this list as its parent before it is added.
 /// </summary>
-public class NutzungListeMinergieP2006 : CollectionBase, INutzungListeSpezial, IIcon, IParent
+public class NutzungListeMinergieP2006 : CollectionBase, INutzungListeSpezial, IIcon, IParent, IChild
 {
 	private NutzungListe mNutzungListe;
 

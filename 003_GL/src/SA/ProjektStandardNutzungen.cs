@@ -11,7 +11,7 @@ namespace GL.SA
 /// Collection of the project's standard room usages, shown as one node in the project tree. Its
 /// tree parent is the project's stammdaten, not the project passed in.
 /// </summary>
-public class ProjektStandardNutzungen : StandardNutzungen, IParent, IEinfuegpos, IIcon 
+public class ProjektStandardNutzungen : StandardNutzungen, IParent, IEinfuegpos, IIcon, IChild 
 {
 	private Projekt mParent;
 

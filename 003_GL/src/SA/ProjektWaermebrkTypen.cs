@@ -2,7 +2,7 @@ using System;
 using System.Data;
 namespace GL.SA
 {
-	public class ProjektWaermebrkTypen : WaermebrkTypen, DO.IParent, DO.IIcon, DO.IBearbeitenTyp {
+	public class ProjektWaermebrkTypen : WaermebrkTypen, DO.IParent, DO.IIcon, DO.IBearbeitenTyp, DO.IChild, DO.IEinfuegpos {
 		private DO.Projekt mParent;
 		public ProjektWaermebrkTypen (GL.DO.Projekt mParent) {
 			this.mParent = mParent;

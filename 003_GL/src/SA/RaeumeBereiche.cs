@@ -164,7 +164,7 @@ namespace GL.SA
     /// <summary>
     /// Project-level room-type collection shown as a tree node under the project's master data.
     /// </summary>
-    public class ProjektRaumTypen : RaumTypen, IParent, IIcon, IBearbeitenTyp, IEinfuegpos
+    public class ProjektRaumTypen : RaumTypen, IParent, IIcon, IBearbeitenTyp, IEinfuegpos, IChild
     {
         #region Constructor
 

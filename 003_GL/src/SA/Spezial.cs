@@ -72,7 +72,7 @@ public class EinheitenVolumenstrom : CollectionBase
 /// <summary>
 /// Building shadings; membership requires the shading to point back to this collection.
 /// </summary>
-public sealed class BeschattungenGebaeude : CollectionBase, IParent, IEinfuegpos, IIcon, IDbIdIndex
+public sealed class BeschattungenGebaeude : CollectionBase, IParent, IEinfuegpos, IIcon, IDbIdIndex, IChild
 {
 	private Gebaeude mParent;
         
@@ -292,7 +292,7 @@ public sealed class BeschattungenGebaeude : CollectionBase, IParent, IEinfuegpos
 	#endregion
 }
 
-public abstract class Sektoren : CollectionBase, IParent, IEnumerable, IEinfuegpos, IIcon, IDarstellung 
+public abstract class Sektoren : CollectionBase, IParent, IEnumerable, IEinfuegpos, IIcon, IDarstellung, IChild 
 {
 	private RaumBereich mParent;
     private bool mIstInDarstellungSichtbar = true;

@@ -8,7 +8,7 @@ namespace GL.SA
 	/// <summary>
 	/// Summary description for Beleuchtung.
 	/// </summary>
-	public class SystemBeleuchtungen : System.Collections.CollectionBase, DO.IParent, DO.IIcon, DO.IEinfuegpos, DO.IBearbeitenTyp
+	public class SystemBeleuchtungen : System.Collections.CollectionBase, DO.IParent, DO.IIcon, DO.IEinfuegpos, DO.IBearbeitenTyp, DO.IChild
 	{
 		#region Membervariables
 		private HausSystemeNeu mSystem;

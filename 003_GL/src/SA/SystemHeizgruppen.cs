@@ -8,7 +8,7 @@ namespace GL.SA
     /// Typed collection of the heating groups under one SystemHeizungen node; it is also the tree
     /// node for them, with icon, localized label, paste target and parent chain.
     /// </summary>
-    public class SystemHeizgruppen : System.Collections.CollectionBase, IParent, IIcon, IBearbeitenTyp, IEinfuegpos
+    public class SystemHeizgruppen : System.Collections.CollectionBase, IParent, IIcon, IBearbeitenTyp, IEinfuegpos, IChild
     {
         #region Vars
 

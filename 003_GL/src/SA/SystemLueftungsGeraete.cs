@@ -83,7 +83,7 @@ namespace GL.SA
     /// Cooling-systems node under HausSystemeNeu; its only child is the cooling-generation
     /// collection.
     /// </summary>
-    public class SystemeKälte : IParent, IIcon
+    public class SystemeKälte : IParent, IIcon, IChild
     {
         #region Vars
         private HausSystemeNeu  mSystemHaus;

@@ -10,7 +10,7 @@ namespace GL.SA
 	/// Tree node grouping the cooling generators of one cooling system; the children are held in
 	/// the CollectionBase list.
 	/// </summary>
-	public class SystemeKälteErzeugung : System.Collections.CollectionBase, DO.IParent, DO.IIcon, DO.IEinfuegpos , DO.IBearbeitenTyp
+	public class SystemeKälteErzeugung : System.Collections.CollectionBase, DO.IParent, DO.IIcon, DO.IEinfuegpos , DO.IBearbeitenTyp, DO.IChild
 	{
 		#region Membervariables
 		private SystemeKälte mParent;

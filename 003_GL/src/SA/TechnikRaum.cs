@@ -10,7 +10,7 @@ namespace GL.SA
     /// <summary>
     /// Zusammenfassungsbeschreibung für TechnikRaum.
     /// </summary>
-    public class TechnikRaum : Technik, GL.DO.IChild 
+    public class TechnikRaum : Technik, GL.DO.IChild, GL.DO.IIcon 
     {
         #region Atrribute
         private Heizflaechen mHeizflaechen;

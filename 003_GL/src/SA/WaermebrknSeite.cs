@@ -9,7 +9,7 @@ namespace GL.SA
     /// list is shared by both sides; the subclass decides which side (wandbodenseite1 or
     /// wandbodenseite2) each entry is viewed from.
     /// </summary>
-    public abstract class WaermebrknSeite : GL.DO.IParent, GL.DO.IEinfuegpos, GL.DO.IIcon
+    public abstract class WaermebrknSeite : GL.DO.IParent, GL.DO.IEinfuegpos, GL.DO.IIcon, GL.DO.IChild
     {
         protected WandBodenWaermebrkn mWandBodenWaermebrkn;
         public abstract GL.DO.WandBodenSeite wandBodenSeite { get; }

@@ -7,7 +7,7 @@ namespace GL.SA
 	/// Tree node grouping the wall and floor openings of one Technik, which is also its tree
 	/// parent.
 	/// </summary>
-	public class WandBodenOeffnungen : System.Collections.CollectionBase, GL.DO.IParent, GL.DO.IIcon, GL.DO.IBearbeitenTyp {
+	public class WandBodenOeffnungen : System.Collections.CollectionBase, GL.DO.IParent, GL.DO.IIcon, GL.DO.IBearbeitenTyp, GL.DO.IChild, GL.DO.IEinfuegpos {
 		private Technik mTechnik;
 		internal WandBodenOeffnungen(Technik pParent) {
 			this.mTechnik=pParent;
@@ -36,7 +36,7 @@ namespace GL.SA
 		}
 		public GL.DO.IChild Parent {
 			get {
-				return this.mTechnik;
+				return (GL.DO.IChild)this.mTechnik;
 			}
 		}
 		public new DO.Projekt ProjektWurzel {

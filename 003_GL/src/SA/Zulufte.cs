@@ -63,7 +63,7 @@ namespace GL.SA
         #region IParent Members
 
 
-        public IChild Parent { get { return mTechnik; } }
+        public IChild Parent { get { return (IChild)mTechnik; } }
 
         /// <summary>
         /// Walks up from this node to the project; the name, the visibility check and pasting all

@@ -1266,8 +1266,8 @@ namespace lanlenor3804.Berechnung
 			int j;
 			float[,] tempGesamtwerte = new float[8,7];
 			float tempTemp, tempCooling, tempFl, tempVentilation, tempHumidifying;
-			Boolean tempSpeichermasseOK;
-			Boolean tempSonnenschutzPWOK;
+			bool tempSpeichermasseOK;
+			bool tempSonnenschutzPWOK;
 			
 			string tempDruckNotwendig = GL.Sprache.LANLENOR3804.Text("DruckNotwendig", this.mHaus.projekt);
 			string tempDruckErwünscht = GL.Sprache.LANLENOR3804.Text("DruckErwünscht", this.mHaus.projekt);

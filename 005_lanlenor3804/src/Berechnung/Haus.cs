@@ -33,7 +33,7 @@ namespace lanlenor3804.Berechnung
 		/// The precondition results are written to the given writer, and the returned flag comes
 		/// from the global test result in TestHaus.
 		/// </summary>
-		public Boolean Vorbedingungen(TextWriter pTextwriter){
+		public bool Vorbedingungen(TextWriter pTextwriter){
 			lanlenor3804.Vorbedingungen.Vorbedingung vorbedingung = new lanlenor3804.Vorbedingungen.Vorbedingung();
 			return vorbedingung.SindVorbedingungenOK(mHaus, pTextwriter);
 		}

@@ -17,7 +17,7 @@ namespace lanlenor3804.Berechnung
         #region Methoden
 
         //Aufruf der Berechnungsfunktionen und Ausgabe der Ergebnisse.
-        public void ErstelleFile(global::GL.DO.Raum pRaum, string pResultatOrdner, Boolean pIstGrenzwert, Boolean pIstZielwert, Boolean pIstProjektwert, Boolean pIstNachweisLANLENOR3821)
+        public void ErstelleFile(global::GL.DO.Raum pRaum, string pResultatOrdner, bool pIstGrenzwert, bool pIstZielwert, bool pIstProjektwert, bool pIstNachweisLANLENOR3821)
         {
             // A single Raum instance is reused for every room and variant, so all state has to be
             // reset here before the calculation starts.

@@ -2,7 +2,6 @@ using System;
 using GL;
 using GL.SA;
 using GL.DO;
-using GL.DO.ByGLUnit;
 
 namespace lanlenor3804.Berechnung
 {
@@ -16,22 +15,22 @@ namespace lanlenor3804.Berechnung
         /// <summary>
         /// Flagge für Hilfe bei der Berechnung des Projektwerte
         /// </summary>
-        protected Boolean mIstProjektwert = false;
+        protected bool mIstProjektwert = false;
 
         /// <summary>
         /// Flagge für Hilfe bei der Berechnung des Grenzwertes 
         /// </summary>
-        protected Boolean mIstGrenzwert = false;
+        protected bool mIstGrenzwert = false;
 
         /// <summary>
         /// Flagge für Hilfe bei der Berechnung des Zielwertes 
         /// </summary>
-        protected Boolean mIstZielwert = false;
+        protected bool mIstZielwert = false;
 
         /// <summary>
         /// Flagge für Hilfe bei der Berechnung des Nachweises nach LANLENOR 3821
         /// </summary>
-        protected Boolean mIstNachweisLANLENOR3821 = false;
+        protected bool mIstNachweisLANLENOR3821 = false;
 
         #endregion
 

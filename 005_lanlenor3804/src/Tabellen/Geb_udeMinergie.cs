@@ -1,6 +1,4 @@
 using System.Data;
-using OBROTIX.UI;
-using Äquivalente;
 
 namespace lanlenor3804.Tabellen
 {

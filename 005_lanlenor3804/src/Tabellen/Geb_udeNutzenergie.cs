@@ -1,5 +1,4 @@
 using System.Data;
-using Tricks.Types;
 
 namespace lanlenor3804.Tabellen
 {

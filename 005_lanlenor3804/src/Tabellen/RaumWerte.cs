@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Tricks.Types;
 
 namespace lanlenor3804.Tabellen
 {

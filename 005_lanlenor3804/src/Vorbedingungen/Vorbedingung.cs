@@ -1,6 +1,5 @@
 using System.IO;
 using GL.DO;
-using GL.Tools;
 using lanlenor3804;
 using lanlenor3804.Berechnung;
 using lanlenor3804.Resources;
@@ -16,6 +15,7 @@ namespace lanlenor3804.Vorbedingungen
 		{
 			// All tests run even if an earlier one fails, so the writer receives the complete list
 			// of problems.
+			TestHaus.NeuerTest();
 			TestHaus.TestMeteo3804(pHaus
 				, Texts.Meteo
 				, pTextwriter);
@@ -26,8 +26,7 @@ namespace lanlenor3804.Vorbedingungen
 			TestHaus.TestZonen(pHaus, Texts.ZonenÜberschrift, pTextwriter);
 			TestHaus.TestRaum(pHaus, Texts.RaümeÜberschrift, pTextwriter);
             (new TestHaus()).TestOberflächenTypExistiert(pHaus, Texts.OberflächenTypExistiertÜberschrift, pTextwriter);
-            // The result is a static flag that all the tests share, so it may still hold state
-            // from earlier checks.
+            // The result is a static flag that all the tests share; NeuerTest above reset it.
             return TestHaus.GetGlobalesTestResult;
 		}
 		#endregion

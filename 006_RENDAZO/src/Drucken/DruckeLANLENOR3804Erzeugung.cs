@@ -191,9 +191,9 @@ namespace RENDAZO.Drucken
 			TextblockLinks(36 * mZeichenBreiteVonM, pY, mFontK);
 			ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcNutzungsgrad"].Ordinal, mVon, mBis,1);
 			TextblockMitte(49 * mZeichenBreiteVonM, pY, mFontK);
-			ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcFlaeche"].Ordinal, mVon, mBis);
+			ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcFlaeche"].Ordinal, mVon, mBis, 0);
 			TextblockMitte(55 * mZeichenBreiteVonM, pY, mFontK);
-			ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcElLeistung"].Ordinal, mVon, mBis);
+			ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcElLeistung"].Ordinal, mVon, mBis, 0);
 			TextblockMitte(61 * mZeichenBreiteVonM, pY, mFontK);
 			ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcElLeistungPW"].Ordinal, mVon, mBis, 1);
 			TextblockMitte(67 * mZeichenBreiteVonM, pY, mFontK);

@@ -1,4 +1,5 @@
 using System.Drawing;
+using GL.Sprache;
 
 
 namespace RENDAZO.Drucken

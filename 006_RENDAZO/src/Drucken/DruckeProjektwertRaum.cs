@@ -97,7 +97,7 @@ namespace RENDAZO.Drucken
 
             //Auszuweisende Fläche
             mGm.DrawRectangle(mPen, 0, 0, 117 * mZeichenBreiteVonM, mZeilenhöheG + mZeilenhöheK);
-            mText = Sprache.Benutzeroberfläche.Text("DruckProjektwertRaum", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("DruckProjektwertRaum", mProjekt.sprache);
             mGm.DrawString(mText, mFontGF, mSolidBrush, 0, 0, StringFormat.GenericDefault);
 
             //Raumdaten
@@ -127,57 +127,57 @@ namespace RENDAZO.Drucken
 
             //Raumdaten
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcRaumNr", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcRaumNr", mProjekt.sprache);
                 // Column centers lie on the character-width grid, mostly six characters apart, and
                 // each must match the x used for the same column in DruckeWerte.
                 TextMitteHochgestellt(3 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcEtagenNr", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcEtagenNr", mProjekt.sprache);
                 TextMitteHochgestellt(9 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcBezeichnung", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcBezeichnung", mProjekt.sprache);
                 TextMitteHochgestellt(20 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcNutzung", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcNutzung", mProjekt.sprache);
                 TextMitteHochgestellt(39 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcFlaeche", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcFlaeche", mProjekt.sprache);
                 TextMitteHochgestellt(54 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcAnzahl", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcAnzahl", mProjekt.sprache);
                 TextMitteHochgestellt(60 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcSysLG", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcSysLG", mProjekt.sprache);
                 TextMitteHochgestellt(66 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
             //Lüftung
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcZuluft", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcZuluft", mProjekt.sprache);
                 TextMitteHochgestellt(72 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
                 
-                mText = Sprache.Benutzeroberfläche.Text("dgcAbluft", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcAbluft", mProjekt.sprache);
                 TextMitteHochgestellt(78 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
             //Wärme
             
-                mText = Sprache.Benutzeroberfläche.Text("dgcWärmeerzeuger", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcWärmeerzeuger", mProjekt.sprache);
                 TextMitteHochgestellt(84 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcRaumheizungLeistungPW", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcRaumheizungLeistungPW", mProjekt.sprache);
                 TextMitteHochgestellt(90 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcRaumheizungNutzenergiePW", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcRaumheizungNutzenergiePW", mProjekt.sprache);
                 TextMitteHochgestellt(96 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
             //Kälte
             
-                mText = Sprache.Benutzeroberfläche.Text("dgcKälteerzeuger", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcKälteerzeuger", mProjekt.sprache);
                 TextMitteHochgestellt(102 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcRaumkühlungLeistungPW", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcRaumkühlungLeistungPW", mProjekt.sprache);
                 TextMitteHochgestellt(108 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
-                mText = Sprache.Benutzeroberfläche.Text("dgcRaumkühlungNutzenergie", mProjekt.sprache);
+                mText = GL.Sprache.Benutzeroberfläche.Text("dgcRaumkühlungNutzenergie", mProjekt.sprache);
                 TextMitteHochgestellt(114 * mZeichenBreiteVonM, zeilenhöheÜberschrift, mFontKF);
 
             //Einheiten
@@ -307,7 +307,7 @@ namespace RENDAZO.Drucken
             float zeilenhöheLegende = mZeilenhöheM + ((mBis - mVon + 11) * mZeilenhöheK);
 
             //Legende
-            mText = Sprache.Benutzeroberfläche.Text("DruckeLANLENOR3804RaumLegende1", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("DruckeLANLENOR3804RaumLegende1", mProjekt.sprache);
             TextLinks(0, zeilenhöheLegende , mFontKF, mSolidBrush);
         }
 

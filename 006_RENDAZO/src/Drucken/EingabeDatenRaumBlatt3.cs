@@ -2,6 +2,7 @@ using RENDAZO.Register;
 using GL;
 using GL.DO;
 using GL.SA;
+using Einheiten = RENDAZO.Register.Einheiten;
 using System.Drawing;
 
 namespace RENDAZO.Drucken {
@@ -53,10 +54,10 @@ namespace RENDAZO.Drucken {
             // 30 and 15 characters wide, giving 109 in total.
             int lZeilen = mBis - mVon + 9;
             mGm.DrawRectangle(mPen, 0, 0, 109 * mZeichenBreiteVonM, mZeilenhöheG + mZeilenhöheK);
-            mText = Sprache.LANLENOR3804.Text("DruckEingabedatenRaum", mProjekt);
+            mText = GL.Sprache.LANLENOR3804.Text("DruckEingabedatenRaum", mProjekt);
             mGm.DrawString(mText, mFontGF, mSolidBrush, 0, 0, StringFormat.GenericDefault);
             // Part number fixed at 3 of 3, inserted into the localized format string.
-            mText = string.Format(Sprache.LANLENOR3804.Text("DruckTeil{0}von{1}", mProjekt), 3, 3);
+            mText = string.Format(GL.Sprache.LANLENOR3804.Text("DruckTeil{0}von{1}", mProjekt), 3, 3);
             mGm.DrawString(mText, mFontK, mSolidBrush, 0, mZeilenhöheG, StringFormat.GenericDefault);
             mGm.DrawRectangle(mPen, 0, mZeilenhöheG + mZeilenhöheK, 27 * mZeichenBreiteVonM, lZeilen * mZeilenhöheK);
             mGm.DrawRectangle(mPen, 27 * mZeichenBreiteVonM, mZeilenhöheG + mZeilenhöheK, 37 * mZeichenBreiteVonM, lZeilen * mZeilenhöheK);
@@ -71,43 +72,43 @@ namespace RENDAZO.Drucken {
             // Headings are drawn raised above this baseline. The unit texts below share the same
             // baseline so they sit under their headings.
             float ho = mZeilenhöheG + 9 * mZeilenhöheK;
-            mText = Sprache.Benutzeroberfläche.Text("dgcRaumNr", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcRaumNr", mProjekt.sprache);
             TextMitteHochgestellt(3 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcEtagenNr", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcEtagenNr", mProjekt.sprache);
             TextMitteHochgestellt(9 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcBezeichnung", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcBezeichnung", mProjekt.sprache);
             TextMitteHochgestellt(20 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcSysLG", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcSysLG", mProjekt.sprache);
             TextMitteHochgestellt(29 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcVolumenZUL", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcVolumenZUL", mProjekt.sprache);
             TextMitteHochgestellt(34 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcVolumenABL", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcVolumenABL", mProjekt.sprache);
             TextMitteHochgestellt(39 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcEinheit3", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcEinheit3", mProjekt.sprache);
             TextMitteHochgestellt(44 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcVolumenOhneBelegung", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcVolumenOhneBelegung", mProjekt.sprache);
             TextMitteHochgestellt(49 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcInfiltration", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcInfiltration", mProjekt.sprache);
             TextMitteHochgestellt(54 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcArtLüftungOhneBelegung", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcArtLüftungOhneBelegung", mProjekt.sprache);
             TextMitteHochgestellt(61 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcWärmeerzeuger", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcWärmeerzeuger", mProjekt.sprache);
             TextMitteHochgestellt(66 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcKälteerzeuger", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcKälteerzeuger", mProjekt.sprache);
             TextMitteHochgestellt(71 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcTabsSteuerung", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcTabsSteuerung", mProjekt.sprache);
             TextMitteHochgestellt(76 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcTabsVLTempSommer", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcTabsVLTempSommer", mProjekt.sprache);
             TextMitteHochgestellt(81 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcTabsVLTempWinter", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcTabsVLTempWinter", mProjekt.sprache);
             TextMitteHochgestellt(86 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcTabsBelegungsdichte", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcTabsBelegungsdichte", mProjekt.sprache);
             TextMitteHochgestellt(91 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcUWertFenster", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcUWertFenster", mProjekt.sprache);
             TextMitteHochgestellt(96 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcFg", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcFg", mProjekt.sprache);
             TextMitteHochgestellt(101 * mZeichenBreiteVonM, ho, mFontKF);
-            mText = Sprache.Benutzeroberfläche.Text("dgcGWert", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcGWert", mProjekt.sprache);
             TextMitteHochgestellt(106 * mZeichenBreiteVonM, ho, mFontKF);
             mText = Einheiten.Prozent;
             TextMitte(49 * mZeichenBreiteVonM, ho, mFontK);

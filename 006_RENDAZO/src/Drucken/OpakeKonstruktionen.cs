@@ -3,6 +3,7 @@ using RENDAZO.Register;
 using GL;
 using GL.DO;
 using GL.SA;
+using Einheiten = RENDAZO.Register.Einheiten;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
@@ -60,12 +61,12 @@ namespace RENDAZO.Drucken {
         }
         #endregion
         private void DruckeTitel() {
-            mText = Sprache.Benutzeroberfläche.Text("dgcBez", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcBez", mProjekt.sprache);
             mGm.DrawString(mText, mFontGF, mSolidBrush, 0, 0, StringFormat.GenericDefault);
             mXDyn = mGm.MeasureString(mText, mFontGF).Width;
             mText = mKonstruktion.Bez;
             mGm.DrawString(mText, mFontG, mSolidBrush, mXDyn, 0, StringFormat.GenericDefault);
-            mText = Sprache.Benutzeroberfläche.Text("dgcArt", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcArt", mProjekt.sprache);
             mGm.DrawString(mText, mFontMF, mSolidBrush, 0, mZeilenhöheG, StringFormat.GenericDefault);
             mXDyn = mGm.MeasureString(mText, mFontMF).Width;
             mText = mKonstruktion.wandBodenTypTyp.Bez;
@@ -143,15 +144,15 @@ namespace RENDAZO.Drucken {
             // is the outside-resistance row. With 4 layers, lZeilen = 13: outside at row 7, sum at
             // row 8, U-value block from row 9.
             int lZeilen = 9 + mKonstruktion.aufbauten[0].schichten.Count;
-            mText = Sprache.Benutzeroberfläche.Text("dgcNr", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcNr", mProjekt.sprache);
             TextMitte(2 * mZeichenBreiteVonM, mYDyn, mFontK);
-            mText = Sprache.Benutzeroberfläche.Text("dgcBez", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcBez", mProjekt.sprache);
             TextLinks(4 * mZeichenBreiteVonM + 2, mYDyn, mFontK);
-            mText = Sprache.Benutzeroberfläche.Text("lblHInnen", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("lblHInnen", mProjekt.sprache);
             TextLinks(4 * mZeichenBreiteVonM + 2, mYDyn + (2 * mZeilenhöheK), mFontK);
-            mText = Sprache.Benutzeroberfläche.Text("lblHAussen", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("lblHAussen", mProjekt.sprache);
             TextLinks(4 * mZeichenBreiteVonM + 2, mYDyn + ((lZeilen - 6) * mZeilenhöheK), mFontK);
-            mText = Sprache.Benutzeroberfläche.Text("dgcSumme", mProjekt.sprache);
+            mText = GL.Sprache.Benutzeroberfläche.Text("dgcSumme", mProjekt.sprache);
             TextLinks(4 * mZeichenBreiteVonM + 2, mYDyn + ((lZeilen - 5) * mZeilenhöheK), mFontK);
             mText = Einheiten.m2K_W;
             TextMitte(39 * mZeichenBreiteVonM, mYDyn + ((lZeilen - 5) * mZeilenhöheK), mFontK);
@@ -159,11 +160,11 @@ namespace RENDAZO.Drucken {
             // U-value row after the sum row.
             mTexte = new string[6, 1] { 
                 { "" }, 
-                { Sprache.Benutzeroberfläche.Text("lblUWert", mProjekt.sprache) }, 
-                { Sprache.Benutzeroberfläche.Text("lblCInnenMitH", mProjekt.sprache)},
-                { Sprache.Benutzeroberfläche.Text("lblCAussenMitH", mProjekt.sprache)},
-                { Sprache.Benutzeroberfläche.Text("lblCInnenOhneH", mProjekt.sprache)},
-                { Sprache.Benutzeroberfläche.Text("lblCAussenOhneH", mProjekt.sprache)}};
+                { GL.Sprache.Benutzeroberfläche.Text("lblUWert", mProjekt.sprache) }, 
+                { GL.Sprache.Benutzeroberfläche.Text("lblCInnenMitH", mProjekt.sprache)},
+                { GL.Sprache.Benutzeroberfläche.Text("lblCAussenMitH", mProjekt.sprache)},
+                { GL.Sprache.Benutzeroberfläche.Text("lblCInnenOhneH", mProjekt.sprache)},
+                { GL.Sprache.Benutzeroberfläche.Text("lblCAussenOhneH", mProjekt.sprache)}};
             TextblockLinks(4 * mZeichenBreiteVonM + 2, mYDyn + ((lZeilen - 4) * mZeilenhöheK), mFontK);
             mTexte = new string[6, 1] { 
                 { "" }, 

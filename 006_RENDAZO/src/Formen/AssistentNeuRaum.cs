@@ -670,7 +670,7 @@ namespace RENDAZO.Formen
 
 		private void LadeComboboxNutzung()
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 			this.cboStandardNutzung.BeginUpdate();
 			this.cboStandardNutzung.Items.Clear();
 			this.cboStandardNutzung.Items.Add(NullWert.GetInstanz);
@@ -683,7 +683,7 @@ namespace RENDAZO.Formen
 		}
 		private void LadeComboboxSystemHeizung()
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 
 			this.cboSystemHeuzungserzeugung.BeginUpdate();
 			this.cboSystemHeuzungserzeugung.Items.Clear();
@@ -696,7 +696,7 @@ namespace RENDAZO.Formen
 		}
 		private void LadeComboboxSystemKälte()
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 
 			this.cboSystemKälteErzeugung.BeginUpdate();
 			this.cboSystemKälteErzeugung.Items.Clear();
@@ -709,7 +709,7 @@ namespace RENDAZO.Formen
 		}
 		private void LadeComboboxSystemLüftungsgerät()
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 
 			this.cboSystemLüftungsGerät.BeginUpdate();
 			this.cboSystemLüftungsGerät.Items.Clear();
@@ -723,7 +723,7 @@ namespace RENDAZO.Formen
 		}
 		private void LadeComboboxArtNachtauskühlung()
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 			this.cboNachtauskühlung.BeginUpdate();
 			// Clearing DataSource first lets the list switch between the two collections.
 			this.cboNachtauskühlung.DataSource = null;
@@ -744,7 +744,7 @@ namespace RENDAZO.Formen
 		{
 			// tvHaus is needed here for the orientation and Tabs lists. The individual loaders
 			// look it up themselves.
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 			LadeComboboxNutzung();
 			LadeComboboxSystemHeizung();
 			LadeComboboxSystemKälte();
@@ -1034,7 +1034,7 @@ namespace RENDAZO.Formen
 
 		private void btnNeuSystemHeizungErzeugung_Click(object sender, System.EventArgs e)
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 			AssistentNeuSystemHeizungErzeugung form = 
 				new AssistentNeuSystemHeizungErzeugung(tvHaus);
 			form.Owner = this;
@@ -1054,7 +1054,7 @@ namespace RENDAZO.Formen
 
 		private void btnNeuSystemKälteErzeugung_Click(object sender, System.EventArgs e)
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 			AssistentNeuSystemKälteErzeugung form = 
 				new AssistentNeuSystemKälteErzeugung(tvHaus);
 			form.Owner = this;
@@ -1072,7 +1072,7 @@ namespace RENDAZO.Formen
 
 		private void btnSystemLüftungsGerät_Click(object sender, System.EventArgs e)
 		{
-			GL.DO.Haus tvHaus = (GL.DO.Haus)mEtage.Find(typeof(GL.DO.Haus));
+			GL.DO.Haus tvHaus = (GL.DO.Haus)((GL.DO.IParent)mEtage).Find(typeof(GL.DO.Haus));
 			AssistentNeuSystemLüftungsGerät form = 
 				new AssistentNeuSystemLüftungsGerät(tvHaus);
 			form.Owner = this;

@@ -622,12 +622,12 @@ namespace RENDAZO.Formen
 				SpeichereMonatsProfil();
 				// The child schedules and the monthly profile are updated before their parent
 				// objects, and the StandardNutzung itself is updated last.
-				mStandardNutzung.WOPerson.Mo.Update(RENDAZO.Register.Hauptform.GetInstanz.IPageBaum);
-				mStandardNutzung.WOGerät.Mo.Update(RENDAZO.Register.Hauptform.GetInstanz.IPageBaum);
-				mStandardNutzung.GetMonatsProfil.Update(RENDAZO.Register.Hauptform.GetInstanz.IPageBaum);
-				mStandardNutzung.WOPerson.Update(RENDAZO.Register.Hauptform.GetInstanz.IPageBaum);
-				mStandardNutzung.WOGerät.Update(RENDAZO.Register.Hauptform.GetInstanz.IPageBaum);
-				mStandardNutzung.Update(RENDAZO.Register.Hauptform.GetInstanz.IPageBaum);
+				mStandardNutzung.WOPerson.Mo.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
+				mStandardNutzung.WOGerät.Mo.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
+				mStandardNutzung.GetMonatsProfil.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
+				mStandardNutzung.WOPerson.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
+				mStandardNutzung.WOGerät.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
+				mStandardNutzung.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
 				this.Dispose ();
 			}
 			else

@@ -8,6 +8,7 @@ using System;
 using RENDAZO;
 using RENDAZO.HinweisBoxen;
 using RENDAZO.Tabellen.Stammdaten;
+using Schichten = RENDAZO.Tabellen.Stammdaten.Schichten;
 
 using DL.FirmaStammdaten;
 

@@ -21,7 +21,7 @@ namespace RENDAZO.HinweisBoxen
 		/// The text for the key is used as a String.Format pattern, so its placeholders must match
 		/// the entries in oa.
 		/// </summary>
-		public static void Hinweis(string pSchlüsselWort, object[] oa)
+		public static void Hinweis(string pSchlüsselWort, params object[] oa)
 		{
 			ShowMSG(pSchlüsselWort, oa);
 		}

@@ -187,8 +187,8 @@ namespace RENDAZO.Register.Gebäude
 
                     // Copy then paste of the same floor duplicates it; the table is reloaded from
                     // the floor's parent collection to show the copy.
-                    mEtage.copy();
-                    mEtage.paste(Hauptform.GetInstanz.IPageBaum);
+                    ((GL.DO.IKopierLoeschbar)mEtage).copy();
+                    ((GL.DO.IEinfuegpos)mEtage).paste(Hauptform.GetInstanz.IPageBaum);
                     this.LadeTabelle(mEtage.etagen);
                 }
             }
@@ -215,7 +215,7 @@ namespace RENDAZO.Register.Gebäude
                     DO.Etage mEtage = (DO.Etage) mDRowV["dgcObjekt"];
                     // Down calls MoveUP: the names of the domain methods are the reverse of the
                     // grid direction.
-                    mEtage.MoveUP(Hauptform.GetInstanz.IPageBaum);
+                    ((GL.DO.IMove)mEtage).MoveUP(Hauptform.GetInstanz.IPageBaum);
                     this.LadeTabelle(mEtage.etagen);
                     // The selection follows the moved floor but stops at the last row; from row 3
                     // of 5 it goes to row 4.
@@ -241,7 +241,7 @@ namespace RENDAZO.Register.Gebäude
                     DataRowView mDRowV = mDVTemp[mPosition];
                     DO.Etage mEtage = (DO.Etage) mDRowV["dgcObjekt"];
                     // Up calls MoveDown; see IIconDown for the reversed naming.
-                    mEtage.MoveDown(Hauptform.GetInstanz.IPageBaum);
+                    ((GL.DO.IMove)mEtage).MoveDown(Hauptform.GetInstanz.IPageBaum);
                     this.LadeTabelle(mEtage.etagen);
                     // The selection follows the floor upwards and stays at 0 when already at the
                     // top.

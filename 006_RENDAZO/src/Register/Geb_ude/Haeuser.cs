@@ -263,9 +263,9 @@ namespace RENDAZO.Register.Gebäude
 				
 					// The house is copied and then pasted at the place selected in the project
 					// tree, which duplicates it.
-					lHaus.copy();
+					((GL.DO.IKopierLoeschbar)lHaus).copy();
 					//einfügen in die Datenbasis an der gewünschten Stelle im Projektbaum
-					lHaus.paste( Hauptform.GetInstanz.IPageBaum );
+					((GL.DO.IEinfuegpos)lHaus).paste( Hauptform.GetInstanz.IPageBaum );
 					
 					// The Haus branch of LadeTabelle reloads all houses of the project, including
 					// the new copy.
@@ -301,7 +301,7 @@ namespace RENDAZO.Register.Gebäude
 					DataRowView lDataRowView = mDVw[lZelle];
 					GL.DO.Haus lHaus = (GL.DO.Haus)lDataRowView["dgcObjekt"];
 				
-					lHaus.MoveUP( Hauptform.GetInstanz.IPageBaum );
+					((GL.DO.IMove)lHaus).MoveUP( Hauptform.GetInstanz.IPageBaum );
 					LadeTabelle( lHaus.gebaeude.haus );
 					// At the last row the position does not move. For example, with 5 rows,
 					// position 4 stays 4.
@@ -328,7 +328,7 @@ namespace RENDAZO.Register.Gebäude
 					DataRowView lDataRowView = mDVw[lZelle];
 					GL.DO.Haus lHaus = (GL.DO.Haus)lDataRowView["dgcObjekt"];
 				
-					lHaus.MoveDown( Hauptform.GetInstanz.IPageBaum );
+					((GL.DO.IMove)lHaus).MoveDown( Hauptform.GetInstanz.IPageBaum );
 					LadeTabelle( lHaus.gebaeude.haus );
 					// At the first row the position stays 0.
 					if ( lZelle != 0 ) lZelle--;

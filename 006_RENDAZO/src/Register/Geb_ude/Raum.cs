@@ -442,7 +442,7 @@ namespace RENDAZO.Register.Gebäude
 			ts2.GridColumnStyles.Add(CreateDataGridTextBoxColumn		("dgcTabsBelegungsdichte",Einheiten.Faktoren, dgrKälteHeizung, 50, new BedingungMitTAPS()));
 			#endregion Kälte Heizung
 		}
-		private void LadeTabellenFormat(Haus pHaus)
+		private void LadeTabellenFormat(GL.DO.Haus pHaus)
 		{
 			// bei Vorprojekt kommt die Spalte für Bauteile weg
 			if(dgrKonstruktionen.TableStyles[mDVw.Table.TableName].GridColumnStyles.Contains(mSpalteMitBauteile))  
@@ -464,7 +464,7 @@ namespace RENDAZO.Register.Gebäude
 		{ 
 			if(mIstBeimDataRow_SelectChange) return;
  
-			Haus haus =(Haus)((IParent)pIIcon).Find(typeof(Haus));
+			GL.DO.Haus haus =(GL.DO.Haus)((IParent)pIIcon).Find(typeof(GL.DO.Haus));
 
 			#region Format anpassen VP/AU
 			if(sBaueAnsicht)LadeTabellenFormat(haus);
@@ -496,7 +496,7 @@ namespace RENDAZO.Register.Gebäude
 			((RENDAZO.Tabellen.Gebäude.Raum)mDVw.Table).LadeTabelle(pIIcon);
 		}
 
-		private IList ListeKonstruktionen(Haus pHaus, System.Type pTyp1, System.Type pTyp2)
+		private IList ListeKonstruktionen(GL.DO.Haus pHaus, System.Type pTyp1, System.Type pTyp2)
 		{
 			GL.SA.WandBodenTypen liste = new GL.SA.WandBodenTypen();
 			foreach(WandBodenTyp wandBodenTyp in pHaus.projekt.wandBodenTypen)

@@ -33,7 +33,7 @@ namespace RENDAZO.Tabellen.Gebäude
 		/// </summary>
 		private void ErstelleSpalten()
 		{
-			Columns.Add(new TabellenFormat.dgcIIcon("dgcObjekt"));
+			Columns.Add(new RENDAZO.Tabellen.dgcIIcon("dgcObjekt"));
 			Columns.Add(new dgcText("dgcNr"));
 			Columns.Add(new dgcText("dgcBezEtage"));
 			Columns.Add(new dgcInt("dgcAnzahl",false));

@@ -191,19 +191,19 @@ namespace RENDAZO.Tabellen.Gebäude
                 // LabenMitDBNull converts each optional value for the cell. OnRowChanged reverses
                 // this with SpeichereMitDBNull, so the two must stay paired for every column
                 // loaded this way.
-                pRow["dgcFensterWA1"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.FensterFlProzAW1);
+                pRow["dgcFensterWA1"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.FensterFlProzAW1);
                 pRow["dgcEinheit1"] = raum.GetRaumLANLENOR3804.GetEinheitFensterFläche1;
                 pRow["dgcOrientierungBT"] = raum.GetRaumLANLENOR3804.GetOrientierungBT;
-                pRow["dgcFensterBT"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.FensterFlProzAW2);
+                pRow["dgcFensterBT"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.FensterFlProzAW2);
                 pRow["dgcEinheit2"] = raum.GetRaumLANLENOR3804.GetEinheitFensterFläche2;
                 pRow["dgcHatDA"] = raum.GetRaumLANLENOR3804.HatDach;
                 pRow["dgcBauMasse"] = raum.GetRaumLANLENOR3804.GetBauMasse;
-                pRow["dgcWärmekapazität"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.Wärmekapazität);
-                pRow["dgcUWertOpak"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.UWertOpak);
-                pRow["dgcUWertFenster"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.UWertFenster);
-                pRow["dgcGWert"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.GWert);
-                pRow["dgcGWertGesamt"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.GWertGesamt);
-                pRow["dgcFg"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.Fg);
+                pRow["dgcWärmekapazität"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.Wärmekapazität);
+                pRow["dgcUWertOpak"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.UWertOpak);
+                pRow["dgcUWertFenster"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.UWertFenster);
+                pRow["dgcGWert"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.GWert);
+                pRow["dgcGWertGesamt"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.GWertGesamt);
+                pRow["dgcFg"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.Fg);
                 
                 // Component areas and constructions are read from the first sector's sides 0 to 5:
                 // the four walls, then roof or ceiling, then floor. The count check keeps the
@@ -211,22 +211,22 @@ namespace RENDAZO.Tabellen.Gebäude
                 // cells stay empty.
                 if (raum.GetRaumLANLENOR3804.MitBauteile && raum.sektoren[0].wandbodenseiten.Count >= 6)
                 {
-                    pRow["dgcWA1Fläche"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[0].wandboden.LaengeHoehe);
+                    pRow["dgcWA1Fläche"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[0].wandboden.LaengeHoehe);
                     pRow["dgcWA1Konstruktion"] = raum.sektoren[0].wandbodenseiten[0].wandboden.wandbodentyp;
 
-                    pRow["dgcWA2Fläche"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[1].wandboden.LaengeHoehe);
+                    pRow["dgcWA2Fläche"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[1].wandboden.LaengeHoehe);
                     pRow["dgcWA2Konstruktion"] = raum.sektoren[0].wandbodenseiten[1].wandboden.wandbodentyp;
 
-                    pRow["dgcWA3Fläche"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[2].wandboden.LaengeHoehe);
+                    pRow["dgcWA3Fläche"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[2].wandboden.LaengeHoehe);
                     pRow["dgcWA3Konstruktion"] = raum.sektoren[0].wandbodenseiten[2].wandboden.wandbodentyp;
 
-                    pRow["dgcWA4Fläche"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[3].wandboden.LaengeHoehe);
+                    pRow["dgcWA4Fläche"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[3].wandboden.LaengeHoehe);
                     pRow["dgcWA4Konstruktion"] = raum.sektoren[0].wandbodenseiten[3].wandboden.wandbodentyp;
 
-                    pRow["dgcDADEFläche"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[4].wandboden.LaengeHoehe);
+                    pRow["dgcDADEFläche"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[4].wandboden.LaengeHoehe);
                     pRow["dgcDADEKonstruktion"] = raum.sektoren[0].wandbodenseiten[4].wandboden.wandbodentyp;
 
-                    pRow["dgcBODEFläche"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[5].wandboden.LaengeHoehe);
+                    pRow["dgcBODEFläche"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[5].wandboden.LaengeHoehe);
                     pRow["dgcBODEKonstruktion"] = raum.sektoren[0].wandbodenseiten[5].wandboden.wandbodentyp;
                 }
 
@@ -268,9 +268,9 @@ namespace RENDAZO.Tabellen.Gebäude
                     }
                 }
                 
-                pRow["dgcTabsVLTempSommer"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempSommer);
-                pRow["dgcTabsVLTempWinter"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempWinter);
-                pRow["dgcTabsBelegungsdichte"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.TabsBelegungsdichte); 
+                pRow["dgcTabsVLTempSommer"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempSommer);
+                pRow["dgcTabsVLTempWinter"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempWinter);
+                pRow["dgcTabsBelegungsdichte"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.GetRaumLANLENOR3804.TabsBelegungsdichte); 
                 pRow["dgcTabsSteuerung"] = raum.GetRaumLANLENOR3804.GetTabsRegelung;
             
                 if (raum.GetTechnikRaum.GetLüftungenLANLENOR3804.Count != 0)
@@ -288,8 +288,8 @@ namespace RENDAZO.Tabellen.Gebäude
                         pRow["dgcSysLG"] = NullWert.GetInstanz;
                     }
 
-                    pRow["dgcVolumenABL"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(LüfLANLENOR3804.VolumenABL);
-                    pRow["dgcVolumenZUL"] = RENDAZO.EingabeKontrolle.LabenMitDBNull(LüfLANLENOR3804.VolumenZUL);
+                    pRow["dgcVolumenABL"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(LüfLANLENOR3804.VolumenABL);
+                    pRow["dgcVolumenZUL"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(LüfLANLENOR3804.VolumenZUL);
                     pRow["dgcEinheit3"] = LüfLANLENOR3804.GetEinheitVolumenstrom;
                     pRow["dgcInfiltration"] = LüfLANLENOR3804.Infiltration;
                     pRow["dgcArtLüftungOhneBelegung"] = LüfLANLENOR3804.GetLüftungOhneBelegung;
@@ -319,7 +319,7 @@ namespace RENDAZO.Tabellen.Gebäude
                     {
                         #region dgcRaumNr
                         case "dgcRaumNr":
-                            RENDAZO.EingabeKontrolle.Kurzbezeichnung(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.Kurzbezeichnung(e);
                             GL.DO.Raum raum = (GL.DO.Raum)e.Row["dgcObjekt"];
                             // A short name already used by another room is refused. The old cell
                             // value is restored as the proposal.
@@ -332,7 +332,7 @@ namespace RENDAZO.Tabellen.Gebäude
                         #endregion dgcRaumNr
                         #region dgcBez
                         case "dgcBez":
-                            RENDAZO.EingabeKontrolle.Bezeichnung(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.Bezeichnung(e);
                             break;
                         #endregion dgcBez
 
@@ -340,7 +340,7 @@ namespace RENDAZO.Tabellen.Gebäude
                         // After the count is checked, the area is recalculated from the current
                         // length and width.
                         case "dgcAnzahl":
-                            RENDAZO.EingabeKontrolle.IntWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.IntWert(e);
                             mIstBeimLadeTabelle = true;
                             BerechneFläche(e);
                             mIstBeimLadeTabelle = false;
@@ -349,13 +349,13 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcHh
                         case "dgcHh":
-                           RENDAZO.EingabeKontrolle.SingleWert(e);
+                           RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             break;
                         #endregion dgcHh
 
                         #region dgcBr
                         case "dgcBr":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             // Changing width or length recalculates the area. Changing the area
                             // fills in a missing width or length. See RaumGeometrie.
                             mIstBeimLadeTabelle = true;
@@ -366,7 +366,7 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcLg
                         case "dgcLg":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             mIstBeimLadeTabelle = true;
                             RaumGeometrie(e);
                             mIstBeimLadeTabelle = false;
@@ -375,7 +375,7 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcFläche
                         case "dgcFläche":
-                            RENDAZO.EingabeKontrolle.Bezeichnung(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.Bezeichnung(e);
                             mIstBeimLadeTabelle = true;
                             RaumGeometrie(e);
                             mIstBeimLadeTabelle = false;
@@ -467,11 +467,11 @@ namespace RENDAZO.Tabellen.Gebäude
                             // against the unit already in the row.
                             if(e.Row["dgcEinheit1"] is EinheitFensterFlächem2)
                             {
-                                RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                                RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             }
                             else
                             {
-                                RENDAZO.EingabeKontrolle.Wert0bis100MitDBNullMitKomma(e);
+                                RENDAZO.Tabellen.EingabeKontrolle.Wert0bis100MitDBNullMitKomma(e);
                             }
                             break;
                         #endregion dgcFensterWA1
@@ -480,11 +480,11 @@ namespace RENDAZO.Tabellen.Gebäude
                         case "dgcFensterBT":
                             if (e.Row["dgcEinheit2"] is EinheitFensterFlächem2)
                             {
-                                RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                                RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             }
                             else
                             {
-                                RENDAZO.EingabeKontrolle.Wert0bis100MitDBNullMitKomma(e);
+                                RENDAZO.Tabellen.EingabeKontrolle.Wert0bis100MitDBNullMitKomma(e);
                             }
                             break;
                         #endregion dgcFensterBT
@@ -518,31 +518,31 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcGWert
                         case "dgcGWert":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcGWert
 
                         #region dgcFg
                         case "dgcFg":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcFg
 
                         #region dgcGWertGesamt
                         case "dgcGWertGesamt":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcGWertGesamt
 
                         #region dgcUWertOpak
                         case "dgcUWertOpak":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcUWertOpak
 
                         #region dgcUWertFenster
                         case "dgcUWertFenster":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcUWertFenster
 
@@ -598,7 +598,7 @@ namespace RENDAZO.Tabellen.Gebäude
                             // would overwrite the typed value.
                             if (mIstBeimLadeTabelle == false)
                             {
-                                RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                                RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                                 mIstBeimLadeTabelle = true;
                                 GL.DO.Raum wk = (GL.DO.Raum)e.Row["dgcObjekt"];
                                 e.Row["dgcBauMasse"] = wk.ProjektWurzel.GetBauMassen.GetBauMassen(1);
@@ -609,43 +609,43 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcMaxRaumtemperatur
                         case "dgcMaxRaumtemperatur":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcMaxRaumtemperatur
 
                         #region dgcMinRaumtemperatur
                         case "dgcMinRaumtemperatur":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcMinRaumtemperatur
 
                         #region dgcDeltaNachtabsenkungSommer
                         case "dgcDeltaNachtabsenkungSommer":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcDeltaNachtabsenkungSommer
 
                         #region dgcDeltaNachtabsenkungWinter
                         case "dgcDeltaNachtabsenkungWinter":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcDeltaNachtabsenkungWinter
 
                         #region dgcMaxRelLuftfeuchte
                         case "dgcMaxRelLuftfeuchte":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcMaxRelLuftfeuchte
 
                         #region dgcMinRelLuftfeuchte
                         case "dgcMinRelLuftfeuchte":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcMinRelLuftfeuchte
 
                         #region dgcBeleuchtungsstärke
                         case "dgcBeleuchtungsstärke":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             break;
                         #endregion dgcBeleuchtungsstärke
 
@@ -685,7 +685,7 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcWärmelastGerät
                         case "dgcWärmelastGerät":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             // Typing any of the three load values by hand switches the load choice
                             // to entry 1. See SezteWärmelastAufBenutzerEingabe.
                             SezteWärmelastAufBenutzerEingabe(e);
@@ -694,45 +694,45 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcWärmelastBeleuchtung
                         case "dgcWärmelastBeleuchtung":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             SezteWärmelastAufBenutzerEingabe(e);
                             break;
                         #endregion dgcWärmelastBeleuchtung
 
                         #region dgcWärmelastAkzentBeleuchtung
                         case "dgcWärmelastAkzentBeleuchtung":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             SezteWärmelastAufBenutzerEingabe(e);
                             break;
                         #endregion dgcWärmelastAkzentBeleuchtung
 
                         #region dgcAnzahlPersonen
                         case "dgcAnzahlPersonen":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             break;
                         #endregion dgcAnzahlPersonen
 
                         #region dgcFeuchtequellen
                         case "dgcFeuchtequellen":
-                            RENDAZO.EingabeKontrolle.SingleWert(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWert(e);
                             break;
                         #endregion dgcFeuchtequellen
 
                         #region dgcTabsVLTempSommer
                         case "dgcTabsVLTempSommer":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcTabsVLTempSommer
 
                         #region dgcTabsVLTempWinter
                         case "dgcTabsVLTempWinter":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcTabsVLTempWinter
 
                         #region dgcTabsBelegungsdichte
                         case "dgcTabsBelegungsdichte":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcTabsBelegungsdichte
 
@@ -849,34 +849,34 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         #region dgcVolumenZUL
                         case "dgcVolumenZUL":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcVolumenZUL
 
                         #region dgcVolumenABL
                         case "dgcVolumenABL":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcVolumenABL
 
                         #region dgcWAXFläche
                         case "dgcWA1Fläche":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         case "dgcWA2Fläche":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         case "dgcWA3Fläche":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         case "dgcWA4Fläche":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         case "dgcDADEFläche":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         case "dgcBODEFläche":
-                            RENDAZO.EingabeKontrolle.SingleWertMitBDNull(e);
+                            RENDAZO.Tabellen.EingabeKontrolle.SingleWertMitBDNull(e);
                             break;
                         #endregion dgcWAXFläche
 
@@ -1006,18 +1006,18 @@ namespace RENDAZO.Tabellen.Gebäude
 
                     //Rsume für NachweisLANLENOR3804
                     raum.GetRaumLANLENOR3804.GetOrientierungWA1 = (Himmelsrichtung)e.Row["dgcOrientierungWA1"];
-                    raum.GetRaumLANLENOR3804.FensterFlProzAW1 = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcFensterWA1"]);
+                    raum.GetRaumLANLENOR3804.FensterFlProzAW1 = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcFensterWA1"]);
                     raum.GetRaumLANLENOR3804.GetEinheitFensterFläche1 = (EinheitFensterFläche)e.Row["dgcEinheit1"];
                     raum.GetRaumLANLENOR3804.GetOrientierungBT = (Himmelsrichtung)e.Row["dgcOrientierungBT"];
-                    raum.GetRaumLANLENOR3804.FensterFlProzAW2 = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcFensterBT"]);
+                    raum.GetRaumLANLENOR3804.FensterFlProzAW2 = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcFensterBT"]);
                     raum.GetRaumLANLENOR3804.GetEinheitFensterFläche2 = (EinheitFensterFläche)e.Row["dgcEinheit2"];
                     raum.GetRaumLANLENOR3804.HatDach = (bool)e.Row["dgcHatDA"];
                     raum.GetRaumLANLENOR3804.GetBauMasse = (BauMasse)e.Row["dgcBauMasse"];
-                    raum.GetRaumLANLENOR3804.Wärmekapazität = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWärmekapazität"]);
-                    raum.GetRaumLANLENOR3804.GWert = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcGWert"]);
-                    raum.GetRaumLANLENOR3804.GWertGesamt = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcGWertGesamt"]);
-                    raum.GetRaumLANLENOR3804.UWertOpak = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcUWertOpak"]);
-                    raum.GetRaumLANLENOR3804.UWertFenster = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcUWertFenster"]);
+                    raum.GetRaumLANLENOR3804.Wärmekapazität = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWärmekapazität"]);
+                    raum.GetRaumLANLENOR3804.GWert = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcGWert"]);
+                    raum.GetRaumLANLENOR3804.GWertGesamt = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcGWertGesamt"]);
+                    raum.GetRaumLANLENOR3804.UWertOpak = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcUWertOpak"]);
+                    raum.GetRaumLANLENOR3804.UWertFenster = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcUWertFenster"]);
                     
                     // An unset components cell counts as false, so the wall block below is
                     // skipped.
@@ -1031,7 +1031,7 @@ namespace RENDAZO.Tabellen.Gebäude
                     }
 
                     
-                    raum.GetRaumLANLENOR3804.Fg = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcFg"]);
+                    raum.GetRaumLANLENOR3804.Fg = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcFg"]);
 
                     if (raum.GetRaumLANLENOR3804.MitBauteile)
                     {
@@ -1039,7 +1039,7 @@ namespace RENDAZO.Tabellen.Gebäude
                         // side is still updated.
                         if ((e.Row["dgcWA1Fläche"] is System.DBNull) == false)
                         {
-                            raum.sektoren[0].wandbodenseiten[0].wandboden.LaengeHoehe = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA1Fläche"]);
+                            raum.sektoren[0].wandbodenseiten[0].wandboden.LaengeHoehe = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA1Fläche"]);
                         }
                         if ((e.Row["dgcWA1Konstruktion"] is System.DBNull) == false)
                         {
@@ -1050,7 +1050,7 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         if ((e.Row["dgcWA2Fläche"] is System.DBNull) == false)
                         {
-                            raum.sektoren[0].wandbodenseiten[1].wandboden.LaengeHoehe = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA2Fläche"]);
+                            raum.sektoren[0].wandbodenseiten[1].wandboden.LaengeHoehe = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA2Fläche"]);
                         }
                         if ((e.Row["dgcWA2Konstruktion"] is System.DBNull) == false)
                         {
@@ -1061,7 +1061,7 @@ namespace RENDAZO.Tabellen.Gebäude
                         
                         if ((e.Row["dgcWA3Fläche"] is System.DBNull) == false)
                         {
-                            raum.sektoren[0].wandbodenseiten[2].wandboden.LaengeHoehe = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA3Fläche"]);
+                            raum.sektoren[0].wandbodenseiten[2].wandboden.LaengeHoehe = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA3Fläche"]);
                         }
                         if ((e.Row["dgcWA3Konstruktion"] is System.DBNull) == false)
                         {
@@ -1071,7 +1071,7 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         if ((e.Row["dgcWA4Fläche"] is System.DBNull) == false)
                         {
-                            raum.sektoren[0].wandbodenseiten[3].wandboden.LaengeHoehe = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA4Fläche"]);
+                            raum.sektoren[0].wandbodenseiten[3].wandboden.LaengeHoehe = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcWA4Fläche"]);
                         }
                         if ((e.Row["dgcWA4Konstruktion"] is System.DBNull) == false)
                         {
@@ -1081,7 +1081,7 @@ namespace RENDAZO.Tabellen.Gebäude
 
                         if ((e.Row["dgcDADEFläche"] is System.DBNull) == false)
                         {
-                            raum.sektoren[0].wandbodenseiten[4].wandboden.LaengeHoehe = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcDADEFläche"]);
+                            raum.sektoren[0].wandbodenseiten[4].wandboden.LaengeHoehe = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcDADEFläche"]);
                         }
                         if ((e.Row["dgcDADEKonstruktion"] is System.DBNull) == false)
                         {
@@ -1091,7 +1091,7 @@ namespace RENDAZO.Tabellen.Gebäude
                         
                         if ((e.Row["dgcBODEFläche"] is System.DBNull) == false)
                         {
-                            raum.sektoren[0].wandbodenseiten[5].wandboden.LaengeHoehe = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcBODEFläche"]);
+                            raum.sektoren[0].wandbodenseiten[5].wandboden.LaengeHoehe = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcBODEFläche"]);
                         }
                         if ((e.Row["dgcBODEKonstruktion"] is System.DBNull) == false)
                         {
@@ -1135,14 +1135,14 @@ namespace RENDAZO.Tabellen.Gebäude
                         kuh.GetSystemKälteErzeugung = (GL.DO.SystemKälteErzeugung)e.Row["dgcKälteerzeuger"];
                     }                    
                     
-                    raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempSommer = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcTabsVLTempSommer"]);
-                    raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempWinter = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcTabsVLTempWinter"]);
-                    raum.GetRaumLANLENOR3804.TabsBelegungsdichte = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcTabsBelegungsdichte"]);
+                    raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempSommer = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcTabsVLTempSommer"]);
+                    raum.GetRaumLANLENOR3804.TabsMaxVorlaufTempWinter = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcTabsVLTempWinter"]);
+                    raum.GetRaumLANLENOR3804.TabsBelegungsdichte = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcTabsBelegungsdichte"]);
                     raum.GetRaumLANLENOR3804.GetTabsRegelung = (GL.DO.TabsRegelung)e.Row["dgcTabsSteuerung"];
                     
                     GL.DO.LüftungLANLENOR3804 lüf = raum.GetTechnikRaum.GetLüftungenLANLENOR3804[0];
-                    lüf.VolumenABL = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcVolumenABL"]);
-                    lüf.VolumenZUL = RENDAZO.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcVolumenZUL"]);
+                    lüf.VolumenABL = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcVolumenABL"]);
+                    lüf.VolumenZUL = RENDAZO.Tabellen.EingabeKontrolle.SpeichereMitDBNull(e.Row["dgcVolumenZUL"]);
                     // Always reset to 100, whatever was stored before.
                     lüf.VolumenOhneBelegung = 100;
                     lüf.GetEinheitVolumenstrom = (EinheitVolumenstrom)e.Row["dgcEinheit3"];

@@ -143,7 +143,7 @@ namespace RENDAZO.Tabellen.Stammdaten
 
                     si.Bez = e.Row["dgcBez"].ToString();
 
-                    si.IstRWert = (Boolean)e.Row["dgcIstRWert"];
+                    si.IstRWert = (bool)e.Row["dgcIstRWert"];
 
                     si.Dicke = (Single)e.Row["dgcDicke"];
                     if (si.IstRWert)

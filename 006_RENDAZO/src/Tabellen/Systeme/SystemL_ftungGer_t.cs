@@ -327,8 +327,8 @@ namespace RENDAZO.Tabellen.Systeme
 					lGerät.WirkungsgradAbl = EingabeKontrolle.SpeichereIntMitDBNull(e.Row["dgcWirkungsgradAbl"]);
 					// This reference comparison works only because the placeholder is a single
 					// shared instance.
-					if (e.Row["dgcSysHE"] == NullWert.GetInstanz) lGerät.GetSysHE = null; else lGerät.GetSysHE = (SystemHeizungErzeugung)(e.Row["dgcSysHE"]);
-					if (e.Row["dgcSysKE"] == NullWert.GetInstanz) lGerät.GetSysKE = null; else lGerät.GetSysKE = (SystemKälteErzeugung)(e.Row["dgcSysKE"]);
+					if (e.Row["dgcSysHE"] == NullWert.GetInstanz) lGerät.GetSysHE = null; else lGerät.GetSysHE = (GL.DO.SystemHeizungErzeugung)(e.Row["dgcSysHE"]);
+					if (e.Row["dgcSysKE"] == NullWert.GetInstanz) lGerät.GetSysKE = null; else lGerät.GetSysKE = (GL.DO.SystemKälteErzeugung)(e.Row["dgcSysKE"]);
 					lGerät.GetBefeuchtung = (Befeuchtung)(e.Row["dgcBefeuchtung"]);
 					lGerät.GetEntfeuchtung = (Entfeuchtung)(e.Row["dgcEntfeuchtung"]);
 					lGerät.Kbz = e.Row["dgcAnlageNr"].ToString();
