@@ -19,7 +19,7 @@ namespace DataUpdate
             this.oleDbDeleteCommand22.Parameters.Add(new OleDbParameter("Original_Standbyleistung", OleDbType.Single, 0, ParameterDirection.Input, false, 0, 0, "Standbyleistung", DataRowVersion.Original, null));
             this.oleDbDeleteCommand22.Parameters.Add(new OleDbParameter("Original_Systemleistung", OleDbType.Single, 0, ParameterDirection.Input, false, 0, 0, "Systemleistung", DataRowVersion.Original, null));
             this.oleDbInsertCommand24.CommandText = "INSERT INTO TB_SystemBeleuchtung(Beschreibung, Bez, HausID, Kbz, Reihenfolge, Stan" +
-                "dbyleistung, Systemleistung) VALUES (?, ?, ?, ?, ?, ?, ?)";
+                "dbyleistung, Systemleistung, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?)";
             this.oleDbInsertCommand24.Connection = this.oleDbConnection1;
             this.oleDbInsertCommand24.Parameters.Add(new OleDbParameter("Beschreibung", OleDbType.VarWChar, 50, "Beschreibung"));
             this.oleDbInsertCommand24.Parameters.Add(new OleDbParameter("Bez", OleDbType.VarWChar, 50, "Bez"));
@@ -28,6 +28,7 @@ namespace DataUpdate
             this.oleDbInsertCommand24.Parameters.Add(new OleDbParameter("Reihenfolge", OleDbType.Integer, 0, "Reihenfolge"));
             this.oleDbInsertCommand24.Parameters.Add(new OleDbParameter("Standbyleistung", OleDbType.Single, 0, "Standbyleistung"));
             this.oleDbInsertCommand24.Parameters.Add(new OleDbParameter("Systemleistung", OleDbType.Single, 0, "Systemleistung"));
+            this.oleDbInsertCommand24.Parameters.Add(new OleDbParameter("ID", OleDbType.Integer, 0, "ID"));
             this.oleDbSelectCommand24.CommandText = "SELECT Beschreibung, Bez, HausID, ID, Kbz, Reihenfolge, Standbyleistung, Systemle" +
                 "istung FROM TB_SystemBeleuchtung";
             this.oleDbSelectCommand24.Connection = this.oleDbConnection1;

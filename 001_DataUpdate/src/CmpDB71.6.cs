@@ -274,7 +274,7 @@ namespace DataUpdate
             this.oleDbDeleteCommand22.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Standbyleistung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Standbyleistung", System.Data.DataRowVersion.Original, null));
             this.oleDbDeleteCommand22.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_Systemleistung", System.Data.OleDb.OleDbType.Single, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "Systemleistung", System.Data.DataRowVersion.Original, null));
             this.oleDbInsertCommand24.CommandText = "INSERT INTO TB_SystemBeleuchtung(Beschreibung, Bez, HausID, Kbz, Reihenfolge, Sta" +
-                "ndbyleistung, Systemleistung) VALUES (?, ?, ?, ?, ?, ?, ?)";
+                "ndbyleistung, Systemleistung, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?)";
             this.oleDbInsertCommand24.Connection = this.oleDbConnection1;
             this.oleDbInsertCommand24.Parameters.Add(new System.Data.OleDb.OleDbParameter("Beschreibung", System.Data.OleDb.OleDbType.VarWChar, 50, "Beschreibung"));
             this.oleDbInsertCommand24.Parameters.Add(new System.Data.OleDb.OleDbParameter("Bez", System.Data.OleDb.OleDbType.VarWChar, 50, "Bez"));
@@ -283,6 +283,7 @@ namespace DataUpdate
             this.oleDbInsertCommand24.Parameters.Add(new System.Data.OleDb.OleDbParameter("Reihenfolge", System.Data.OleDb.OleDbType.Integer, 0, "Reihenfolge"));
             this.oleDbInsertCommand24.Parameters.Add(new System.Data.OleDb.OleDbParameter("Standbyleistung", System.Data.OleDb.OleDbType.Single, 0, "Standbyleistung"));
             this.oleDbInsertCommand24.Parameters.Add(new System.Data.OleDb.OleDbParameter("Systemleistung", System.Data.OleDb.OleDbType.Single, 0, "Systemleistung"));
+            this.oleDbInsertCommand24.Parameters.Add(new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Integer, 0, "ID"));
             this.oleDbSelectCommand24.CommandText = "SELECT Beschreibung, Bez, HausID, ID, Kbz, Reihenfolge, Standbyleistung, System" +
                 "leistung FROM TB_SystemBeleuchtung";
             this.oleDbSelectCommand24.Connection = this.oleDbConnection1;

@@ -129,7 +129,7 @@ namespace DataUpdate
             // oleDbUpdateCommand10
             // 
             this.oleDbUpdateCommand10.CommandText = "UPDATE TB_Transparent SET Beschreibung = ?, GlassTypeBeschreibung = ?, GlassTypeCod" +
-                "e = ?, GWert = ?, GWertGesamt = ?, Hh = ?, ID = ?, Lg = ?, RahmenBreite = ?, Span" +
+                "e = ?, GWert = ?, GWertGesamt = ?, Hh = ?, ID = ?, Lg = ?, RahmenBreite = ?, Spal" +
                 "ten = ?, StorenArt = ?, UWertRahmen = ?, UWertTransparent = ?, WbrTypID = ?, Zei" +
                 "len = ? WHERE (ID = ?) AND (Beschreibung = ?) AND (GWert = ?) AND (GWertGesamt = ?" +
                 ") AND (GlassTypeBeschreibung = ?) AND (GlassTypeCode = ?) AND (Hh = ?) AND (Lg = ?" +

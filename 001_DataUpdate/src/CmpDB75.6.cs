@@ -334,7 +334,7 @@ namespace DataUpdate
             this.oleDbInsertCommand20.CommandText = "INSERT INTO TB_Haus (Abschirmung, Achsex, Achsey, Achsez, ArtBauvorhaben, Azimut," +
                 " Beschreibung, Bez, Erstellt, Geaendert, HimmelsRichtung, Kbz, Luftdurchlaessig" +
                 "keit, Neigung, ProjID, Reihenfolge, VorgEtHh, VorgEtLichteHh, ID) VALUES (?, ?, " +
-                "?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+                "?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.oleDbInsertCommand20.Connection = this.oleDbConnection1;
             this.oleDbInsertCommand20.Parameters.Add(new OleDbParameter("Abschirmung", OleDbType.Integer, 0, "Abschirmung"));
             this.oleDbInsertCommand20.Parameters.Add(new OleDbParameter("Achsex", OleDbType.Single, 0, "Achsex"));

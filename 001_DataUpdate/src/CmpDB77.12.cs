@@ -23,7 +23,7 @@ namespace DataUpdate {
 			// oleDbSelectCommand46
 			// 
 			this.oleDbSelectCommand46.CommandText = "SELECT AnzahlLeistung, AnzahloderLeistung, Bez, ID, Kbz, Praesenzmelder, RaBrID" +
-				", RaumbelastungsgradID, Reihenfolge, SysBelID, Tageslichtregelung FROM TB_Belei" +
+				", RaumbelastungsgradID, Reihenfolge, SysBelID, Tageslichtregelung FROM TB_Beleu" +
 				"chtung";
 			this.oleDbSelectCommand46.Connection = this.oleDbConnection1;
 			// 

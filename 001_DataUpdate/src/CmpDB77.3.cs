@@ -87,8 +87,8 @@ namespace DataUpdate {
 		    this.oleDbInsertCommand6.Parameters.Add(new System.Data.OleDb.OleDbParameter("WindrichtungExponierteLage", System.Data.OleDb.OleDbType.VarWChar, 50, "WindrichtungExponierteLage"));
 		    this.oleDbInsertCommand6.Parameters.Add(new System.Data.OleDb.OleDbParameter("ID", System.Data.OleDb.OleDbType.Integer, 0, "ID"));
 		    this.oleDbSelectCommand6.CommandText = "SELECT Beschreibung, Bez, HKlar, Hoehe, HTTMax, HTTMin, HWindRichtu" +
-				"ng, HWindStaerke, ID, IstEN12831, IstLANLENOR3801, IstLANLENOR3801Opt, IstLANLENOR3822d, IstSI" +
-				"A3823, IstLANLENOR3842, JahresMittelwert, Kbz, KlimaDateiDOE2, NormAuslegungsTemp, Qu" +
+				"ng, HWindStaerke, ID, IstEN12831, IstLANLENOR3801, IstLANLENOR3801Opt, IstLANLENOR3822d, IstLANLENOR" +
+				"3823, IstLANLENOR3842, JahresMittelwert, Kbz, KlimaDateiDOE2, NormAuslegungsTemp, Qu" +
 				"elle, Reihenfolge, ReportStartZeit, SKlar, STTMax, STTMin, SWindRichtung, SWindS" +
 				"taerke, WindklasseFeierLage, WindrichtungExponierteLage FROM TB_MeteoStation";
 		    this.oleDbSelectCommand6.Connection = this.oleDbConnection1;
@@ -100,8 +100,8 @@ namespace DataUpdate {
 				"TTMin = ?, SWindRichtung = ?, SWindStaerke = ?, WindklasseFeierLage = ?, Windric" +
 				"htungExponierteLage = ? WHERE (ID = ?) AND (Beschreibung = ?) AND (Bez = ?) AND " +
 				"(HKlar = ?) AND (HTTMax = ?) AND (HTTMin = ?) AND (HWindRichtung = ?) AND (HWind" +
-				"Staerke = ?) AND (Hoehe = ?) AND (IstEN12831 = ?) AND (IstLANLENOR3801 = ?) AND (IstS" +
-				"IA3801Opt = ?) AND (IstLANLENOR3822d = ?) AND (IstLANLENOR3823 = ?) AND (IstLANLENOR3842 = ?) A" +
+				"Staerke = ?) AND (Hoehe = ?) AND (IstEN12831 = ?) AND (IstLANLENOR3801 = ?) AND (IstLANLENOR" +
+				"3801Opt = ?) AND (IstLANLENOR3822d = ?) AND (IstLANLENOR3823 = ?) AND (IstLANLENOR3842 = ?) A" +
 				"ND (JahresMittelwert = ?) AND (Kbz = ?) AND (KlimaDateiDOE2 = ?) AND (NormAuslegu" +
 				"ngsTemp = ?) AND (Quelle = ?) AND (Reihenfolge = ?) AND (ReportStartZeit = ?) AN" +
 				"D (SKlar = ?) AND (STTMax = ?) AND (STTMin = ?) AND (SWindRichtung = ?) AND (SWi" +

@@ -291,8 +291,8 @@ namespace DataUpdate {
                 "eberBoden = ?) AND (InterneWaermequellen = ?) AND (LuftverlustGebaeudehuelle = ?" +
                 ") AND (Masse = ?) AND (MinAussenluftrate = ?) AND (MinLuftwechsel = ?) AND (Nich" +
                 "tRaucher = ?) AND (RaTypID = ?) AND (Raucher = ?) AND (RaumTiefeFensterFront = ?" +
-                ") AND (Reihenfolge = ?) AND (SystemLANLENOR3823Lueftung = ? OR ? IS NULL AND SystemSI" +
-                "A3823Lueftung IS NULL) AND (TaetigkeitID = ?)";
+                ") AND (Reihenfolge = ?) AND (SystemLANLENOR3823Lueftung = ? OR ? IS NULL AND SystemLANLENOR" +
+                "3823Lueftung IS NULL) AND (TaetigkeitID = ?)";
             this.oleDbDeleteCommand25.Connection = this.oleDbConnection1;
             this.oleDbDeleteCommand25.Parameters.Add(new OleDbParameter("Original_ID", OleDbType.Integer, 0, ParameterDirection.Input, false, 0, 0, "ID", DataRowVersion.Original, null));
             this.oleDbDeleteCommand25.Parameters.Add(new OleDbParameter("Original_AchseX1", OleDbType.Single, 0, ParameterDirection.Input, false, 0, 0, "AchseX1", DataRowVersion.Original, null));

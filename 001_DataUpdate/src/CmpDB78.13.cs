@@ -54,8 +54,8 @@ namespace DataUpdate
                 "reibung = ?) AND (BeschreibungStandort = ?) AND (Bez = ?) AND (Breitengrad = ?) " +
                 "AND (Erstellt = ?) AND (Geaendert = ?) AND (HoeheStandort = ?) AND (Kbz = ?) AND" +
                 " (Laengengrad = ?) AND (MeteoEN12831ID = ? OR ? IS NULL AND MeteoEN12831ID IS NU" +
-                "LL) AND (MeteoLANLENOR3801ID = ? OR ? IS NULL AND MeteoLANLENOR3801ID IS NULL) AND (MeteoS" +
-                "IA3801OptID = ? OR ? IS NULL AND MeteoLANLENOR3801OptID IS NULL) AND (MeteoLANLENOR3822dID" +
+                "LL) AND (MeteoLANLENOR3801ID = ? OR ? IS NULL AND MeteoLANLENOR3801ID IS NULL) AND (MeteoLANLENOR" +
+                "3801OptID = ? OR ? IS NULL AND MeteoLANLENOR3801OptID IS NULL) AND (MeteoLANLENOR3822dID" +
                 " = ? OR ? IS NULL AND MeteoLANLENOR3822dID IS NULL) AND (MeteoLANLENOR3823ID = ? OR ? IS N" +
                 "ULL AND MeteoLANLENOR3823ID IS NULL) AND (MeteoLANLENOR3842ID = ? OR ? IS NULL AND MeteoLANLENOR" +
                 "3842ID IS NULL) AND (Sachbearbeiter = ?) AND (ZeitZone = ?)";

@@ -8,7 +8,7 @@ namespace DataUpdate {
     internal partial class CmpDB79 : System.ComponentModel.Component {
 
         /// <summary>
-        /// Schicht, Aufbau, WandBodenTyp and Transparent adapters (tables as in facts schema 79).
+        /// Schicht, Aufbau, WandBodenTyp and Transparent adapters (their tables are the same in version 80).
         /// </summary>
         private void InitializeComponentPart3() {
             // 
@@ -362,7 +362,7 @@ namespace DataUpdate {
         }
 
         /// <summary>
-        /// StandardNutzungMonatsProfil, HeizungLANLENOR3804 and LueftungLANLENOR3804 adapters.
+        /// StandardNutzungMonatsProfil, HeizungLANLENOR3804 and LueftungLANLENOR3804 adapters (tables as in version 80).
         /// </summary>
         private void InitializeComponentPart20() {
             // 

@@ -154,7 +154,7 @@ namespace DataUpdate {
             // oleDbDeleteCommand58
             // 
             this.oleDbDeleteCommand58.CommandText = "DELETE FROM TB_NutzungLANLENOR3842 WHERE (ID = ?) AND (Bez = ?) AND (Cheminee = ?) AND" +
-                " (GrundrissTypID = ?) AND (Kbz = ?) AND (Lueftungsanlage1h = ?) AND (Lueftungsana" +
+                " (GrundrissTypID = ?) AND (Kbz = ?) AND (Lueftungsanlage1h = ?) AND (Lueftungsan" +
                 "lage24h = ?) AND (Reihenfolge = ?)";
             this.oleDbDeleteCommand58.Connection = this.oleDbConnection1;
             this.oleDbDeleteCommand58.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null));

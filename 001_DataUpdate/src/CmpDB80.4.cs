@@ -117,8 +117,8 @@ namespace DataUpdate {
 			// oleDbInsertCommand6
 			// 
 			this.oleDbInsertCommand6.CommandText = "INSERT INTO TB_MeteoStation (Beschreibung, Bez, HKlar, Hoehe, HTTMax, HTTMin, HWin" +
-	                                                   "dRichtung, HWindStaerke, IstEN12831, IstLANLENOR3801, IstLANLENOR3801Opt, IstLANLENOR3822d, IstS" +
-	                                                   "IA3823, IstLANLENOR3842, JahresMittelwert, Kbz, KlimaDateiDOE2, NormAuslegungsTemp, Qu" +
+	                                                   "dRichtung, HWindStaerke, IstEN12831, IstLANLENOR3801, IstLANLENOR3801Opt, IstLANLENOR3822d, IstLANLENOR" +
+	                                                   "3823, IstLANLENOR3842, JahresMittelwert, Kbz, KlimaDateiDOE2, NormAuslegungsTemp, Qu" +
 	                                                   "elle, Reihenfolge, ReportStartZeit, SKlar, STTMax, STTMin, SWindRichtung, SWindSt" +
 	                                                   "aerke, WindklasseFeierLage, WindrichtungExponierteLage, IstLANLENOR3804, ID) VALUES (?, " +
 	                                                   "?, ?, ?, ?, ?, ?, ?, ?, ?, ?, " +

@@ -1,3 +1,5 @@
+// Typed DataSet DsDB70: the tables and columns of the CmpDB70 adapters, with the members 001_DataUpdate
+// uses (a generated file).
 #pragma warning disable 1591
 
 namespace DataUpdate {
@@ -638,321 +640,9 @@ namespace DataUpdate {
             base.Tables.Add(this.tableTZ_RaBr);
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal void InitVars(bool initTable) {
-            this.tableTZ_RefAdresse = ((TZ_RefAdresseDataTable)(base.Tables["TZ_RefAdresse"]));
-            if ((initTable == true)) {
-                if ((this.tableTZ_RefAdresse != null)) {
-                    this.tableTZ_RefAdresse.InitVars();
-                }
-            }
-            this.tableTB_Adresse = ((TB_AdresseDataTable)(base.Tables["TB_Adresse"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Adresse != null)) {
-                    this.tableTB_Adresse.InitVars();
-                }
-            }
-            this.tableTB_BeschattungProjekt = ((TB_BeschattungProjektDataTable)(base.Tables["TB_BeschattungProjekt"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_BeschattungProjekt != null)) {
-                    this.tableTB_BeschattungProjekt.InitVars();
-                }
-            }
-            this.tableTB_Projekt = ((TB_ProjektDataTable)(base.Tables["TB_Projekt"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Projekt != null)) {
-                    this.tableTB_Projekt.InitVars();
-                }
-            }
-            this.tableTB_MeteoMonat = ((TB_MeteoMonatDataTable)(base.Tables["TB_MeteoMonat"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_MeteoMonat != null)) {
-                    this.tableTB_MeteoMonat.InitVars();
-                }
-            }
-            this.tableTB_MeteoStation = ((TB_MeteoStationDataTable)(base.Tables["TB_MeteoStation"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_MeteoStation != null)) {
-                    this.tableTB_MeteoStation.InitVars();
-                }
-            }
-            this.tableTB_BereichTyp = ((TB_BereichTypDataTable)(base.Tables["TB_BereichTyp"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_BereichTyp != null)) {
-                    this.tableTB_BereichTyp.InitVars();
-                }
-            }
-            this.tableTB_RaumTyp = ((TB_RaumTypDataTable)(base.Tables["TB_RaumTyp"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_RaumTyp != null)) {
-                    this.tableTB_RaumTyp.InitVars();
-                }
-            }
-            this.tableTB_Schicht = ((TB_SchichtDataTable)(base.Tables["TB_Schicht"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Schicht != null)) {
-                    this.tableTB_Schicht.InitVars();
-                }
-            }
-            this.tableTB_Aufbau = ((TB_AufbauDataTable)(base.Tables["TB_Aufbau"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Aufbau != null)) {
-                    this.tableTB_Aufbau.InitVars();
-                }
-            }
-            this.tableTB_WandBodenTyp = ((TB_WandBodenTypDataTable)(base.Tables["TB_WandBodenTyp"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_WandBodenTyp != null)) {
-                    this.tableTB_WandBodenTyp.InitVars();
-                }
-            }
-            this.tableTB_Transparent = ((TB_TransparentDataTable)(base.Tables["TB_Transparent"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Transparent != null)) {
-                    this.tableTB_Transparent.InitVars();
-                }
-            }
-            this.tableTB_RollladenKasten = ((TB_RollladenKastenDataTable)(base.Tables["TB_RollladenKasten"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_RollladenKasten != null)) {
-                    this.tableTB_RollladenKasten.InitVars();
-                }
-            }
-            this.tableTB_FensterTuereTyp = ((TB_FensterTuereTypDataTable)(base.Tables["TB_FensterTuereTyp"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_FensterTuereTyp != null)) {
-                    this.tableTB_FensterTuereTyp.InitVars();
-                }
-            }
-            this.tableTB_WaermeBrkTyp = ((TB_WaermeBrkTypDataTable)(base.Tables["TB_WaermeBrkTyp"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_WaermeBrkTyp != null)) {
-                    this.tableTB_WaermeBrkTyp.InitVars();
-                }
-            }
-            this.tableTZ_JahresFahrplanWochenFahrplan = ((TZ_JahresFahrplanWochenFahrplanDataTable)(base.Tables["TZ_JahresFahrplanWochenFahrplan"]));
-            if ((initTable == true)) {
-                if ((this.tableTZ_JahresFahrplanWochenFahrplan != null)) {
-                    this.tableTZ_JahresFahrplanWochenFahrplan.InitVars();
-                }
-            }
-            this.tableTB_JahresFahrplan = ((TB_JahresFahrplanDataTable)(base.Tables["TB_JahresFahrplan"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_JahresFahrplan != null)) {
-                    this.tableTB_JahresFahrplan.InitVars();
-                }
-            }
-            this.tableTB_WochenFahrplan = ((TB_WochenFahrplanDataTable)(base.Tables["TB_WochenFahrplan"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_WochenFahrplan != null)) {
-                    this.tableTB_WochenFahrplan.InitVars();
-                }
-            }
-            this.tableTB_TagesFahrplan = ((TB_TagesFahrplanDataTable)(base.Tables["TB_TagesFahrplan"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_TagesFahrplan != null)) {
-                    this.tableTB_TagesFahrplan.InitVars();
-                }
-            }
-            this.tableTB_Haus = ((TB_HausDataTable)(base.Tables["TB_Haus"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Haus != null)) {
-                    this.tableTB_Haus.InitVars();
-                }
-            }
-            this.tableTB_SystemZuluft = ((TB_SystemZuluftDataTable)(base.Tables["TB_SystemZuluft"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_SystemZuluft != null)) {
-                    this.tableTB_SystemZuluft.InitVars();
-                }
-            }
-            this.tableTB_SystemLANLENOR3801Lueftung = ((TB_SystemLANLENOR3801LueftungDataTable)(base.Tables["TB_SystemLANLENOR3801Lueftung"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_SystemLANLENOR3801Lueftung != null)) {
-                    this.tableTB_SystemLANLENOR3801Lueftung.InitVars();
-                }
-            }
-            this.tableTB_SystemHeizgruppe = ((TB_SystemHeizgruppeDataTable)(base.Tables["TB_SystemHeizgruppe"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_SystemHeizgruppe != null)) {
-                    this.tableTB_SystemHeizgruppe.InitVars();
-                }
-            }
-            this.tableTB_SystemBeleuchtung = ((TB_SystemBeleuchtungDataTable)(base.Tables["TB_SystemBeleuchtung"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_SystemBeleuchtung != null)) {
-                    this.tableTB_SystemBeleuchtung.InitVars();
-                }
-            }
-            this.tableTB_Bereich = ((TB_BereichDataTable)(base.Tables["TB_Bereich"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Bereich != null)) {
-                    this.tableTB_Bereich.InitVars();
-                }
-            }
-            this.tableTB_Etage = ((TB_EtageDataTable)(base.Tables["TB_Etage"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Etage != null)) {
-                    this.tableTB_Etage.InitVars();
-                }
-            }
-            this.tableTB_Raum = ((TB_RaumDataTable)(base.Tables["TB_Raum"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Raum != null)) {
-                    this.tableTB_Raum.InitVars();
-                }
-            }
-            this.tableTZ_Einheit = ((TZ_EinheitDataTable)(base.Tables["TZ_Einheit"]));
-            if ((initTable == true)) {
-                if ((this.tableTZ_Einheit != null)) {
-                    this.tableTZ_Einheit.InitVars();
-                }
-            }
-            this.tableTB_EinheitRaum = ((TB_EinheitRaumDataTable)(base.Tables["TB_EinheitRaum"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_EinheitRaum != null)) {
-                    this.tableTB_EinheitRaum.InitVars();
-                }
-            }
-            this.tableTB_EinheitBereich = ((TB_EinheitBereichDataTable)(base.Tables["TB_EinheitBereich"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_EinheitBereich != null)) {
-                    this.tableTB_EinheitBereich.InitVars();
-                }
-            }
-            this.tableTZ_RaumEinheit = ((TZ_RaumEinheitDataTable)(base.Tables["TZ_RaumEinheit"]));
-            if ((initTable == true)) {
-                if ((this.tableTZ_RaumEinheit != null)) {
-                    this.tableTZ_RaumEinheit.InitVars();
-                }
-            }
-            this.tableTZ_BereichEinheit = ((TZ_BereichEinheitDataTable)(base.Tables["TZ_BereichEinheit"]));
-            if ((initTable == true)) {
-                if ((this.tableTZ_BereichEinheit != null)) {
-                    this.tableTZ_BereichEinheit.InitVars();
-                }
-            }
-            this.tableTB_Nutzung = ((TB_NutzungDataTable)(base.Tables["TB_Nutzung"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Nutzung != null)) {
-                    this.tableTB_Nutzung.InitVars();
-                }
-            }
-            this.tableTB_NutzungLANLENOR384201 = ((TB_NutzungLANLENOR384201DataTable)(base.Tables["TB_NutzungLANLENOR384201"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_NutzungLANLENOR384201 != null)) {
-                    this.tableTB_NutzungLANLENOR384201.InitVars();
-                }
-            }
-            this.tableTB_NutzungLANLENOR382 = ((TB_NutzungLANLENOR382DataTable)(base.Tables["TB_NutzungLANLENOR382"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_NutzungLANLENOR382 != null)) {
-                    this.tableTB_NutzungLANLENOR382.InitVars();
-                }
-            }
-            this.tableTB_NutzungLANLENOR3804 = ((TB_NutzungLANLENOR3804DataTable)(base.Tables["TB_NutzungLANLENOR3804"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_NutzungLANLENOR3804 != null)) {
-                    this.tableTB_NutzungLANLENOR3804.InitVars();
-                }
-            }
-            this.tableTB_NutzungLANLENOR3801 = ((TB_NutzungLANLENOR3801DataTable)(base.Tables["TB_NutzungLANLENOR3801"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_NutzungLANLENOR3801 != null)) {
-                    this.tableTB_NutzungLANLENOR3801.InitVars();
-                }
-            }
-            this.tableTB_NutzungMinergieP = ((TB_NutzungMinergiePDataTable)(base.Tables["TB_NutzungMinergieP"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_NutzungMinergieP != null)) {
-                    this.tableTB_NutzungMinergieP.InitVars();
-                }
-            }
-            this.tableTB_WandbodenOeffnung = ((TB_WandbodenOeffnungDataTable)(base.Tables["TB_WandbodenOeffnung"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_WandbodenOeffnung != null)) {
-                    this.tableTB_WandbodenOeffnung.InitVars();
-                }
-            }
-            this.tableTB_WandbodenOeffnungSeite = ((TB_WandbodenOeffnungSeiteDataTable)(base.Tables["TB_WandbodenOeffnungSeite"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_WandbodenOeffnungSeite != null)) {
-                    this.tableTB_WandbodenOeffnungSeite.InitVars();
-                }
-            }
-            this.tableTB_Fortluft = ((TB_FortluftDataTable)(base.Tables["TB_Fortluft"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Fortluft != null)) {
-                    this.tableTB_Fortluft.InitVars();
-                }
-            }
-            this.tableTB_Zuluft = ((TB_ZuluftDataTable)(base.Tables["TB_Zuluft"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Zuluft != null)) {
-                    this.tableTB_Zuluft.InitVars();
-                }
-            }
-            this.tableTB_Abluft = ((TB_AbluftDataTable)(base.Tables["TB_Abluft"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Abluft != null)) {
-                    this.tableTB_Abluft.InitVars();
-                }
-            }
-            this.tableTB_Geraet = ((TB_GeraetDataTable)(base.Tables["TB_Geraet"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Geraet != null)) {
-                    this.tableTB_Geraet.InitVars();
-                }
-            }
-            this.tableTB_Heizkoerper = ((TB_HeizkoerperDataTable)(base.Tables["TB_Heizkoerper"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Heizkoerper != null)) {
-                    this.tableTB_Heizkoerper.InitVars();
-                }
-            }
-            this.tableTB_Beleuchtung = ((TB_BeleuchtungDataTable)(base.Tables["TB_Beleuchtung"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Beleuchtung != null)) {
-                    this.tableTB_Beleuchtung.InitVars();
-                }
-            }
-            this.tableTB_Sektor = ((TB_SektorDataTable)(base.Tables["TB_Sektor"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_Sektor != null)) {
-                    this.tableTB_Sektor.InitVars();
-                }
-            }
-            this.tableTB_WandBoden = ((TB_WandBodenDataTable)(base.Tables["TB_WandBoden"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_WandBoden != null)) {
-                    this.tableTB_WandBoden.InitVars();
-                }
-            }
-            this.tableTB_WaermeBrk = ((TB_WaermeBrkDataTable)(base.Tables["TB_WaermeBrk"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_WaermeBrk != null)) {
-                    this.tableTB_WaermeBrk.InitVars();
-                }
-            }
-            this.tableTB_FensterTuere = ((TB_FensterTuereDataTable)(base.Tables["TB_FensterTuere"]));
-            if ((initTable == true)) {
-                if ((this.tableTB_FensterTuere != null)) {
-                    this.tableTB_FensterTuere.InitVars();
-                }
-            }
-            this.tableTZ_RaBr = ((TZ_RaBrDataTable)(base.Tables["TZ_RaBr"]));
-            if ((initTable == true)) {
-                if ((this.tableTZ_RaBr != null)) {
-                    this.tableTZ_RaBr.InitVars();
-                }
-            }
-        }
-        
         public partial class TZ_RefAdresseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAdrID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnParTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RefAdresseDataTable() {
@@ -963,104 +653,26 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RefAdresseDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RefAdresseRow this[int index] {
-                get {
-                    return ((TZ_RefAdresseRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RefAdresseDataTable cln = ((TZ_RefAdresseDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RefAdresseDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAdrID = base.Columns["AdrID"];
-                this.columnID = base.Columns["ID"];
-                this.columnParTypID = base.Columns["ParTypID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAdrID = new global::System.Data.DataColumn("AdrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAdrID);
+                base.Columns.Add(new global::System.Data.DataColumn("AdrID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnParTypID = new global::System.Data.DataColumn("ParTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnParTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("ParTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RefAdresseRow NewTZ_RefAdresseRow() {
-                return ((TZ_RefAdresseRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RefAdresseRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RefAdresseRow);
-            }
-        }
-        
-        public partial class TZ_RefAdresseRow : global::System.Data.DataRow {
-            
-            private TZ_RefAdresseDataTable tableTZ_RefAdresse;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RefAdresseRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RefAdresse = ((TZ_RefAdresseDataTable)(this.Table));
-            }
         }
         
         public partial class TB_AdresseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnFaxNummer;
-            private global::System.Data.DataColumn columnFirma1;
-            private global::System.Data.DataColumn columnFirma2;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnMail;
-            private global::System.Data.DataColumn columnNameVorname;
-            private global::System.Data.DataColumn columnPLZOrt;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStrasseundNr;
-            private global::System.Data.DataColumn columnTelNummer;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AdresseDataTable() {
@@ -1071,127 +683,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AdresseDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AdresseRow this[int index] {
-                get {
-                    return ((TB_AdresseRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AdresseDataTable cln = ((TB_AdresseDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AdresseDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnFaxNummer = base.Columns["FaxNummer"];
-                this.columnFirma1 = base.Columns["Firma1"];
-                this.columnFirma2 = base.Columns["Firma2"];
-                this.columnID = base.Columns["ID"];
-                this.columnMail = base.Columns["Mail"];
-                this.columnNameVorname = base.Columns["NameVorname"];
-                this.columnPLZOrt = base.Columns["PLZOrt"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStrasseundNr = base.Columns["StrasseundNr"];
-                this.columnTelNummer = base.Columns["TelNummer"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnFaxNummer = new global::System.Data.DataColumn("FaxNummer", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFaxNummer);
-                this.columnFirma1 = new global::System.Data.DataColumn("Firma1", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirma1);
-                this.columnFirma2 = new global::System.Data.DataColumn("Firma2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirma2);
+                base.Columns.Add(new global::System.Data.DataColumn("FaxNummer", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Firma1", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Firma2", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnMail = new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMail);
-                this.columnNameVorname = new global::System.Data.DataColumn("NameVorname", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNameVorname);
-                this.columnPLZOrt = new global::System.Data.DataColumn("PLZOrt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPLZOrt);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnStrasseundNr = new global::System.Data.DataColumn("StrasseundNr", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStrasseundNr);
-                this.columnTelNummer = new global::System.Data.DataColumn("TelNummer", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTelNummer);
+                base.Columns.Add(new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NameVorname", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("PLZOrt", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StrasseundNr", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TelNummer", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AdresseRow NewTB_AdresseRow() {
-                return ((TB_AdresseRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AdresseRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AdresseRow);
-            }
-        }
-        
-        public partial class TB_AdresseRow : global::System.Data.DataRow {
-            
-            private TB_AdresseDataTable tableTB_Adresse;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AdresseRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Adresse = ((TB_AdresseDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeschattungProjektDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnDurchlaessigkeit;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BeschattungProjektDataTable() {
@@ -1202,132 +720,36 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungProjektDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungProjektRow this[int index] {
-                get {
-                    return ((TB_BeschattungProjektRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeschattungProjektDataTable cln = ((TB_BeschattungProjektDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeschattungProjektDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnDurchlaessigkeit = base.Columns["Durchlaessigkeit"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnDurchlaessigkeit = new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDurchlaessigkeit);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungProjektRow NewTB_BeschattungProjektRow() {
-                return ((TB_BeschattungProjektRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_BeschattungProjektRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_BeschattungProjektRow);
-            }
-        }
-        
-        public partial class TB_BeschattungProjektRow : global::System.Data.DataRow {
-            
-            private TB_BeschattungProjektDataTable tableTB_BeschattungProjekt;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungProjektRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_BeschattungProjekt = ((TB_BeschattungProjektDataTable)(this.Table));
-            }
         }
         
         public partial class TB_ProjektDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBeschreibungStandort;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBreitengrad;
-            private global::System.Data.DataColumn columnErstellt;
-            private global::System.Data.DataColumn columnHoeheStandort;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLaengengrad;
             private global::System.Data.DataColumn columnMeteoID;
-            private global::System.Data.DataColumn columnZeitZone;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_ProjektDataTable() {
@@ -1338,24 +760,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_ProjektDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MeteoIDColumn {
                 get {
                     return this.columnMeteoID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
                 }
             }
             
@@ -1372,65 +779,24 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ProjektDataTable cln = ((TB_ProjektDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ProjektDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBeschreibungStandort = base.Columns["BeschreibungStandort"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnBreitengrad = base.Columns["Breitengrad"];
-                this.columnErstellt = base.Columns["Erstellt"];
-                this.columnHoeheStandort = base.Columns["HoeheStandort"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLaengengrad = base.Columns["Laengengrad"];
-                this.columnMeteoID = base.Columns["MeteoID"];
-                this.columnZeitZone = base.Columns["ZeitZone"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBeschreibungStandort = new global::System.Data.DataColumn("BeschreibungStandort", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibungStandort);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnBreitengrad = new global::System.Data.DataColumn("Breitengrad", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBreitengrad);
-                this.columnErstellt = new global::System.Data.DataColumn("Erstellt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErstellt);
-                this.columnHoeheStandort = new global::System.Data.DataColumn("HoeheStandort", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHoeheStandort);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BeschreibungStandort", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Breitengrad", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Erstellt", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HoeheStandort", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLaengengrad = new global::System.Data.DataColumn("Laengengrad", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLaengengrad);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Laengengrad", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnMeteoID = new global::System.Data.DataColumn("MeteoID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMeteoID);
-                this.columnZeitZone = new global::System.Data.DataColumn("ZeitZone", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZeitZone);
+                base.Columns.Add(new global::System.Data.DataColumn("ZeitZone", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ProjektRow NewTB_ProjektRow() {
-                return ((TB_ProjektRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1477,15 +843,7 @@ namespace DataUpdate {
         
         public partial class TB_MeteoMonatDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnGE;
-            private global::System.Data.DataColumn columnGH;
-            private global::System.Data.DataColumn columnGN;
-            private global::System.Data.DataColumn columnGS;
-            private global::System.Data.DataColumn columnGW;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnMonat;
-            private global::System.Data.DataColumn columnMTID;
-            private global::System.Data.DataColumn columntaMittel;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoMonatDataTable() {
@@ -1496,129 +854,32 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_MeteoMonatDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoMonatRow this[int index] {
-                get {
-                    return ((TB_MeteoMonatRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_MeteoMonatDataTable cln = ((TB_MeteoMonatDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_MeteoMonatDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnGE = base.Columns["GE"];
-                this.columnGH = base.Columns["GH"];
-                this.columnGN = base.Columns["GN"];
-                this.columnGS = base.Columns["GS"];
-                this.columnGW = base.Columns["GW"];
-                this.columnID = base.Columns["ID"];
-                this.columnMonat = base.Columns["Monat"];
-                this.columnMTID = base.Columns["MTID"];
-                this.columntaMittel = base.Columns["taMittel"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnGE = new global::System.Data.DataColumn("GE", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGE);
-                this.columnGH = new global::System.Data.DataColumn("GH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGH);
-                this.columnGN = new global::System.Data.DataColumn("GN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGN);
-                this.columnGS = new global::System.Data.DataColumn("GS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGS);
-                this.columnGW = new global::System.Data.DataColumn("GW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGW);
+                base.Columns.Add(new global::System.Data.DataColumn("GE", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnMonat = new global::System.Data.DataColumn("Monat", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMonat);
-                this.columnMTID = new global::System.Data.DataColumn("MTID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMTID);
-                this.columntaMittel = new global::System.Data.DataColumn("taMittel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntaMittel);
+                base.Columns.Add(new global::System.Data.DataColumn("Monat", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MTID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("taMittel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoMonatRow NewTB_MeteoMonatRow() {
-                return ((TB_MeteoMonatRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_MeteoMonatRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_MeteoMonatRow);
-            }
-        }
-        
-        public partial class TB_MeteoMonatRow : global::System.Data.DataRow {
-            
-            private TB_MeteoMonatDataTable tableTB_MeteoMonat;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_MeteoMonatRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_MeteoMonat = ((TB_MeteoMonatDataTable)(this.Table));
-            }
         }
         
         public partial class TB_MeteoStationDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHoehe;
-            private global::System.Data.DataColumn columnHTTMax;
-            private global::System.Data.DataColumn columnHTTMin;
-            private global::System.Data.DataColumn columnHWindRichtung;
-            private global::System.Data.DataColumn columnHWindStaerke;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnJahresMittelwert;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnKlimaDateiDOE2;
-            private global::System.Data.DataColumn columnNormAuslegungsTemp;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSTTMax;
-            private global::System.Data.DataColumn columnSTTMin;
-            private global::System.Data.DataColumn columnSWindRichtung;
-            private global::System.Data.DataColumn columnSWindStaerke;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoStationDataTable() {
@@ -1626,21 +887,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_MeteoStationDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1662,74 +908,25 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_MeteoStationDataTable cln = ((TB_MeteoStationDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_MeteoStationDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnHoehe = base.Columns["Hoehe"];
-                this.columnHTTMax = base.Columns["HTTMax"];
-                this.columnHTTMin = base.Columns["HTTMin"];
-                this.columnHWindRichtung = base.Columns["HWindRichtung"];
-                this.columnHWindStaerke = base.Columns["HWindStaerke"];
-                this.columnID = base.Columns["ID"];
-                this.columnJahresMittelwert = base.Columns["JahresMittelwert"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnKlimaDateiDOE2 = base.Columns["KlimaDateiDOE2"];
-                this.columnNormAuslegungsTemp = base.Columns["NormAuslegungsTemp"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSTTMax = base.Columns["STTMax"];
-                this.columnSTTMin = base.Columns["STTMin"];
-                this.columnSWindRichtung = base.Columns["SWindRichtung"];
-                this.columnSWindStaerke = base.Columns["SWindStaerke"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHoehe = new global::System.Data.DataColumn("Hoehe", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHoehe);
-                this.columnHTTMax = new global::System.Data.DataColumn("HTTMax", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHTTMax);
-                this.columnHTTMin = new global::System.Data.DataColumn("HTTMin", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHTTMin);
-                this.columnHWindRichtung = new global::System.Data.DataColumn("HWindRichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHWindRichtung);
-                this.columnHWindStaerke = new global::System.Data.DataColumn("HWindStaerke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHWindStaerke);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hoehe", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HTTMax", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HTTMin", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HWindRichtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HWindStaerke", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnJahresMittelwert = new global::System.Data.DataColumn("JahresMittelwert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnJahresMittelwert);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnKlimaDateiDOE2 = new global::System.Data.DataColumn("KlimaDateiDOE2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKlimaDateiDOE2);
-                this.columnNormAuslegungsTemp = new global::System.Data.DataColumn("NormAuslegungsTemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNormAuslegungsTemp);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSTTMax = new global::System.Data.DataColumn("STTMax", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTTMax);
-                this.columnSTTMin = new global::System.Data.DataColumn("STTMin", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTTMin);
-                this.columnSWindRichtung = new global::System.Data.DataColumn("SWindRichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSWindRichtung);
-                this.columnSWindStaerke = new global::System.Data.DataColumn("SWindStaerke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSWindStaerke);
+                base.Columns.Add(new global::System.Data.DataColumn("JahresMittelwert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KlimaDateiDOE2", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NormAuslegungsTemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("STTMax", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("STTMin", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SWindRichtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SWindStaerke", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -1763,44 +960,9 @@ namespace DataUpdate {
             }
         }
         
-        public delegate void TB_MeteoStationRowChangeEventHandler(object sender, TB_MeteoStationRowChangeEvent e);
-        
-        public class TB_MeteoStationRowChangeEvent : global::System.EventArgs {
-            
-            private TB_MeteoStationRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoStationRowChangeEvent(TB_MeteoStationRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoStationRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
         public partial class TB_BereichTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnbWert;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columntrWinter;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BereichTypDataTable() {
@@ -1811,71 +973,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BereichTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BereichTypRow this[int index] {
-                get {
-                    return ((TB_BereichTypRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BereichTypDataTable cln = ((TB_BereichTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BereichTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnbWert = base.Columns["bWert"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columntrWinter = base.Columns["trWinter"];
-                this.columnTypID = base.Columns["TypID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnbWert = new global::System.Data.DataColumn("bWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnbWert);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("bWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columntrWinter = new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntrWinter);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -1911,14 +1022,7 @@ namespace DataUpdate {
         
         public partial class TB_RaumTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnMinLuftWechsel;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columntrSommer;
-            private global::System.Data.DataColumn columntrWinter;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumTypDataTable() {
@@ -1926,21 +1030,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RaumTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1956,47 +1045,16 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RaumTypDataTable cln = ((TB_RaumTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RaumTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnMinLuftWechsel = base.Columns["MinLuftWechsel"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columntrSommer = base.Columns["trSommer"];
-                this.columntrWinter = base.Columns["trWinter"];
-                this.columnTypID = base.Columns["TypID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnMinLuftWechsel = new global::System.Data.DataColumn("MinLuftWechsel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMinLuftWechsel);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columntrSommer = new global::System.Data.DataColumn("trSommer", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntrSommer);
-                this.columntrWinter = new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntrWinter);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MinLuftWechsel", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("trSommer", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -2032,16 +1090,7 @@ namespace DataUpdate {
         
         public partial class TB_SchichtDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAbfID;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnCp;
-            private global::System.Data.DataColumn columnDichte;
-            private global::System.Data.DataColumn columnDicke;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLambda;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnUeberwacht;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SchichtDataTable() {
@@ -2049,21 +1098,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SchichtDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2085,62 +1119,22 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SchichtDataTable cln = ((TB_SchichtDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SchichtDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAbfID = base.Columns["AbfID"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnCp = base.Columns["Cp"];
-                this.columnDichte = base.Columns["Dichte"];
-                this.columnDicke = base.Columns["Dicke"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLambda = base.Columns["Lambda"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnUeberwacht = base.Columns["Ueberwacht"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAbfID = new global::System.Data.DataColumn("AbfID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAbfID);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnCp = new global::System.Data.DataColumn("Cp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCp);
-                this.columnDichte = new global::System.Data.DataColumn("Dichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDichte);
-                this.columnDicke = new global::System.Data.DataColumn("Dicke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDicke);
+                base.Columns.Add(new global::System.Data.DataColumn("AbfID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Cp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Dichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Dicke", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLambda = new global::System.Data.DataColumn("Lambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLambda);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnUeberwacht = new global::System.Data.DataColumn("Ueberwacht", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUeberwacht);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Ueberwacht", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SchichtRow NewTB_SchichtRow() {
-                return ((TB_SchichtRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2167,12 +1161,7 @@ namespace DataUpdate {
         
         public partial class TB_AufbauDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFlaechenanteil;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaBoTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AufbauDataTable() {
@@ -2183,111 +1172,29 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AufbauDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AufbauRow this[int index] {
-                get {
-                    return ((TB_AufbauRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AufbauDataTable cln = ((TB_AufbauDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AufbauDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnFlaechenanteil = base.Columns["Flaechenanteil"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaBoTypID = base.Columns["WaBoTypID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnFlaechenanteil = new global::System.Data.DataColumn("Flaechenanteil", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFlaechenanteil);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Flaechenanteil", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWaBoTypID = new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AufbauRow NewTB_AufbauRow() {
-                return ((TB_AufbauRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AufbauRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AufbauRow);
-            }
-        }
-        
-        public partial class TB_AufbauRow : global::System.Data.DataRow {
-            
-            private TB_AufbauDataTable tableTB_Aufbau;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AufbauRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Aufbau = ((TB_AufbauDataTable)(this.Table));
-            }
         }
         
         public partial class TB_WandBodenTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAlphaa;
-            private global::System.Data.DataColumn columnAlphai;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnUWert;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandBodenTypDataTable() {
@@ -2295,21 +1202,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandBodenTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2331,56 +1223,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandBodenTypDataTable cln = ((TB_WandBodenTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandBodenTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAlphaa = base.Columns["Alphaa"];
-                this.columnAlphai = base.Columns["Alphai"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnUWert = base.Columns["UWert"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAlphaa = new global::System.Data.DataColumn("Alphaa", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAlphaa);
-                this.columnAlphai = new global::System.Data.DataColumn("Alphai", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAlphai);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Alphaa", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Alphai", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandBodenTypRow NewTB_WandBodenTypRow() {
-                return ((TB_WandBodenTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2407,21 +1263,8 @@ namespace DataUpdate {
         
         public partial class TB_TransparentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnGlassTypeBeschreibung;
-            private global::System.Data.DataColumn columnGlassTypeCode;
-            private global::System.Data.DataColumn columnGWert;
-            private global::System.Data.DataColumn columnGWertGesamt;
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnRahmenBreite;
-            private global::System.Data.DataColumn columnSpalten;
-            private global::System.Data.DataColumn columnStorenArt;
-            private global::System.Data.DataColumn columnUWertRahmen;
-            private global::System.Data.DataColumn columnUWertTransparent;
             private global::System.Data.DataColumn columnWbrTypID;
-            private global::System.Data.DataColumn columnZeilen;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_TransparentDataTable() {
@@ -2432,31 +1275,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_TransparentDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WbrTypIDColumn {
                 get {
                     return this.columnWbrTypID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_TransparentRow this[int index] {
-                get {
-                    return ((TB_TransparentRow)(this.Rows[index]));
                 }
             }
             
@@ -2466,68 +1287,24 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_TransparentDataTable cln = ((TB_TransparentDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_TransparentDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnGlassTypeBeschreibung = base.Columns["GlassTypeBeschreibung"];
-                this.columnGlassTypeCode = base.Columns["GlassTypeCode"];
-                this.columnGWert = base.Columns["GWert"];
-                this.columnGWertGesamt = base.Columns["GWertGesamt"];
-                this.columnHh = base.Columns["Hh"];
-                this.columnID = base.Columns["ID"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnRahmenBreite = base.Columns["RahmenBreite"];
-                this.columnSpalten = base.Columns["Spalten"];
-                this.columnStorenArt = base.Columns["StorenArt"];
-                this.columnUWertRahmen = base.Columns["UWertRahmen"];
-                this.columnUWertTransparent = base.Columns["UWertTransparent"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
-                this.columnZeilen = base.Columns["Zeilen"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnGlassTypeBeschreibung = new global::System.Data.DataColumn("GlassTypeBeschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGlassTypeBeschreibung);
-                this.columnGlassTypeCode = new global::System.Data.DataColumn("GlassTypeCode", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGlassTypeCode);
-                this.columnGWert = new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWert);
-                this.columnGWertGesamt = new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWertGesamt);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GlassTypeBeschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GlassTypeCode", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnRahmenBreite = new global::System.Data.DataColumn("RahmenBreite", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRahmenBreite);
-                this.columnSpalten = new global::System.Data.DataColumn("Spalten", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpalten);
-                this.columnStorenArt = new global::System.Data.DataColumn("StorenArt", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStorenArt);
-                this.columnUWertRahmen = new global::System.Data.DataColumn("UWertRahmen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWertRahmen);
-                this.columnUWertTransparent = new global::System.Data.DataColumn("UWertTransparent", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWertTransparent);
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RahmenBreite", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Spalten", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StorenArt", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWertRahmen", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWertTransparent", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWbrTypID);
-                this.columnZeilen = new global::System.Data.DataColumn("Zeilen", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZeilen);
+                base.Columns.Add(new global::System.Data.DataColumn("Zeilen", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -2583,9 +1360,7 @@ namespace DataUpdate {
         
         public partial class TB_RollladenKastenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnUWert;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RollladenKastenDataTable() {
@@ -2596,102 +1371,26 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RollladenKastenDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_RollladenKastenRow this[int index] {
-                get {
-                    return ((TB_RollladenKastenRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RollladenKastenDataTable cln = ((TB_RollladenKastenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RollladenKastenDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnHh = base.Columns["Hh"];
-                this.columnID = base.Columns["ID"];
-                this.columnUWert = base.Columns["UWert"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_RollladenKastenRow NewTB_RollladenKastenRow() {
-                return ((TB_RollladenKastenRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_RollladenKastenRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_RollladenKastenRow);
-            }
-        }
-        
-        public partial class TB_RollladenKastenRow : global::System.Data.DataRow {
-            
-            private TB_RollladenKastenDataTable tableTB_RollladenKasten;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RollladenKastenRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_RollladenKasten = ((TB_RollladenKastenDataTable)(this.Table));
-            }
         }
         
         public partial class TB_FensterTuereTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFr;
-            private global::System.Data.DataColumn columnGWert;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnUWert;
             private global::System.Data.DataColumn columnWbrTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2703,24 +1402,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FensterTuereTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WbrTypIDColumn {
                 get {
                     return this.columnWbrTypID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
                 }
             }
             
@@ -2743,59 +1427,22 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FensterTuereTypDataTable cln = ((TB_FensterTuereTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FensterTuereTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnFr = base.Columns["Fr"];
-                this.columnGWert = base.Columns["GWert"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnUWert = base.Columns["UWert"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnFr = new global::System.Data.DataColumn("Fr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFr);
-                this.columnGWert = new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWert);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Fr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWbrTypID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereTypRow NewTB_FensterTuereTypRow() {
-                return ((TB_FensterTuereTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2842,13 +1489,7 @@ namespace DataUpdate {
         
         public partial class TB_WaermeBrkTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnChiPsi;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WaermeBrkTypDataTable() {
@@ -2856,28 +1497,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WaermeBrkTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkTypRow this[int index] {
-                get {
-                    return ((TB_WaermeBrkTypRow)(this.Rows[index]));
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2892,53 +1511,19 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WaermeBrkTypDataTable cln = ((TB_WaermeBrkTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WaermeBrkTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnChiPsi = base.Columns["ChiPsi"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnChiPsi = new global::System.Data.DataColumn("ChiPsi", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChiPsi);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ChiPsi", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkTypRow NewTB_WaermeBrkTypRow() {
-                return ((TB_WaermeBrkTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2965,13 +1550,7 @@ namespace DataUpdate {
         
         public partial class TZ_JahresFahrplanWochenFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnEndDatum;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnJahresFahrplanID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWochenFahrplanID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_JahresFahrplanWochenFahrplanDataTable() {
@@ -2982,110 +1561,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_JahresFahrplanWochenFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_JahresFahrplanWochenFahrplanRow this[int index] {
-                get {
-                    return ((TZ_JahresFahrplanWochenFahrplanRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_JahresFahrplanWochenFahrplanDataTable cln = ((TZ_JahresFahrplanWochenFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_JahresFahrplanWochenFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnEndDatum = base.Columns["EndDatum"];
-                this.columnID = base.Columns["ID"];
-                this.columnJahresFahrplanID = base.Columns["JahresFahrplanID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWochenFahrplanID = base.Columns["WochenFahrplanID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnEndDatum = new global::System.Data.DataColumn("EndDatum", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEndDatum);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EndDatum", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnJahresFahrplanID = new global::System.Data.DataColumn("JahresFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnJahresFahrplanID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWochenFahrplanID = new global::System.Data.DataColumn("WochenFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWochenFahrplanID);
+                base.Columns.Add(new global::System.Data.DataColumn("JahresFahrplanID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WochenFahrplanID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_JahresFahrplanWochenFahrplanRow NewTZ_JahresFahrplanWochenFahrplanRow() {
-                return ((TZ_JahresFahrplanWochenFahrplanRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_JahresFahrplanWochenFahrplanRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_JahresFahrplanWochenFahrplanRow);
-            }
-        }
-        
-        public partial class TZ_JahresFahrplanWochenFahrplanRow : global::System.Data.DataRow {
-            
-            private TZ_JahresFahrplanWochenFahrplanDataTable tableTZ_JahresFahrplanWochenFahrplan;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_JahresFahrplanWochenFahrplanRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_JahresFahrplanWochenFahrplan = ((TZ_JahresFahrplanWochenFahrplanDataTable)(this.Table));
-            }
         }
         
         public partial class TB_JahresFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_JahresFahrplanDataTable() {
@@ -3096,106 +1595,32 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_JahresFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_JahresFahrplanRow this[int index] {
-                get {
-                    return ((TB_JahresFahrplanRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_JahresFahrplanDataTable cln = ((TB_JahresFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_JahresFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_JahresFahrplanRow NewTB_JahresFahrplanRow() {
-                return ((TB_JahresFahrplanRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_JahresFahrplanRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_JahresFahrplanRow);
-            }
-        }
-        
-        public partial class TB_JahresFahrplanRow : global::System.Data.DataRow {
-            
-            private TB_JahresFahrplanDataTable tableTB_JahresFahrplan;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_JahresFahrplanRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_JahresFahrplan = ((TB_JahresFahrplanDataTable)(this.Table));
-            }
         }
         
         public partial class TB_WochenFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnDiID;
             private global::System.Data.DataColumn columnDoID;
             private global::System.Data.DataColumn columnFrID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnMiID;
             private global::System.Data.DataColumn columnMoID;
-            private global::System.Data.DataColumn columnReihenfolge;
             private global::System.Data.DataColumn columnSaID;
             private global::System.Data.DataColumn columnSoID;
             
@@ -3205,13 +1630,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WochenFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3264,14 +1682,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WochenFahrplanRow this[int index] {
                 get {
                     return ((TB_WochenFahrplanRow)(this.Rows[index]));
@@ -3284,36 +1694,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WochenFahrplanDataTable cln = ((TB_WochenFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WochenFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnDiID = base.Columns["DiID"];
-                this.columnDoID = base.Columns["DoID"];
-                this.columnFrID = base.Columns["FrID"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnMiID = base.Columns["MiID"];
-                this.columnMoID = base.Columns["MoID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSaID = base.Columns["SaID"];
-                this.columnSoID = base.Columns["SoID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnDiID = new global::System.Data.DataColumn("DiID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiID);
                 this.columnDoID = new global::System.Data.DataColumn("DoID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3322,14 +1704,12 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnFrID);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnMiID = new global::System.Data.DataColumn("MiID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMiID);
                 this.columnMoID = new global::System.Data.DataColumn("MoID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMoID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnSaID = new global::System.Data.DataColumn("SaID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSaID);
                 this.columnSoID = new global::System.Data.DataColumn("SoID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3338,11 +1718,6 @@ namespace DataUpdate {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WochenFahrplanRow NewTB_WochenFahrplanRow() {
-                return ((TB_WochenFahrplanRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3509,34 +1884,7 @@ namespace DataUpdate {
         
         public partial class TB_TagesFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStd1;
-            private global::System.Data.DataColumn columnStd10;
-            private global::System.Data.DataColumn columnStd11;
-            private global::System.Data.DataColumn columnStd12;
-            private global::System.Data.DataColumn columnStd13;
-            private global::System.Data.DataColumn columnStd14;
-            private global::System.Data.DataColumn columnStd15;
-            private global::System.Data.DataColumn columnStd16;
-            private global::System.Data.DataColumn columnStd17;
-            private global::System.Data.DataColumn columnStd18;
-            private global::System.Data.DataColumn columnStd19;
-            private global::System.Data.DataColumn columnStd2;
-            private global::System.Data.DataColumn columnStd20;
-            private global::System.Data.DataColumn columnStd21;
-            private global::System.Data.DataColumn columnStd22;
-            private global::System.Data.DataColumn columnStd23;
-            private global::System.Data.DataColumn columnStd24;
-            private global::System.Data.DataColumn columnStd3;
-            private global::System.Data.DataColumn columnStd4;
-            private global::System.Data.DataColumn columnStd5;
-            private global::System.Data.DataColumn columnStd6;
-            private global::System.Data.DataColumn columnStd7;
-            private global::System.Data.DataColumn columnStd8;
-            private global::System.Data.DataColumn columnStd9;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_TagesFahrplanDataTable() {
@@ -3544,21 +1892,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_TagesFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3574,116 +1907,40 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_TagesFahrplanDataTable cln = ((TB_TagesFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_TagesFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStd1 = base.Columns["Std1"];
-                this.columnStd10 = base.Columns["Std10"];
-                this.columnStd11 = base.Columns["Std11"];
-                this.columnStd12 = base.Columns["Std12"];
-                this.columnStd13 = base.Columns["Std13"];
-                this.columnStd14 = base.Columns["Std14"];
-                this.columnStd15 = base.Columns["Std15"];
-                this.columnStd16 = base.Columns["Std16"];
-                this.columnStd17 = base.Columns["Std17"];
-                this.columnStd18 = base.Columns["Std18"];
-                this.columnStd19 = base.Columns["Std19"];
-                this.columnStd2 = base.Columns["Std2"];
-                this.columnStd20 = base.Columns["Std20"];
-                this.columnStd21 = base.Columns["Std21"];
-                this.columnStd22 = base.Columns["Std22"];
-                this.columnStd23 = base.Columns["Std23"];
-                this.columnStd24 = base.Columns["Std24"];
-                this.columnStd3 = base.Columns["Std3"];
-                this.columnStd4 = base.Columns["Std4"];
-                this.columnStd5 = base.Columns["Std5"];
-                this.columnStd6 = base.Columns["Std6"];
-                this.columnStd7 = base.Columns["Std7"];
-                this.columnStd8 = base.Columns["Std8"];
-                this.columnStd9 = base.Columns["Std9"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnStd1 = new global::System.Data.DataColumn("Std1", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd1);
-                this.columnStd10 = new global::System.Data.DataColumn("Std10", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd10);
-                this.columnStd11 = new global::System.Data.DataColumn("Std11", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd11);
-                this.columnStd12 = new global::System.Data.DataColumn("Std12", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd12);
-                this.columnStd13 = new global::System.Data.DataColumn("Std13", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd13);
-                this.columnStd14 = new global::System.Data.DataColumn("Std14", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd14);
-                this.columnStd15 = new global::System.Data.DataColumn("Std15", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd15);
-                this.columnStd16 = new global::System.Data.DataColumn("Std16", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd16);
-                this.columnStd17 = new global::System.Data.DataColumn("Std17", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd17);
-                this.columnStd18 = new global::System.Data.DataColumn("Std18", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd18);
-                this.columnStd19 = new global::System.Data.DataColumn("Std19", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd19);
-                this.columnStd2 = new global::System.Data.DataColumn("Std2", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd2);
-                this.columnStd20 = new global::System.Data.DataColumn("Std20", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd20);
-                this.columnStd21 = new global::System.Data.DataColumn("Std21", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd21);
-                this.columnStd22 = new global::System.Data.DataColumn("Std22", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd22);
-                this.columnStd23 = new global::System.Data.DataColumn("Std23", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd23);
-                this.columnStd24 = new global::System.Data.DataColumn("Std24", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd24);
-                this.columnStd3 = new global::System.Data.DataColumn("Std3", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd3);
-                this.columnStd4 = new global::System.Data.DataColumn("Std4", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd4);
-                this.columnStd5 = new global::System.Data.DataColumn("Std5", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd5);
-                this.columnStd6 = new global::System.Data.DataColumn("Std6", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd6);
-                this.columnStd7 = new global::System.Data.DataColumn("Std7", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd7);
-                this.columnStd8 = new global::System.Data.DataColumn("Std8", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd8);
-                this.columnStd9 = new global::System.Data.DataColumn("Std9", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd9);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std1", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std10", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std11", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std12", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std13", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std14", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std15", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std16", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std17", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std18", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std19", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std2", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std20", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std21", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std22", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std23", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std24", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std3", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std4", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std5", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std6", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std7", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std8", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std9", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_TagesFahrplanRow NewTB_TagesFahrplanRow() {
-                return ((TB_TagesFahrplanRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3710,25 +1967,7 @@ namespace DataUpdate {
         
         public partial class TB_HausDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAbschirmung;
-            private global::System.Data.DataColumn columnAchsex;
-            private global::System.Data.DataColumn columnAchsey;
-            private global::System.Data.DataColumn columnAchsez;
-            private global::System.Data.DataColumn columnArtBauvorhaben;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnErstellt;
-            private global::System.Data.DataColumn columnGeaendert;
-            private global::System.Data.DataColumn columnHimmelsRichtung;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLuftdurchlaessigkeit;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnProjID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnVorgEtHh;
-            private global::System.Data.DataColumn columnVorgEtLichteHh;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HausDataTable() {
@@ -3736,21 +1975,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HausDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3766,80 +1990,27 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HausDataTable cln = ((TB_HausDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HausDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAbschirmung = base.Columns["Abschirmung"];
-                this.columnAchsex = base.Columns["Achsex"];
-                this.columnAchsey = base.Columns["Achsey"];
-                this.columnAchsez = base.Columns["Achsez"];
-                this.columnArtBauvorhaben = base.Columns["ArtBauvorhaben"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnErstellt = base.Columns["Erstellt"];
-                this.columnGeaendert = base.Columns["Geaendert"];
-                this.columnHimmelsRichtung = base.Columns["HimmelsRichtung"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLuftdurchlaessigkeit = base.Columns["Luftdurchlaessigkeit"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnProjID = base.Columns["ProjID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnVorgEtHh = base.Columns["VorgEtHh"];
-                this.columnVorgEtLichteHh = base.Columns["VorgEtLichteHh"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAbschirmung = new global::System.Data.DataColumn("Abschirmung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAbschirmung);
-                this.columnAchsex = new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsex);
-                this.columnAchsey = new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsey);
-                this.columnAchsez = new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsez);
-                this.columnArtBauvorhaben = new global::System.Data.DataColumn("ArtBauvorhaben", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnArtBauvorhaben);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnErstellt = new global::System.Data.DataColumn("Erstellt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnErstellt);
-                this.columnGeaendert = new global::System.Data.DataColumn("Geaendert", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGeaendert);
-                this.columnHimmelsRichtung = new global::System.Data.DataColumn("HimmelsRichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHimmelsRichtung);
+                base.Columns.Add(new global::System.Data.DataColumn("Abschirmung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ArtBauvorhaben", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Erstellt", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Geaendert", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HimmelsRichtung", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLuftdurchlaessigkeit = new global::System.Data.DataColumn("Luftdurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftdurchlaessigkeit);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnProjID = new global::System.Data.DataColumn("ProjID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProjID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnVorgEtHh = new global::System.Data.DataColumn("VorgEtHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVorgEtHh);
-                this.columnVorgEtLichteHh = new global::System.Data.DataColumn("VorgEtLichteHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVorgEtLichteHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftdurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProjID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VorgEtHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VorgEtLichteHh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -3875,12 +2046,7 @@ namespace DataUpdate {
         
         public partial class TB_SystemZuluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTemperatur;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemZuluftDataTable() {
@@ -3891,118 +2057,29 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemZuluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemZuluftRow this[int index] {
-                get {
-                    return ((TB_SystemZuluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemZuluftDataTable cln = ((TB_SystemZuluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemZuluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTemperatur = base.Columns["Temperatur"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTemperatur = new global::System.Data.DataColumn("Temperatur", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemperatur);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Temperatur", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemZuluftRow NewTB_SystemZuluftRow() {
-                return ((TB_SystemZuluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemZuluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemZuluftRow);
-            }
-        }
-        
-        public partial class TB_SystemZuluftRow : global::System.Data.DataRow {
-            
-            private TB_SystemZuluftDataTable tableTB_SystemZuluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemZuluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemZuluft = ((TB_SystemZuluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemLANLENOR3801LueftungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnDruckdiff;
-            private global::System.Data.DataColumn columnFortluftvolumenstrom;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLaufzeit;
-            private global::System.Data.DataColumn columnLeckageexp;
-            private global::System.Data.DataColumn columnLeckagekoeffizient;
-            private global::System.Data.DataColumn columnLuftbeistillstand;
-            private global::System.Data.DataColumn columnLuftwechselrate;
-            private global::System.Data.DataColumn columnNatuerlichbelueftet;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTemprueckgewinnung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemLANLENOR3801LueftungDataTable() {
@@ -4013,137 +2090,38 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3801LueftungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3801LueftungRow this[int index] {
-                get {
-                    return ((TB_SystemLANLENOR3801LueftungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemLANLENOR3801LueftungDataTable cln = ((TB_SystemLANLENOR3801LueftungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemLANLENOR3801LueftungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnDruckdiff = base.Columns["Druckdiff"];
-                this.columnFortluftvolumenstrom = base.Columns["Fortluftvolumenstrom"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLaufzeit = base.Columns["Laufzeit"];
-                this.columnLeckageexp = base.Columns["Leckageexp"];
-                this.columnLeckagekoeffizient = base.Columns["Leckagekoeffizient"];
-                this.columnLuftbeistillstand = base.Columns["Luftbeistillstand"];
-                this.columnLuftwechselrate = base.Columns["Luftwechselrate"];
-                this.columnNatuerlichbelueftet = base.Columns["Natuerlichbelueftet"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTemprueckgewinnung = base.Columns["Temprueckgewinnung"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnDruckdiff = new global::System.Data.DataColumn("Druckdiff", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDruckdiff);
-                this.columnFortluftvolumenstrom = new global::System.Data.DataColumn("Fortluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFortluftvolumenstrom);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Druckdiff", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Fortluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLaufzeit = new global::System.Data.DataColumn("Laufzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLaufzeit);
-                this.columnLeckageexp = new global::System.Data.DataColumn("Leckageexp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeckageexp);
-                this.columnLeckagekoeffizient = new global::System.Data.DataColumn("Leckagekoeffizient", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeckagekoeffizient);
-                this.columnLuftbeistillstand = new global::System.Data.DataColumn("Luftbeistillstand", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftbeistillstand);
-                this.columnLuftwechselrate = new global::System.Data.DataColumn("Luftwechselrate", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftwechselrate);
-                this.columnNatuerlichbelueftet = new global::System.Data.DataColumn("Natuerlichbelueftet", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNatuerlichbelueftet);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTemprueckgewinnung = new global::System.Data.DataColumn("Temprueckgewinnung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemprueckgewinnung);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Laufzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Leckageexp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Leckagekoeffizient", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftbeistillstand", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftwechselrate", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Natuerlichbelueftet", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Temprueckgewinnung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3801LueftungRow NewTB_SystemLANLENOR3801LueftungRow() {
-                return ((TB_SystemLANLENOR3801LueftungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemLANLENOR3801LueftungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemLANLENOR3801LueftungRow);
-            }
-        }
-        
-        public partial class TB_SystemLANLENOR3801LueftungRow : global::System.Data.DataRow {
-            
-            private TB_SystemLANLENOR3801LueftungDataTable tableTB_SystemLANLENOR3801Lueftung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3801LueftungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemLANLENOR3801Lueftung = ((TB_SystemLANLENOR3801LueftungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemHeizgruppeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTempRuecklauf;
-            private global::System.Data.DataColumn columnTempVorlauf;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemHeizgruppeDataTable() {
@@ -4154,114 +2132,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemHeizgruppeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizgruppeRow this[int index] {
-                get {
-                    return ((TB_SystemHeizgruppeRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemHeizgruppeDataTable cln = ((TB_SystemHeizgruppeDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemHeizgruppeDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTempRuecklauf = base.Columns["TempRuecklauf"];
-                this.columnTempVorlauf = base.Columns["TempVorlauf"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTempRuecklauf = new global::System.Data.DataColumn("TempRuecklauf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempRuecklauf);
-                this.columnTempVorlauf = new global::System.Data.DataColumn("TempVorlauf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempVorlauf);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempRuecklauf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempVorlauf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizgruppeRow NewTB_SystemHeizgruppeRow() {
-                return ((TB_SystemHeizgruppeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemHeizgruppeRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemHeizgruppeRow);
-            }
-        }
-        
-        public partial class TB_SystemHeizgruppeRow : global::System.Data.DataRow {
-            
-            private TB_SystemHeizgruppeDataTable tableTB_SystemHeizgruppe;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemHeizgruppeRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemHeizgruppe = ((TB_SystemHeizgruppeDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemBeleuchtungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStandbyleistung;
-            private global::System.Data.DataColumn columnSystemleistung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemBeleuchtungDataTable() {
@@ -4272,113 +2166,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemBeleuchtungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemBeleuchtungRow this[int index] {
-                get {
-                    return ((TB_SystemBeleuchtungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemBeleuchtungDataTable cln = ((TB_SystemBeleuchtungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemBeleuchtungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStandbyleistung = base.Columns["Standbyleistung"];
-                this.columnSystemleistung = base.Columns["Systemleistung"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnStandbyleistung = new global::System.Data.DataColumn("Standbyleistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStandbyleistung);
-                this.columnSystemleistung = new global::System.Data.DataColumn("Systemleistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSystemleistung);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Standbyleistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Systemleistung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemBeleuchtungRow NewTB_SystemBeleuchtungRow() {
-                return ((TB_SystemBeleuchtungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemBeleuchtungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemBeleuchtungRow);
-            }
-        }
-        
-        public partial class TB_SystemBeleuchtungRow : global::System.Data.DataRow {
-            
-            private TB_SystemBeleuchtungDataTable tableTB_SystemBeleuchtung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemBeleuchtungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemBeleuchtung = ((TB_SystemBeleuchtungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BereichDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBrTypID;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BereichDataTable() {
@@ -4389,62 +2201,17 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BereichDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BereichRow this[int index] {
-                get {
-                    return ((TB_BereichRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BereichDataTable cln = ((TB_BereichDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BereichDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBrTypID = base.Columns["BrTypID"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnID = base.Columns["ID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBrTypID = new global::System.Data.DataColumn("BrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrTypID);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("BrTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -4480,14 +2247,7 @@ namespace DataUpdate {
         
         public partial class TB_EtageDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
-            private global::System.Data.DataColumn columnHh;
-            private global::System.Data.DataColumn columnHhuboden;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLichteHh;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EtageDataTable() {
@@ -4495,21 +2255,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EtageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4525,56 +2270,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EtageDataTable cln = ((TB_EtageDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EtageDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnHh = base.Columns["Hh"];
-                this.columnHhuboden = base.Columns["Hhuboden"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLichteHh = base.Columns["LichteHh"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
-                this.columnHhuboden = new global::System.Data.DataColumn("Hhuboden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHhuboden);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hhuboden", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLichteHh = new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLichteHh);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EtageRow NewTB_EtageRow() {
-                return ((TB_EtageRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4601,15 +2310,7 @@ namespace DataUpdate {
         
         public partial class TB_RaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahlPersonen;
-            private global::System.Data.DataColumn columnEtgID;
-            private global::System.Data.DataColumn columnGrundwasserKorr;
-            private global::System.Data.DataColumn columnHoeheUeberBoden;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnMasse;
-            private global::System.Data.DataColumn columnRaTypID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTaetigkeitID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumDataTable() {
@@ -4617,21 +2318,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RaumDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4647,50 +2333,17 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RaumDataTable cln = ((TB_RaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RaumDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAnzahlPersonen = base.Columns["AnzahlPersonen"];
-                this.columnEtgID = base.Columns["EtgID"];
-                this.columnGrundwasserKorr = base.Columns["GrundwasserKorr"];
-                this.columnHoeheUeberBoden = base.Columns["HoeheUeberBoden"];
-                this.columnID = base.Columns["ID"];
-                this.columnMasse = base.Columns["Masse"];
-                this.columnRaTypID = base.Columns["RaTypID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTaetigkeitID = base.Columns["TaetigkeitID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahlPersonen = new global::System.Data.DataColumn("AnzahlPersonen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahlPersonen);
-                this.columnEtgID = new global::System.Data.DataColumn("EtgID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEtgID);
-                this.columnGrundwasserKorr = new global::System.Data.DataColumn("GrundwasserKorr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGrundwasserKorr);
-                this.columnHoeheUeberBoden = new global::System.Data.DataColumn("HoeheUeberBoden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHoeheUeberBoden);
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahlPersonen", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EtgID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GrundwasserKorr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HoeheUeberBoden", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnMasse = new global::System.Data.DataColumn("Masse", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMasse);
-                this.columnRaTypID = new global::System.Data.DataColumn("RaTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaTypID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTaetigkeitID = new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaetigkeitID);
+                base.Columns.Add(new global::System.Data.DataColumn("Masse", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -4726,7 +2379,6 @@ namespace DataUpdate {
         
         public partial class TZ_EinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4738,54 +2390,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_EinheitDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_EinheitRow this[int index] {
-                get {
-                    return ((TZ_EinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_EinheitDataTable cln = ((TZ_EinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_EinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnHausID = base.Columns["HausID"];
-                this.columnID = base.Columns["ID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -4793,39 +2404,11 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_EinheitRow NewTZ_EinheitRow() {
-                return ((TZ_EinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_EinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_EinheitRow);
-            }
-        }
-        
-        public partial class TZ_EinheitRow : global::System.Data.DataRow {
-            
-            private TZ_EinheitDataTable tableTZ_Einheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_EinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_Einheit = ((TZ_EinheitDataTable)(this.Table));
-            }
         }
         
         public partial class TB_EinheitRaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EinheitRaumDataTable() {
@@ -4836,97 +2419,26 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitRaumDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitRaumRow this[int index] {
-                get {
-                    return ((TB_EinheitRaumRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EinheitRaumDataTable cln = ((TB_EinheitRaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EinheitRaumDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitRaumRow NewTB_EinheitRaumRow() {
-                return ((TB_EinheitRaumRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_EinheitRaumRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_EinheitRaumRow);
-            }
-        }
-        
-        public partial class TB_EinheitRaumRow : global::System.Data.DataRow {
-            
-            private TB_EinheitRaumDataTable tableTB_EinheitRaum;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitRaumRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_EinheitRaum = ((TB_EinheitRaumDataTable)(this.Table));
-            }
         }
         
         public partial class TB_EinheitBereichDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EinheitBereichDataTable() {
@@ -4937,97 +2449,26 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitBereichDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitBereichRow this[int index] {
-                get {
-                    return ((TB_EinheitBereichRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EinheitBereichDataTable cln = ((TB_EinheitBereichDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EinheitBereichDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitBereichRow NewTB_EinheitBereichRow() {
-                return ((TB_EinheitBereichRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_EinheitBereichRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_EinheitBereichRow);
-            }
-        }
-        
-        public partial class TB_EinheitBereichRow : global::System.Data.DataRow {
-            
-            private TB_EinheitBereichDataTable tableTB_EinheitBereich;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitBereichRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_EinheitBereich = ((TB_EinheitBereichDataTable)(this.Table));
-            }
         }
         
         public partial class TZ_RaumEinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnEinheitRaumID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRaumID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RaumEinheitDataTable() {
@@ -5038,96 +2479,25 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaumEinheitDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaumEinheitRow this[int index] {
-                get {
-                    return ((TZ_RaumEinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RaumEinheitDataTable cln = ((TZ_RaumEinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RaumEinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnEinheitRaumID = base.Columns["EinheitRaumID"];
-                this.columnID = base.Columns["ID"];
-                this.columnRaumID = base.Columns["RaumID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnEinheitRaumID = new global::System.Data.DataColumn("EinheitRaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitRaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaumEinheitRow NewTZ_RaumEinheitRow() {
-                return ((TZ_RaumEinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RaumEinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RaumEinheitRow);
-            }
-        }
-        
-        public partial class TZ_RaumEinheitRow : global::System.Data.DataRow {
-            
-            private TZ_RaumEinheitDataTable tableTZ_RaumEinheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaumEinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RaumEinheit = ((TZ_RaumEinheitDataTable)(this.Table));
-            }
         }
         
         public partial class TZ_BereichEinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBereichID;
-            private global::System.Data.DataColumn columnEinheitBereichID;
             private global::System.Data.DataColumn columnID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5139,57 +2509,14 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_BereichEinheitDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_BereichEinheitRow this[int index] {
-                get {
-                    return ((TZ_BereichEinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_BereichEinheitDataTable cln = ((TZ_BereichEinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_BereichEinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBereichID = base.Columns["BereichID"];
-                this.columnEinheitBereichID = base.Columns["EinheitBereichID"];
-                this.columnID = base.Columns["ID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBereichID = new global::System.Data.DataColumn("BereichID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBereichID);
-                this.columnEinheitBereichID = new global::System.Data.DataColumn("EinheitBereichID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitBereichID);
+                base.Columns.Add(new global::System.Data.DataColumn("BereichID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitBereichID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -5197,42 +2524,12 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_BereichEinheitRow NewTZ_BereichEinheitRow() {
-                return ((TZ_BereichEinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_BereichEinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_BereichEinheitRow);
-            }
-        }
-        
-        public partial class TZ_BereichEinheitRow : global::System.Data.DataRow {
-            
-            private TZ_BereichEinheitDataTable tableTZ_BereichEinheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_BereichEinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_BereichEinheit = ((TZ_BereichEinheitDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnEinheitID;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungDataTable() {
@@ -5243,31 +2540,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EinheitIDColumn {
                 get {
                     return this.columnEinheitID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRow this[int index] {
-                get {
-                    return ((TB_NutzungRow)(this.Rows[index]));
                 }
             }
             
@@ -5277,41 +2552,15 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungDataTable cln = ((TB_NutzungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnEinheitID = base.Columns["EinheitID"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnEinheitID = new global::System.Data.DataColumn("EinheitID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEinheitID);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -5365,40 +2614,9 @@ namespace DataUpdate {
             }
         }
         
-        public delegate void TB_NutzungRowChangeEventHandler(object sender, TB_NutzungRowChangeEvent e);
-        
-        public class TB_NutzungRowChangeEvent : global::System.EventArgs {
-            
-            private TB_NutzungRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRowChangeEvent(TB_NutzungRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
         public partial class TB_NutzungLANLENOR384201DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR384201DataTable() {
@@ -5406,28 +2624,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR384201DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR384201Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR384201Row)(this.Rows[index]));
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5442,41 +2638,15 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR384201DataTable cln = ((TB_NutzungLANLENOR384201DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR384201DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR384201Row NewTB_NutzungLANLENOR384201Row() {
-                return ((TB_NutzungLANLENOR384201Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5503,17 +2673,10 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR382DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBelegungsDichte;
             private global::System.Data.DataColumn columnBeleuchtungFahrplanID;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnGeraeteFahrplanID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnPersonenFahrplanID;
-            private global::System.Data.DataColumn columnSpezBeleuchtungsLeistung;
-            private global::System.Data.DataColumn columnSpezGeraeteLeistung;
-            private global::System.Data.DataColumn columnSpezGueltig;
-            private global::System.Data.DataColumn columnTaetigkeitID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR382DataTable() {
@@ -5521,13 +2684,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR382DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5552,21 +2708,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR382Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR382Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR382Row FindByID(int ID) {
                 return ((TB_NutzungLANLENOR382Row)(this.Rows.Find(new object[] {
                             ID})));
@@ -5578,65 +2719,26 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR382DataTable cln = ((TB_NutzungLANLENOR382DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR382DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBelegungsDichte = base.Columns["BelegungsDichte"];
-                this.columnBeleuchtungFahrplanID = base.Columns["BeleuchtungFahrplanID"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnGeraeteFahrplanID = base.Columns["GeraeteFahrplanID"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnPersonenFahrplanID = base.Columns["PersonenFahrplanID"];
-                this.columnSpezBeleuchtungsLeistung = base.Columns["SpezBeleuchtungsLeistung"];
-                this.columnSpezGeraeteLeistung = base.Columns["SpezGeraeteLeistung"];
-                this.columnSpezGueltig = base.Columns["SpezGueltig"];
-                this.columnTaetigkeitID = base.Columns["TaetigkeitID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBelegungsDichte = new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBelegungsDichte);
+                base.Columns.Add(new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBeleuchtungFahrplanID = new global::System.Data.DataColumn("BeleuchtungFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBeleuchtungFahrplanID);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnGeraeteFahrplanID = new global::System.Data.DataColumn("GeraeteFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGeraeteFahrplanID);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnPersonenFahrplanID = new global::System.Data.DataColumn("PersonenFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPersonenFahrplanID);
-                this.columnSpezBeleuchtungsLeistung = new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezBeleuchtungsLeistung);
-                this.columnSpezGeraeteLeistung = new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGeraeteLeistung);
-                this.columnSpezGueltig = new global::System.Data.DataColumn("SpezGueltig", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGueltig);
-                this.columnTaetigkeitID = new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaetigkeitID);
+                base.Columns.Add(new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGueltig", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR382Row NewTB_NutzungLANLENOR382Row() {
-                return ((TB_NutzungLANLENOR382Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5723,16 +2825,7 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR3804DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAkzentbeleuchtung;
-            private global::System.Data.DataColumn columnBegruendung;
-            private global::System.Data.DataColumn columnBeleuchtungsstaerke;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFensterBoden;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnNutzungsstunden;
-            private global::System.Data.DataColumn columnRaumindex;
-            private global::System.Data.DataColumn columnStandardnutzung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3804DataTable() {
@@ -5743,147 +2836,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3804DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3804Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3804Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3804DataTable cln = ((TB_NutzungLANLENOR3804DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3804DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAkzentbeleuchtung = base.Columns["Akzentbeleuchtung"];
-                this.columnBegruendung = base.Columns["Begruendung"];
-                this.columnBeleuchtungsstaerke = base.Columns["Beleuchtungsstaerke"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnFensterBoden = base.Columns["FensterBoden"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnNutzungsstunden = base.Columns["Nutzungsstunden"];
-                this.columnRaumindex = base.Columns["Raumindex"];
-                this.columnStandardnutzung = base.Columns["Standardnutzung"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAkzentbeleuchtung = new global::System.Data.DataColumn("Akzentbeleuchtung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAkzentbeleuchtung);
-                this.columnBegruendung = new global::System.Data.DataColumn("Begruendung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBegruendung);
-                this.columnBeleuchtungsstaerke = new global::System.Data.DataColumn("Beleuchtungsstaerke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeleuchtungsstaerke);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnFensterBoden = new global::System.Data.DataColumn("FensterBoden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFensterBoden);
+                base.Columns.Add(new global::System.Data.DataColumn("Akzentbeleuchtung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Begruendung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beleuchtungsstaerke", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FensterBoden", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnNutzungsstunden = new global::System.Data.DataColumn("Nutzungsstunden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNutzungsstunden);
-                this.columnRaumindex = new global::System.Data.DataColumn("Raumindex", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumindex);
-                this.columnStandardnutzung = new global::System.Data.DataColumn("Standardnutzung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStandardnutzung);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Nutzungsstunden", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Raumindex", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Standardnutzung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3804Row NewTB_NutzungLANLENOR3804Row() {
-                return ((TB_NutzungLANLENOR3804Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungLANLENOR3804Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungLANLENOR3804Row);
-            }
-        }
-        
-        public partial class TB_NutzungLANLENOR3804Row : global::System.Data.DataRow {
-            
-            private TB_NutzungLANLENOR3804DataTable tableTB_NutzungLANLENOR3804;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3804Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungLANLENOR3804 = ((TB_NutzungLANLENOR3804DataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungLANLENOR3801DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroverbrauch;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnInnentemp;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPersonenflaeche;
-            private global::System.Data.DataColumn columnPraesenzzeit;
-            private global::System.Data.DataColumn columnRedElektroverbrauch;
-            private global::System.Data.DataColumn columnRegulierung;
-            private global::System.Data.DataColumn columnStda_0;
-            private global::System.Data.DataColumn columnStdAussenluftvolumenStrom;
-            private global::System.Data.DataColumn columnStdBez;
-            private global::System.Data.DataColumn columnStdC_EBF;
-            private global::System.Data.DataColumn columnStdElektroverbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdKbz;
-            private global::System.Data.DataColumn columnStdPersonenflaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroverbrauch;
-            private global::System.Data.DataColumn columnStdRegulierung;
-            private global::System.Data.DataColumn columnStdtau_0;
-            private global::System.Data.DataColumn columnStdWaermeabgabepers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
             private global::System.Data.DataColumn columnSysLuftID;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnWaermeabgabepers;
-            private global::System.Data.DataColumn columnWWWaermebedarf;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3801DataTable() {
@@ -5894,31 +2874,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3801DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SysLuftIDColumn {
                 get {
                     return this.columnSysLuftID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3801Row)(this.Rows[index]));
                 }
             }
             
@@ -5934,128 +2892,45 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3801DataTable cln = ((TB_NutzungLANLENOR3801DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3801DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroverbrauch = base.Columns["Elektroverbrauch"];
-                this.columnID = base.Columns["ID"];
-                this.columnInnentemp = base.Columns["Innentemp"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnPersonenflaeche = base.Columns["Personenflaeche"];
-                this.columnPraesenzzeit = base.Columns["Praesenzzeit"];
-                this.columnRedElektroverbrauch = base.Columns["RedElektroverbrauch"];
-                this.columnRegulierung = base.Columns["Regulierung"];
-                this.columnStda_0 = base.Columns["Stda_0"];
-                this.columnStdAussenluftvolumenStrom = base.Columns["StdAussenluftvolumenStrom"];
-                this.columnStdBez = base.Columns["StdBez"];
-                this.columnStdC_EBF = base.Columns["StdC_EBF"];
-                this.columnStdElektroverbrauch = base.Columns["StdElektroverbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdKbz = base.Columns["StdKbz"];
-                this.columnStdPersonenflaeche = base.Columns["StdPersonenflaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroverbrauch = base.Columns["StdRedElektroverbrauch"];
-                this.columnStdRegulierung = base.Columns["StdRegulierung"];
-                this.columnStdtau_0 = base.Columns["Stdtau_0"];
-                this.columnStdWaermeabgabepers = base.Columns["StdWaermeabgabepers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columnSysLuftID = base.Columns["SysLuftID"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnWaermeabgabepers = base.Columns["Waermeabgabepers"];
-                this.columnWWWaermebedarf = base.Columns["WWWaermebedarf"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroverbrauch = new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroverbrauch);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnInnentemp = new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInnentemp);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnPersonenflaeche = new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPersonenflaeche);
-                this.columnPraesenzzeit = new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzzeit);
-                this.columnRedElektroverbrauch = new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRedElektroverbrauch);
-                this.columnRegulierung = new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegulierung);
-                this.columnStda_0 = new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStda_0);
-                this.columnStdAussenluftvolumenStrom = new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftvolumenStrom);
-                this.columnStdBez = new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdBez);
-                this.columnStdC_EBF = new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdC_EBF);
-                this.columnStdElektroverbrauch = new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroverbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdKbz = new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdKbz);
-                this.columnStdPersonenflaeche = new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenflaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroverbrauch = new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroverbrauch);
-                this.columnStdRegulierung = new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRegulierung);
-                this.columnStdtau_0 = new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdtau_0);
-                this.columnStdWaermeabgabepers = new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabepers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
+                base.Columns.Add(new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnSysLuftID = new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSysLuftID);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnWaermeabgabepers = new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeabgabepers);
-                this.columnWWWaermebedarf = new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWWWaermebedarf);
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801Row NewTB_NutzungLANLENOR3801Row() {
-                return ((TB_NutzungLANLENOR3801Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6102,36 +2977,7 @@ namespace DataUpdate {
         
         public partial class TB_NutzungMinergiePDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroVerbrauchFuerq;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKH;
-            private global::System.Data.DataColumn columnKN;
-            private global::System.Data.DataColumn columnKO;
-            private global::System.Data.DataColumn columnKS;
-            private global::System.Data.DataColumn columnKta;
-            private global::System.Data.DataColumn columnKW;
-            private global::System.Data.DataColumn columnRegelung;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnTH;
-            private global::System.Data.DataColumn columnTN;
-            private global::System.Data.DataColumn columnTO;
-            private global::System.Data.DataColumn columnTS;
-            private global::System.Data.DataColumn columnTta;
-            private global::System.Data.DataColumn columnTW;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergiePDataTable() {
@@ -6139,28 +2985,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungMinergiePDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRow this[int index] {
-                get {
-                    return ((TB_NutzungMinergiePRow)(this.Rows[index]));
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6175,122 +2999,42 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergiePDataTable cln = ((TB_NutzungMinergiePDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergiePDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroVerbrauchFuerq = base.Columns["ElektroVerbrauchFuerq"];
-                this.columnID = base.Columns["ID"];
-                this.columnKH = base.Columns["KH"];
-                this.columnKN = base.Columns["KN"];
-                this.columnKO = base.Columns["KO"];
-                this.columnKS = base.Columns["KS"];
-                this.columnKta = base.Columns["Kta"];
-                this.columnKW = base.Columns["KW"];
-                this.columnRegelung = base.Columns["Regelung"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnTH = base.Columns["TH"];
-                this.columnTN = base.Columns["TN"];
-                this.columnTO = base.Columns["TO"];
-                this.columnTS = base.Columns["TS"];
-                this.columnTta = base.Columns["Tta"];
-                this.columnTW = base.Columns["TW"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroVerbrauchFuerq = new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroVerbrauchFuerq);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKH = new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKH);
-                this.columnKN = new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKN);
-                this.columnKO = new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKO);
-                this.columnKS = new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKS);
-                this.columnKta = new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKta);
-                this.columnKW = new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKW);
-                this.columnRegelung = new global::System.Data.DataColumn("Regelung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegelung);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnTH = new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTH);
-                this.columnTN = new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTN);
-                this.columnTO = new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTO);
-                this.columnTS = new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTS);
-                this.columnTta = new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTta);
-                this.columnTW = new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTW);
+                base.Columns.Add(new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Regelung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRow NewTB_NutzungMinergiePRow() {
-                return ((TB_NutzungMinergiePRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6317,11 +3061,7 @@ namespace DataUpdate {
         
         public partial class TB_WandbodenOeffnungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstZuluft;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandbodenOeffnungDataTable() {
@@ -6332,105 +3072,28 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungRow this[int index] {
-                get {
-                    return ((TB_WandbodenOeffnungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandbodenOeffnungDataTable cln = ((TB_WandbodenOeffnungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandbodenOeffnungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnIstZuluft = base.Columns["IstZuluft"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstZuluft = new global::System.Data.DataColumn("IstZuluft", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstZuluft);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("IstZuluft", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungRow NewTB_WandbodenOeffnungRow() {
-                return ((TB_WandbodenOeffnungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WandbodenOeffnungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WandbodenOeffnungRow);
-            }
-        }
-        
-        public partial class TB_WandbodenOeffnungRow : global::System.Data.DataRow {
-            
-            private TB_WandbodenOeffnungDataTable tableTB_WandbodenOeffnung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WandbodenOeffnung = ((TB_WandbodenOeffnungDataTable)(this.Table));
             }
         }
         
         public partial class TB_WandbodenOeffnungSeiteDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSeite;
-            private global::System.Data.DataColumn columnWaBoOefID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandbodenOeffnungSeiteDataTable() {
@@ -6441,106 +3104,28 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungSeiteDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungSeiteRow this[int index] {
-                get {
-                    return ((TB_WandbodenOeffnungSeiteRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandbodenOeffnungSeiteDataTable cln = ((TB_WandbodenOeffnungSeiteDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandbodenOeffnungSeiteDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSeite = base.Columns["Seite"];
-                this.columnWaBoOefID = base.Columns["WaBoOefID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSeite = new global::System.Data.DataColumn("Seite", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeite);
-                this.columnWaBoOefID = new global::System.Data.DataColumn("WaBoOefID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoOefID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Seite", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoOefID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungSeiteRow NewTB_WandbodenOeffnungSeiteRow() {
-                return ((TB_WandbodenOeffnungSeiteRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WandbodenOeffnungSeiteRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WandbodenOeffnungSeiteRow);
-            }
-        }
-        
-        public partial class TB_WandbodenOeffnungSeiteRow : global::System.Data.DataRow {
-            
-            private TB_WandbodenOeffnungSeiteDataTable tableTB_WandbodenOeffnungSeite;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungSeiteRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WandbodenOeffnungSeite = ((TB_WandbodenOeffnungSeiteDataTable)(this.Table));
-            }
         }
         
         public partial class TB_FortluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FortluftDataTable() {
@@ -6551,110 +3136,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FortluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FortluftRow this[int index] {
-                get {
-                    return ((TB_FortluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FortluftDataTable cln = ((TB_FortluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FortluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FortluftRow NewTB_FortluftRow() {
-                return ((TB_FortluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_FortluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_FortluftRow);
-            }
-        }
-        
-        public partial class TB_FortluftRow : global::System.Data.DataRow {
-            
-            private TB_FortluftDataTable tableTB_Fortluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FortluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Fortluft = ((TB_FortluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_ZuluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
             private global::System.Data.DataColumn columnSysZuluftID;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_ZuluftDataTable() {
@@ -6665,31 +3170,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_ZuluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SysZuluftIDColumn {
                 get {
                     return this.columnSysZuluftID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ZuluftRow this[int index] {
-                get {
-                    return ((TB_ZuluftRow)(this.Rows[index]));
                 }
             }
             
@@ -6699,53 +3182,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ZuluftDataTable cln = ((TB_ZuluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ZuluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysZuluftID = base.Columns["SysZuluftID"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnSysZuluftID = new global::System.Data.DataColumn("SysZuluftID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSysZuluftID);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ZuluftRow NewTB_ZuluftRow() {
-                return ((TB_ZuluftRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6792,12 +3242,7 @@ namespace DataUpdate {
         
         public partial class TB_AbluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AbluftDataTable() {
@@ -6808,110 +3253,29 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AbluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AbluftRow this[int index] {
-                get {
-                    return ((TB_AbluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AbluftDataTable cln = ((TB_AbluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AbluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AbluftRow NewTB_AbluftRow() {
-                return ((TB_AbluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AbluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AbluftRow);
-            }
-        }
-        
-        public partial class TB_AbluftRow : global::System.Data.DataRow {
-            
-            private TB_AbluftDataTable tableTB_Abluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AbluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Abluft = ((TB_AbluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_GeraetDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaermeLastLatent;
-            private global::System.Data.DataColumn columnWaermeLastSensibel;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_GeraetDataTable() {
@@ -6922,115 +3286,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_GeraetDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_GeraetRow this[int index] {
-                get {
-                    return ((TB_GeraetRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_GeraetDataTable cln = ((TB_GeraetDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_GeraetDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaermeLastLatent = base.Columns["WaermeLastLatent"];
-                this.columnWaermeLastSensibel = base.Columns["WaermeLastSensibel"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWaermeLastLatent = new global::System.Data.DataColumn("WaermeLastLatent", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeLastLatent);
-                this.columnWaermeLastSensibel = new global::System.Data.DataColumn("WaermeLastSensibel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeLastSensibel);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermeLastLatent", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermeLastSensibel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_GeraetRow NewTB_GeraetRow() {
-                return ((TB_GeraetRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_GeraetRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_GeraetRow);
-            }
-        }
-        
-        public partial class TB_GeraetRow : global::System.Data.DataRow {
-            
-            private TB_GeraetDataTable tableTB_Geraet;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_GeraetRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Geraet = ((TB_GeraetDataTable)(this.Table));
-            }
         }
         
         public partial class TB_HeizkoerperDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnRaBrID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysHGID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizkoerperDataTable() {
@@ -7041,122 +3320,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizkoerperDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizkoerperRow this[int index] {
-                get {
-                    return ((TB_HeizkoerperRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizkoerperDataTable cln = ((TB_HeizkoerperDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizkoerperDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnHh = base.Columns["Hh"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnRaBrID = base.Columns["RaBrID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysHGID = base.Columns["SysHGID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSysHGID = new global::System.Data.DataColumn("SysHGID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysHGID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysHGID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizkoerperRow NewTB_HeizkoerperRow() {
-                return ((TB_HeizkoerperRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_HeizkoerperRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_HeizkoerperRow);
-            }
-        }
-        
-        public partial class TB_HeizkoerperRow : global::System.Data.DataRow {
-            
-            private TB_HeizkoerperDataTable tableTB_Heizkoerper;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizkoerperRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Heizkoerper = ((TB_HeizkoerperDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeleuchtungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahlLeistung;
-            private global::System.Data.DataColumn columnAnzahloderLeistung;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPraesenzmelder;
-            private global::System.Data.DataColumn columnRaBrID;
-            private global::System.Data.DataColumn columnRaumbelastungsgradID;
             private global::System.Data.DataColumn columnSysBelID;
-            private global::System.Data.DataColumn columnTageslichtregelung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BeleuchtungDataTable() {
@@ -7167,31 +3357,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeleuchtungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SysBelIDColumn {
                 get {
                     return this.columnSysBelID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeleuchtungRow this[int index] {
-                get {
-                    return ((TB_BeleuchtungRow)(this.Rows[index]));
                 }
             }
             
@@ -7201,62 +3369,23 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeleuchtungDataTable cln = ((TB_BeleuchtungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeleuchtungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAnzahlLeistung = base.Columns["AnzahlLeistung"];
-                this.columnAnzahloderLeistung = base.Columns["AnzahloderLeistung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnPraesenzmelder = base.Columns["Praesenzmelder"];
-                this.columnRaBrID = base.Columns["RaBrID"];
-                this.columnRaumbelastungsgradID = base.Columns["RaumbelastungsgradID"];
-                this.columnSysBelID = base.Columns["SysBelID"];
-                this.columnTageslichtregelung = base.Columns["Tageslichtregelung"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahlLeistung = new global::System.Data.DataColumn("AnzahlLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahlLeistung);
-                this.columnAnzahloderLeistung = new global::System.Data.DataColumn("AnzahloderLeistung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahloderLeistung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahlLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahloderLeistung", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnPraesenzmelder = new global::System.Data.DataColumn("Praesenzmelder", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzmelder);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
-                this.columnRaumbelastungsgradID = new global::System.Data.DataColumn("RaumbelastungsgradID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumbelastungsgradID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzmelder", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumbelastungsgradID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnSysBelID = new global::System.Data.DataColumn("SysBelID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSysBelID);
-                this.columnTageslichtregelung = new global::System.Data.DataColumn("Tageslichtregelung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTageslichtregelung);
+                base.Columns.Add(new global::System.Data.DataColumn("Tageslichtregelung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeleuchtungRow NewTB_BeleuchtungRow() {
-                return ((TB_BeleuchtungRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7303,20 +3432,7 @@ namespace DataUpdate {
         
         public partial class TB_SektorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchsex;
-            private global::System.Data.DataColumn columnAchsey;
-            private global::System.Data.DataColumn columnAchsez;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnLichteHh;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnRaBrID;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SektorDataTable() {
@@ -7324,21 +3440,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SektorDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7354,65 +3455,22 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SektorDataTable cln = ((TB_SektorDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SektorDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAchsex = base.Columns["Achsex"];
-                this.columnAchsey = base.Columns["Achsey"];
-                this.columnAchsez = base.Columns["Achsez"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnHh = base.Columns["Hh"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnLichteHh = base.Columns["LichteHh"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnRaBrID = base.Columns["RaBrID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchsex = new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsex);
-                this.columnAchsey = new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsey);
-                this.columnAchsez = new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsez);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnLichteHh = new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLichteHh);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -7448,29 +3506,11 @@ namespace DataUpdate {
         
         public partial class TB_WandBodenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBodenUmfang;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnBWert;
-            private global::System.Data.DataColumn columnHimmelsrichtung;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnReihenfolge2;
             private global::System.Data.DataColumn columnSek1ID;
             private global::System.Data.DataColumn columnSek2ID;
             private global::System.Data.DataColumn columnSysHGID1;
             private global::System.Data.DataColumn columnSysHGID2;
-            private global::System.Data.DataColumn columnTiefeImBoden;
-            private global::System.Data.DataColumn columnWaBoTypID;
-            private global::System.Data.DataColumn columnWitterungsfaktor;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandBodenDataTable() {
@@ -7478,13 +3518,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandBodenDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7516,98 +3549,29 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandBodenRow this[int index] {
-                get {
-                    return ((TB_WandBodenRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandBodenDataTable cln = ((TB_WandBodenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandBodenDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnBodenUmfang = base.Columns["BodenUmfang"];
-                this.columnBr = base.Columns["Br"];
-                this.columnBWert = base.Columns["BWert"];
-                this.columnHimmelsrichtung = base.Columns["Himmelsrichtung"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnReihenfolge2 = base.Columns["Reihenfolge2"];
-                this.columnSek1ID = base.Columns["Sek1ID"];
-                this.columnSek2ID = base.Columns["Sek2ID"];
-                this.columnSysHGID1 = base.Columns["SysHGID1"];
-                this.columnSysHGID2 = base.Columns["SysHGID2"];
-                this.columnTiefeImBoden = base.Columns["TiefeImBoden"];
-                this.columnWaBoTypID = base.Columns["WaBoTypID"];
-                this.columnWitterungsfaktor = base.Columns["Witterungsfaktor"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnBodenUmfang = new global::System.Data.DataColumn("BodenUmfang", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBodenUmfang);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnBWert = new global::System.Data.DataColumn("BWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBWert);
-                this.columnHimmelsrichtung = new global::System.Data.DataColumn("Himmelsrichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHimmelsrichtung);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BodenUmfang", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Himmelsrichtung", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnReihenfolge2 = new global::System.Data.DataColumn("Reihenfolge2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge2);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge2", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnSek1ID = new global::System.Data.DataColumn("Sek1ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSek1ID);
                 this.columnSek2ID = new global::System.Data.DataColumn("Sek2ID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -7616,12 +3580,9 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnSysHGID1);
                 this.columnSysHGID2 = new global::System.Data.DataColumn("SysHGID2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSysHGID2);
-                this.columnTiefeImBoden = new global::System.Data.DataColumn("TiefeImBoden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTiefeImBoden);
-                this.columnWaBoTypID = new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoTypID);
-                this.columnWitterungsfaktor = new global::System.Data.DataColumn("Witterungsfaktor", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWitterungsfaktor);
+                base.Columns.Add(new global::System.Data.DataColumn("TiefeImBoden", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Witterungsfaktor", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -7737,14 +3698,7 @@ namespace DataUpdate {
         
         public partial class TB_WaermeBrkDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLgStk;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaBoID;
-            private global::System.Data.DataColumn columnWbrTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WaermeBrkDataTable() {
@@ -7755,129 +3709,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WaermeBrkDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkRow this[int index] {
-                get {
-                    return ((TB_WaermeBrkRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WaermeBrkDataTable cln = ((TB_WaermeBrkDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WaermeBrkDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLgStk = base.Columns["LgStk"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaBoID = base.Columns["WaBoID"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLgStk = new global::System.Data.DataColumn("LgStk", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLgStk);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWaBoID = new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoID);
-                this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWbrTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LgStk", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkRow NewTB_WaermeBrkRow() {
-                return ((TB_WaermeBrkRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WaermeBrkRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WaermeBrkRow);
-            }
-        }
-        
-        public partial class TB_WaermeBrkRow : global::System.Data.DataRow {
-            
-            private TB_WaermeBrkDataTable tableTB_WaermeBrk;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WaermeBrkRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WaermeBrk = ((TB_WaermeBrkDataTable)(this.Table));
-            }
         }
         
         public partial class TB_FensterTuereDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnFlaechenabzug;
-            private global::System.Data.DataColumn columnFTTypID;
             private global::System.Data.DataColumn columnHKID1;
             private global::System.Data.DataColumn columnHKID2;
-            private global::System.Data.DataColumn columnHorizont;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSeitenblende;
-            private global::System.Data.DataColumn columnUeberhang;
-            private global::System.Data.DataColumn columnWaBoID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereDataTable() {
@@ -7885,13 +3743,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FensterTuereDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7909,21 +3760,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereRow this[int index] {
-                get {
-                    return ((TB_FensterTuereRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereRow FindByID(int ID) {
                 return ((TB_FensterTuereRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -7935,92 +3771,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FensterTuereDataTable cln = ((TB_FensterTuereDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FensterTuereDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnFlaechenabzug = base.Columns["Flaechenabzug"];
-                this.columnFTTypID = base.Columns["FTTypID"];
-                this.columnHKID1 = base.Columns["HKID1"];
-                this.columnHKID2 = base.Columns["HKID2"];
-                this.columnHorizont = base.Columns["Horizont"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSeitenblende = base.Columns["Seitenblende"];
-                this.columnUeberhang = base.Columns["Ueberhang"];
-                this.columnWaBoID = base.Columns["WaBoID"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnFlaechenabzug = new global::System.Data.DataColumn("Flaechenabzug", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFlaechenabzug);
-                this.columnFTTypID = new global::System.Data.DataColumn("FTTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFTTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Flaechenabzug", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FTTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnHKID1 = new global::System.Data.DataColumn("HKID1", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHKID1);
                 this.columnHKID2 = new global::System.Data.DataColumn("HKID2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHKID2);
-                this.columnHorizont = new global::System.Data.DataColumn("Horizont", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHorizont);
+                base.Columns.Add(new global::System.Data.DataColumn("Horizont", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSeitenblende = new global::System.Data.DataColumn("Seitenblende", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeitenblende);
-                this.columnUeberhang = new global::System.Data.DataColumn("Ueberhang", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUeberhang);
-                this.columnWaBoID = new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Seitenblende", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Ueberhang", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereRow NewTB_FensterTuereRow() {
-                return ((TB_FensterTuereRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8087,9 +3865,7 @@ namespace DataUpdate {
         
         public partial class TZ_RaBrDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RaBrDataTable() {
@@ -8100,89 +3876,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaBrDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaBrRow this[int index] {
-                get {
-                    return ((TZ_RaBrRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RaBrDataTable cln = ((TZ_RaBrDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RaBrDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaBrRow NewTZ_RaBrRow() {
-                return ((TZ_RaBrRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RaBrRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RaBrRow);
-            }
-        }
-        
-        public partial class TZ_RaBrRow : global::System.Data.DataRow {
-            
-            private TZ_RaBrDataTable tableTZ_RaBr;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaBrRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RaBr = ((TZ_RaBrDataTable)(this.Table));
             }
         }
         

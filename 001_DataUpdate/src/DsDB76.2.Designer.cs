@@ -1,3 +1,5 @@
+// Typed DataSet DsDB76: the tables and columns of the CmpDB76 adapters, with the members 001_DataUpdate
+// uses (a generated file).
 #pragma warning disable 1591
 
 namespace DataUpdate {
@@ -627,9 +629,7 @@ namespace DataUpdate {
         
         public partial class TZ_RefAdresseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAdrID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnParTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RefAdresseDataTable() {
@@ -640,104 +640,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RefAdresseDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RefAdresseRow this[int index] {
-                get {
-                    return ((TZ_RefAdresseRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RefAdresseDataTable cln = ((TZ_RefAdresseDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RefAdresseDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAdrID = base.Columns["AdrID"];
                 this.columnID = base.Columns["ID"];
-                this.columnParTypID = base.Columns["ParTypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAdrID = new global::System.Data.DataColumn("AdrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAdrID);
+                base.Columns.Add(new global::System.Data.DataColumn("AdrID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnParTypID = new global::System.Data.DataColumn("ParTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnParTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("ParTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RefAdresseRow NewTZ_RefAdresseRow() {
-                return ((TZ_RefAdresseRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RefAdresseRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RefAdresseRow);
-            }
-        }
-        
-        public partial class TZ_RefAdresseRow : global::System.Data.DataRow {
-            
-            private TZ_RefAdresseDataTable tableTZ_RefAdresse;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RefAdresseRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RefAdresse = ((TZ_RefAdresseDataTable)(this.Table));
-            }
         }
         
         public partial class TB_AdresseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnFaxNummer;
-            private global::System.Data.DataColumn columnFirma1;
-            private global::System.Data.DataColumn columnFirma2;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnMail;
-            private global::System.Data.DataColumn columnNameVorname;
-            private global::System.Data.DataColumn columnPLZOrt;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStrasseundNr;
-            private global::System.Data.DataColumn columnTelNummer;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AdresseDataTable() {
@@ -748,127 +675,38 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AdresseDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AdresseRow this[int index] {
-                get {
-                    return ((TB_AdresseRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AdresseDataTable cln = ((TB_AdresseDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AdresseDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnFaxNummer = base.Columns["FaxNummer"];
-                this.columnFirma1 = base.Columns["Firma1"];
-                this.columnFirma2 = base.Columns["Firma2"];
                 this.columnID = base.Columns["ID"];
-                this.columnMail = base.Columns["Mail"];
-                this.columnNameVorname = base.Columns["NameVorname"];
-                this.columnPLZOrt = base.Columns["PLZOrt"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStrasseundNr = base.Columns["StrasseundNr"];
-                this.columnTelNummer = base.Columns["TelNummer"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnFaxNummer = new global::System.Data.DataColumn("FaxNummer", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFaxNummer);
-                this.columnFirma1 = new global::System.Data.DataColumn("Firma1", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirma1);
-                this.columnFirma2 = new global::System.Data.DataColumn("Firma2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirma2);
+                base.Columns.Add(new global::System.Data.DataColumn("FaxNummer", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Firma1", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Firma2", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnMail = new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMail);
-                this.columnNameVorname = new global::System.Data.DataColumn("NameVorname", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNameVorname);
-                this.columnPLZOrt = new global::System.Data.DataColumn("PLZOrt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPLZOrt);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnStrasseundNr = new global::System.Data.DataColumn("StrasseundNr", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStrasseundNr);
-                this.columnTelNummer = new global::System.Data.DataColumn("TelNummer", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTelNummer);
+                base.Columns.Add(new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NameVorname", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("PLZOrt", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StrasseundNr", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TelNummer", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AdresseRow NewTB_AdresseRow() {
-                return ((TB_AdresseRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AdresseRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AdresseRow);
-            }
-        }
-        
-        public partial class TB_AdresseRow : global::System.Data.DataRow {
-            
-            private TB_AdresseDataTable tableTB_Adresse;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AdresseRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Adresse = ((TB_AdresseDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeschattungProjektDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnDurchlaessigkeit;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BeschattungProjektDataTable() {
@@ -879,130 +717,40 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungProjektDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungProjektRow this[int index] {
-                get {
-                    return ((TB_BeschattungProjektRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeschattungProjektDataTable cln = ((TB_BeschattungProjektDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeschattungProjektDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnDurchlaessigkeit = base.Columns["Durchlaessigkeit"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnDurchlaessigkeit = new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDurchlaessigkeit);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungProjektRow NewTB_BeschattungProjektRow() {
-                return ((TB_BeschattungProjektRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_BeschattungProjektRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_BeschattungProjektRow);
-            }
-        }
-        
-        public partial class TB_BeschattungProjektRow : global::System.Data.DataRow {
-            
-            private TB_BeschattungProjektDataTable tableTB_BeschattungProjekt;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungProjektRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_BeschattungProjekt = ((TB_BeschattungProjektDataTable)(this.Table));
-            }
         }
         
         public partial class TB_MeteoMonatDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnGE;
-            private global::System.Data.DataColumn columnGH;
-            private global::System.Data.DataColumn columnGN;
-            private global::System.Data.DataColumn columnGS;
-            private global::System.Data.DataColumn columnGW;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnMonat;
-            private global::System.Data.DataColumn columnMTID;
-            private global::System.Data.DataColumn columntaMittel;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoMonatDataTable() {
@@ -1013,107 +761,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_MeteoMonatDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoMonatRow this[int index] {
-                get {
-                    return ((TB_MeteoMonatRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_MeteoMonatDataTable cln = ((TB_MeteoMonatDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_MeteoMonatDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnGE = base.Columns["GE"];
-                this.columnGH = base.Columns["GH"];
-                this.columnGN = base.Columns["GN"];
-                this.columnGS = base.Columns["GS"];
-                this.columnGW = base.Columns["GW"];
                 this.columnID = base.Columns["ID"];
-                this.columnMonat = base.Columns["Monat"];
-                this.columnMTID = base.Columns["MTID"];
-                this.columntaMittel = base.Columns["taMittel"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnGE = new global::System.Data.DataColumn("GE", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGE);
-                this.columnGH = new global::System.Data.DataColumn("GH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGH);
-                this.columnGN = new global::System.Data.DataColumn("GN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGN);
-                this.columnGS = new global::System.Data.DataColumn("GS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGS);
-                this.columnGW = new global::System.Data.DataColumn("GW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGW);
+                base.Columns.Add(new global::System.Data.DataColumn("GE", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnMonat = new global::System.Data.DataColumn("Monat", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMonat);
-                this.columnMTID = new global::System.Data.DataColumn("MTID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMTID);
-                this.columntaMittel = new global::System.Data.DataColumn("taMittel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntaMittel);
+                base.Columns.Add(new global::System.Data.DataColumn("Monat", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MTID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("taMittel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoMonatRow NewTB_MeteoMonatRow() {
-                return ((TB_MeteoMonatRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_MeteoMonatRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_MeteoMonatRow);
-            }
-        }
-        
-        public partial class TB_MeteoMonatRow : global::System.Data.DataRow {
-            
-            private TB_MeteoMonatDataTable tableTB_MeteoMonat;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_MeteoMonatRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_MeteoMonat = ((TB_MeteoMonatDataTable)(this.Table));
             }
         }
         
@@ -1151,13 +823,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_MeteoStationDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1336,14 +1001,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoStationRow this[int index] {
                 get {
                     return ((TB_MeteoStationRow)(this.Rows[index]));
@@ -1359,18 +1016,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_MeteoStationDataTable cln = ((TB_MeteoStationDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_MeteoStationDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1862,35 +1507,6 @@ namespace DataUpdate {
             }
         }
         
-        public delegate void TB_MeteoStationRowChangeEventHandler(object sender, TB_MeteoStationRowChangeEvent e);
-        
-        public class TB_MeteoStationRowChangeEvent : global::System.EventArgs {
-            
-            private TB_MeteoStationRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoStationRowChangeEvent(TB_MeteoStationRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoStationRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
         public partial class TB_BereichTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
@@ -1907,13 +1523,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BereichTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1966,35 +1575,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BereichTypRow this[int index] {
-                get {
-                    return ((TB_BereichTypRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BereichTypDataTable cln = ((TB_BereichTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BereichTypDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2182,13 +1764,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RaumTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BezColumn {
                 get {
                     return this.columnBez;
@@ -2245,14 +1820,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumTypRow this[int index] {
                 get {
                     return ((TB_RaumTypRow)(this.Rows[index]));
@@ -2262,18 +1829,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RaumTypDataTable cln = ((TB_RaumTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RaumTypDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2461,16 +2016,7 @@ namespace DataUpdate {
         
         public partial class TB_SchichtDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAbfID;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnCp;
-            private global::System.Data.DataColumn columnDichte;
-            private global::System.Data.DataColumn columnDicke;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLambda;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnUeberwacht;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SchichtDataTable() {
@@ -2481,24 +2027,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SchichtDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
                 }
             }
             
@@ -2521,62 +2052,27 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SchichtDataTable cln = ((TB_SchichtDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SchichtDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAbfID = base.Columns["AbfID"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnCp = base.Columns["Cp"];
-                this.columnDichte = base.Columns["Dichte"];
-                this.columnDicke = base.Columns["Dicke"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLambda = base.Columns["Lambda"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnUeberwacht = base.Columns["Ueberwacht"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAbfID = new global::System.Data.DataColumn("AbfID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAbfID);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnCp = new global::System.Data.DataColumn("Cp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCp);
-                this.columnDichte = new global::System.Data.DataColumn("Dichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDichte);
-                this.columnDicke = new global::System.Data.DataColumn("Dicke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDicke);
+                base.Columns.Add(new global::System.Data.DataColumn("AbfID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Cp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Dichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Dicke", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLambda = new global::System.Data.DataColumn("Lambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLambda);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnUeberwacht = new global::System.Data.DataColumn("Ueberwacht", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUeberwacht);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Ueberwacht", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SchichtRow NewTB_SchichtRow() {
-                return ((TB_SchichtRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2618,12 +2114,7 @@ namespace DataUpdate {
         
         public partial class TB_AufbauDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFlaechenanteil;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaBoTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AufbauDataTable() {
@@ -2634,111 +2125,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AufbauDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AufbauRow this[int index] {
-                get {
-                    return ((TB_AufbauRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AufbauDataTable cln = ((TB_AufbauDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AufbauDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnFlaechenanteil = base.Columns["Flaechenanteil"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaBoTypID = base.Columns["WaBoTypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnFlaechenanteil = new global::System.Data.DataColumn("Flaechenanteil", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFlaechenanteil);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Flaechenanteil", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWaBoTypID = new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AufbauRow NewTB_AufbauRow() {
-                return ((TB_AufbauRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AufbauRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AufbauRow);
-            }
-        }
-        
-        public partial class TB_AufbauRow : global::System.Data.DataRow {
-            
-            private TB_AufbauDataTable tableTB_Aufbau;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AufbauRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Aufbau = ((TB_AufbauDataTable)(this.Table));
-            }
         }
         
         public partial class TB_WandBodenTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAlphaa;
-            private global::System.Data.DataColumn columnAlphai;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnUWert;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandBodenTypDataTable() {
@@ -2749,24 +2163,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandBodenTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
                 }
             }
             
@@ -2789,56 +2188,25 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandBodenTypDataTable cln = ((TB_WandBodenTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandBodenTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAlphaa = base.Columns["Alphaa"];
-                this.columnAlphai = base.Columns["Alphai"];
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnUWert = base.Columns["UWert"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAlphaa = new global::System.Data.DataColumn("Alphaa", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAlphaa);
-                this.columnAlphai = new global::System.Data.DataColumn("Alphai", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAlphai);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Alphaa", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Alphai", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandBodenTypRow NewTB_WandBodenTypRow() {
-                return ((TB_WandBodenTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2902,13 +2270,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_TransparentDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3017,35 +2378,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_TransparentRow this[int index] {
-                get {
-                    return ((TB_TransparentRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_TransparentDataTable cln = ((TB_TransparentDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_TransparentDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3364,9 +2698,7 @@ namespace DataUpdate {
         
         public partial class TB_RollladenKastenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnUWert;
             private global::System.Data.DataColumn columnLuftdurchlaessigkeit;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3378,31 +2710,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RollladenKastenDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LuftdurchlaessigkeitColumn {
                 get {
                     return this.columnLuftdurchlaessigkeit;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_RollladenKastenRow this[int index] {
-                get {
-                    return ((TB_RollladenKastenRow)(this.Rows[index]));
                 }
             }
             
@@ -3412,44 +2722,23 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RollladenKastenDataTable cln = ((TB_RollladenKastenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RollladenKastenDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnHh = base.Columns["Hh"];
                 this.columnID = base.Columns["ID"];
-                this.columnUWert = base.Columns["UWert"];
                 this.columnLuftdurchlaessigkeit = base.Columns["Luftdurchlaessigkeit"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnLuftdurchlaessigkeit = new global::System.Data.DataColumn("Luftdurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLuftdurchlaessigkeit);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_RollladenKastenRow NewTB_RollladenKastenRow() {
-                return ((TB_RollladenKastenRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3491,13 +2780,7 @@ namespace DataUpdate {
         
         public partial class TB_WaermeBrkTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnChiPsi;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WaermeBrkTypDataTable() {
@@ -3508,31 +2791,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WaermeBrkTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkTypRow this[int index] {
-                get {
-                    return ((TB_WaermeBrkTypRow)(this.Rows[index]));
                 }
             }
             
@@ -3548,53 +2809,24 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WaermeBrkTypDataTable cln = ((TB_WaermeBrkTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WaermeBrkTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnChiPsi = base.Columns["ChiPsi"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnChiPsi = new global::System.Data.DataColumn("ChiPsi", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChiPsi);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ChiPsi", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkTypRow NewTB_WaermeBrkTypRow() {
-                return ((TB_WaermeBrkTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3636,13 +2868,7 @@ namespace DataUpdate {
         
         public partial class TZ_JahresFahrplanWochenFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnEndDatum;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnJahresFahrplanID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWochenFahrplanID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_JahresFahrplanWochenFahrplanDataTable() {
@@ -3653,110 +2879,35 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_JahresFahrplanWochenFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_JahresFahrplanWochenFahrplanRow this[int index] {
-                get {
-                    return ((TZ_JahresFahrplanWochenFahrplanRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_JahresFahrplanWochenFahrplanDataTable cln = ((TZ_JahresFahrplanWochenFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_JahresFahrplanWochenFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnEndDatum = base.Columns["EndDatum"];
                 this.columnID = base.Columns["ID"];
-                this.columnJahresFahrplanID = base.Columns["JahresFahrplanID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWochenFahrplanID = base.Columns["WochenFahrplanID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnEndDatum = new global::System.Data.DataColumn("EndDatum", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEndDatum);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EndDatum", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnJahresFahrplanID = new global::System.Data.DataColumn("JahresFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnJahresFahrplanID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWochenFahrplanID = new global::System.Data.DataColumn("WochenFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWochenFahrplanID);
+                base.Columns.Add(new global::System.Data.DataColumn("JahresFahrplanID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WochenFahrplanID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_JahresFahrplanWochenFahrplanRow NewTZ_JahresFahrplanWochenFahrplanRow() {
-                return ((TZ_JahresFahrplanWochenFahrplanRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_JahresFahrplanWochenFahrplanRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_JahresFahrplanWochenFahrplanRow);
-            }
-        }
-        
-        public partial class TZ_JahresFahrplanWochenFahrplanRow : global::System.Data.DataRow {
-            
-            private TZ_JahresFahrplanWochenFahrplanDataTable tableTZ_JahresFahrplanWochenFahrplan;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_JahresFahrplanWochenFahrplanRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_JahresFahrplanWochenFahrplan = ((TZ_JahresFahrplanWochenFahrplanDataTable)(this.Table));
-            }
         }
         
         public partial class TB_JahresFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
             private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3768,31 +2919,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_JahresFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypIDColumn {
                 get {
                     return this.columnTypID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_JahresFahrplanRow this[int index] {
-                get {
-                    return ((TB_JahresFahrplanRow)(this.Rows[index]));
                 }
             }
             
@@ -3802,47 +2931,24 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_JahresFahrplanDataTable cln = ((TB_JahresFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_JahresFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
                 this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_JahresFahrplanRow NewTB_JahresFahrplanRow() {
-                return ((TB_JahresFahrplanRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3884,17 +2990,7 @@ namespace DataUpdate {
         
         public partial class TB_WochenFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnDiID;
-            private global::System.Data.DataColumn columnDoID;
-            private global::System.Data.DataColumn columnFrID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnMiID;
-            private global::System.Data.DataColumn columnMoID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSaID;
-            private global::System.Data.DataColumn columnSoID;
             private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3906,24 +3002,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WochenFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypIDColumn {
                 get {
                     return this.columnTypID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
                 }
             }
             
@@ -3940,68 +3021,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WochenFahrplanDataTable cln = ((TB_WochenFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WochenFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnDiID = base.Columns["DiID"];
-                this.columnDoID = base.Columns["DoID"];
-                this.columnFrID = base.Columns["FrID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnMiID = base.Columns["MiID"];
-                this.columnMoID = base.Columns["MoID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSaID = base.Columns["SaID"];
-                this.columnSoID = base.Columns["SoID"];
                 this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnDiID = new global::System.Data.DataColumn("DiID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDiID);
-                this.columnDoID = new global::System.Data.DataColumn("DoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDoID);
-                this.columnFrID = new global::System.Data.DataColumn("FrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFrID);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("DiID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("DoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FrID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnMiID = new global::System.Data.DataColumn("MiID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMiID);
-                this.columnMoID = new global::System.Data.DataColumn("MoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMoID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSaID = new global::System.Data.DataColumn("SaID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSaID);
-                this.columnSoID = new global::System.Data.DataColumn("SoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSoID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MiID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SaID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SoID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WochenFahrplanRow NewTB_WochenFahrplanRow() {
-                return ((TB_WochenFahrplanRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4043,34 +3087,7 @@ namespace DataUpdate {
         
         public partial class TB_TagesFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStd1;
-            private global::System.Data.DataColumn columnStd10;
-            private global::System.Data.DataColumn columnStd11;
-            private global::System.Data.DataColumn columnStd12;
-            private global::System.Data.DataColumn columnStd13;
-            private global::System.Data.DataColumn columnStd14;
-            private global::System.Data.DataColumn columnStd15;
-            private global::System.Data.DataColumn columnStd16;
-            private global::System.Data.DataColumn columnStd17;
-            private global::System.Data.DataColumn columnStd18;
-            private global::System.Data.DataColumn columnStd19;
-            private global::System.Data.DataColumn columnStd2;
-            private global::System.Data.DataColumn columnStd20;
-            private global::System.Data.DataColumn columnStd21;
-            private global::System.Data.DataColumn columnStd22;
-            private global::System.Data.DataColumn columnStd23;
-            private global::System.Data.DataColumn columnStd24;
-            private global::System.Data.DataColumn columnStd3;
-            private global::System.Data.DataColumn columnStd4;
-            private global::System.Data.DataColumn columnStd5;
-            private global::System.Data.DataColumn columnStd6;
-            private global::System.Data.DataColumn columnStd7;
-            private global::System.Data.DataColumn columnStd8;
-            private global::System.Data.DataColumn columnStd9;
             private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4082,24 +3099,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_TagesFahrplanDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypIDColumn {
                 get {
                     return this.columnTypID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
                 }
             }
             
@@ -4116,119 +3118,48 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_TagesFahrplanDataTable cln = ((TB_TagesFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_TagesFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStd1 = base.Columns["Std1"];
-                this.columnStd10 = base.Columns["Std10"];
-                this.columnStd11 = base.Columns["Std11"];
-                this.columnStd12 = base.Columns["Std12"];
-                this.columnStd13 = base.Columns["Std13"];
-                this.columnStd14 = base.Columns["Std14"];
-                this.columnStd15 = base.Columns["Std15"];
-                this.columnStd16 = base.Columns["Std16"];
-                this.columnStd17 = base.Columns["Std17"];
-                this.columnStd18 = base.Columns["Std18"];
-                this.columnStd19 = base.Columns["Std19"];
-                this.columnStd2 = base.Columns["Std2"];
-                this.columnStd20 = base.Columns["Std20"];
-                this.columnStd21 = base.Columns["Std21"];
-                this.columnStd22 = base.Columns["Std22"];
-                this.columnStd23 = base.Columns["Std23"];
-                this.columnStd24 = base.Columns["Std24"];
-                this.columnStd3 = base.Columns["Std3"];
-                this.columnStd4 = base.Columns["Std4"];
-                this.columnStd5 = base.Columns["Std5"];
-                this.columnStd6 = base.Columns["Std6"];
-                this.columnStd7 = base.Columns["Std7"];
-                this.columnStd8 = base.Columns["Std8"];
-                this.columnStd9 = base.Columns["Std9"];
                 this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnStd1 = new global::System.Data.DataColumn("Std1", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd1);
-                this.columnStd10 = new global::System.Data.DataColumn("Std10", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd10);
-                this.columnStd11 = new global::System.Data.DataColumn("Std11", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd11);
-                this.columnStd12 = new global::System.Data.DataColumn("Std12", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd12);
-                this.columnStd13 = new global::System.Data.DataColumn("Std13", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd13);
-                this.columnStd14 = new global::System.Data.DataColumn("Std14", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd14);
-                this.columnStd15 = new global::System.Data.DataColumn("Std15", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd15);
-                this.columnStd16 = new global::System.Data.DataColumn("Std16", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd16);
-                this.columnStd17 = new global::System.Data.DataColumn("Std17", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd17);
-                this.columnStd18 = new global::System.Data.DataColumn("Std18", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd18);
-                this.columnStd19 = new global::System.Data.DataColumn("Std19", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd19);
-                this.columnStd2 = new global::System.Data.DataColumn("Std2", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd2);
-                this.columnStd20 = new global::System.Data.DataColumn("Std20", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd20);
-                this.columnStd21 = new global::System.Data.DataColumn("Std21", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd21);
-                this.columnStd22 = new global::System.Data.DataColumn("Std22", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd22);
-                this.columnStd23 = new global::System.Data.DataColumn("Std23", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd23);
-                this.columnStd24 = new global::System.Data.DataColumn("Std24", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd24);
-                this.columnStd3 = new global::System.Data.DataColumn("Std3", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd3);
-                this.columnStd4 = new global::System.Data.DataColumn("Std4", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd4);
-                this.columnStd5 = new global::System.Data.DataColumn("Std5", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd5);
-                this.columnStd6 = new global::System.Data.DataColumn("Std6", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd6);
-                this.columnStd7 = new global::System.Data.DataColumn("Std7", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd7);
-                this.columnStd8 = new global::System.Data.DataColumn("Std8", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd8);
-                this.columnStd9 = new global::System.Data.DataColumn("Std9", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd9);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std1", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std10", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std11", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std12", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std13", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std14", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std15", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std16", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std17", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std18", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std19", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std2", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std20", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std21", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std22", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std23", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std24", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std3", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std4", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std5", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std6", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std7", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std8", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std9", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_TagesFahrplanRow NewTB_TagesFahrplanRow() {
-                return ((TB_TagesFahrplanRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4297,13 +3228,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HausDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4447,14 +3371,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HausRow this[int index] {
                 get {
                     return ((TB_HausRow)(this.Rows[index]));
@@ -4464,18 +3380,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HausDataTable cln = ((TB_HausDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HausDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4879,12 +3783,7 @@ namespace DataUpdate {
         
         public partial class TB_SystemZuluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTemperatur;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemZuluftDataTable() {
@@ -4895,118 +3794,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemZuluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemZuluftRow this[int index] {
-                get {
-                    return ((TB_SystemZuluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemZuluftDataTable cln = ((TB_SystemZuluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemZuluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTemperatur = base.Columns["Temperatur"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTemperatur = new global::System.Data.DataColumn("Temperatur", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemperatur);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Temperatur", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemZuluftRow NewTB_SystemZuluftRow() {
-                return ((TB_SystemZuluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemZuluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemZuluftRow);
-            }
-        }
-        
-        public partial class TB_SystemZuluftRow : global::System.Data.DataRow {
-            
-            private TB_SystemZuluftDataTable tableTB_SystemZuluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemZuluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemZuluft = ((TB_SystemZuluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemLANLENOR3801LueftungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnDruckdiff;
-            private global::System.Data.DataColumn columnFortluftvolumenstrom;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLaufzeit;
-            private global::System.Data.DataColumn columnLeckageexp;
-            private global::System.Data.DataColumn columnLeckagekoeffizient;
-            private global::System.Data.DataColumn columnLuftbeistillstand;
-            private global::System.Data.DataColumn columnLuftwechselrate;
-            private global::System.Data.DataColumn columnNatuerlichbelueftet;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTemprueckgewinnung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemLANLENOR3801LueftungDataTable() {
@@ -5017,137 +3832,43 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3801LueftungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3801LueftungRow this[int index] {
-                get {
-                    return ((TB_SystemLANLENOR3801LueftungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemLANLENOR3801LueftungDataTable cln = ((TB_SystemLANLENOR3801LueftungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemLANLENOR3801LueftungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnDruckdiff = base.Columns["Druckdiff"];
-                this.columnFortluftvolumenstrom = base.Columns["Fortluftvolumenstrom"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLaufzeit = base.Columns["Laufzeit"];
-                this.columnLeckageexp = base.Columns["Leckageexp"];
-                this.columnLeckagekoeffizient = base.Columns["Leckagekoeffizient"];
-                this.columnLuftbeistillstand = base.Columns["Luftbeistillstand"];
-                this.columnLuftwechselrate = base.Columns["Luftwechselrate"];
-                this.columnNatuerlichbelueftet = base.Columns["Natuerlichbelueftet"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTemprueckgewinnung = base.Columns["Temprueckgewinnung"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnDruckdiff = new global::System.Data.DataColumn("Druckdiff", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDruckdiff);
-                this.columnFortluftvolumenstrom = new global::System.Data.DataColumn("Fortluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFortluftvolumenstrom);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Druckdiff", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Fortluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLaufzeit = new global::System.Data.DataColumn("Laufzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLaufzeit);
-                this.columnLeckageexp = new global::System.Data.DataColumn("Leckageexp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeckageexp);
-                this.columnLeckagekoeffizient = new global::System.Data.DataColumn("Leckagekoeffizient", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeckagekoeffizient);
-                this.columnLuftbeistillstand = new global::System.Data.DataColumn("Luftbeistillstand", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftbeistillstand);
-                this.columnLuftwechselrate = new global::System.Data.DataColumn("Luftwechselrate", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftwechselrate);
-                this.columnNatuerlichbelueftet = new global::System.Data.DataColumn("Natuerlichbelueftet", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNatuerlichbelueftet);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTemprueckgewinnung = new global::System.Data.DataColumn("Temprueckgewinnung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemprueckgewinnung);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Laufzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Leckageexp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Leckagekoeffizient", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftbeistillstand", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftwechselrate", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Natuerlichbelueftet", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Temprueckgewinnung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3801LueftungRow NewTB_SystemLANLENOR3801LueftungRow() {
-                return ((TB_SystemLANLENOR3801LueftungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemLANLENOR3801LueftungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemLANLENOR3801LueftungRow);
-            }
-        }
-        
-        public partial class TB_SystemLANLENOR3801LueftungRow : global::System.Data.DataRow {
-            
-            private TB_SystemLANLENOR3801LueftungDataTable tableTB_SystemLANLENOR3801Lueftung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3801LueftungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemLANLENOR3801Lueftung = ((TB_SystemLANLENOR3801LueftungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemHeizgruppeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTempRuecklauf;
-            private global::System.Data.DataColumn columnTempVorlauf;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemHeizgruppeDataTable() {
@@ -5158,114 +3879,35 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemHeizgruppeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizgruppeRow this[int index] {
-                get {
-                    return ((TB_SystemHeizgruppeRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemHeizgruppeDataTable cln = ((TB_SystemHeizgruppeDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemHeizgruppeDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTempRuecklauf = base.Columns["TempRuecklauf"];
-                this.columnTempVorlauf = base.Columns["TempVorlauf"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTempRuecklauf = new global::System.Data.DataColumn("TempRuecklauf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempRuecklauf);
-                this.columnTempVorlauf = new global::System.Data.DataColumn("TempVorlauf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempVorlauf);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempRuecklauf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempVorlauf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizgruppeRow NewTB_SystemHeizgruppeRow() {
-                return ((TB_SystemHeizgruppeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemHeizgruppeRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemHeizgruppeRow);
-            }
-        }
-        
-        public partial class TB_SystemHeizgruppeRow : global::System.Data.DataRow {
-            
-            private TB_SystemHeizgruppeDataTable tableTB_SystemHeizgruppe;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemHeizgruppeRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemHeizgruppe = ((TB_SystemHeizgruppeDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemBeleuchtungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStandbyleistung;
-            private global::System.Data.DataColumn columnSystemleistung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemBeleuchtungDataTable() {
@@ -5276,104 +3918,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemBeleuchtungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemBeleuchtungRow this[int index] {
-                get {
-                    return ((TB_SystemBeleuchtungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemBeleuchtungDataTable cln = ((TB_SystemBeleuchtungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemBeleuchtungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStandbyleistung = base.Columns["Standbyleistung"];
-                this.columnSystemleistung = base.Columns["Systemleistung"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnStandbyleistung = new global::System.Data.DataColumn("Standbyleistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStandbyleistung);
-                this.columnSystemleistung = new global::System.Data.DataColumn("Systemleistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSystemleistung);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Standbyleistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Systemleistung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemBeleuchtungRow NewTB_SystemBeleuchtungRow() {
-                return ((TB_SystemBeleuchtungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemBeleuchtungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemBeleuchtungRow);
-            }
-        }
-        
-        public partial class TB_SystemBeleuchtungRow : global::System.Data.DataRow {
-            
-            private TB_SystemBeleuchtungDataTable tableTB_SystemBeleuchtung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemBeleuchtungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemBeleuchtung = ((TB_SystemBeleuchtungDataTable)(this.Table));
             }
         }
         
@@ -5390,13 +3958,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BereichDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5428,35 +3989,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BereichRow this[int index] {
-                get {
-                    return ((TB_BereichRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BereichDataTable cln = ((TB_BereichDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BereichDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5572,14 +4106,7 @@ namespace DataUpdate {
         
         public partial class TB_EtageDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
-            private global::System.Data.DataColumn columnHh;
-            private global::System.Data.DataColumn columnHhuboden;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLichteHh;
-            private global::System.Data.DataColumn columnReihenfolge;
             private global::System.Data.DataColumn columnAttikageschoss;
             private global::System.Data.DataColumn columnWaermespeicherFaehigkeitID;
             
@@ -5589,13 +4116,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EtageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5613,14 +4133,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EtageRow this[int index] {
                 get {
                     return ((TB_EtageRow)(this.Rows[index]));
@@ -5633,49 +4145,23 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EtageDataTable cln = ((TB_EtageDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EtageDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnHh = base.Columns["Hh"];
-                this.columnHhuboden = base.Columns["Hhuboden"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLichteHh = base.Columns["LichteHh"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
                 this.columnAttikageschoss = base.Columns["Attikageschoss"];
                 this.columnWaermespeicherFaehigkeitID = base.Columns["WaermespeicherFaehigkeitID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
-                this.columnHhuboden = new global::System.Data.DataColumn("Hhuboden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHhuboden);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hhuboden", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLichteHh = new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLichteHh);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnAttikageschoss = new global::System.Data.DataColumn("Attikageschoss", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAttikageschoss);
                 this.columnWaermespeicherFaehigkeitID = new global::System.Data.DataColumn("WaermespeicherFaehigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -5684,11 +4170,6 @@ namespace DataUpdate {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EtageRow NewTB_EtageRow() {
-                return ((TB_EtageRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5778,13 +4259,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RaumDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5970,14 +4444,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumRow this[int index] {
                 get {
                     return ((TB_RaumRow)(this.Rows[index]));
@@ -5987,18 +4453,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RaumDataTable cln = ((TB_RaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RaumDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6515,7 +4969,6 @@ namespace DataUpdate {
         
         public partial class TZ_EinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6527,54 +4980,18 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_EinheitDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_EinheitRow this[int index] {
-                get {
-                    return ((TZ_EinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_EinheitDataTable cln = ((TZ_EinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_EinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -6582,39 +4999,11 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_EinheitRow NewTZ_EinheitRow() {
-                return ((TZ_EinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_EinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_EinheitRow);
-            }
-        }
-        
-        public partial class TZ_EinheitRow : global::System.Data.DataRow {
-            
-            private TZ_EinheitDataTable tableTZ_Einheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_EinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_Einheit = ((TZ_EinheitDataTable)(this.Table));
-            }
         }
         
         public partial class TB_EinheitRaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EinheitRaumDataTable() {
@@ -6625,97 +5014,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitRaumDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitRaumRow this[int index] {
-                get {
-                    return ((TB_EinheitRaumRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EinheitRaumDataTable cln = ((TB_EinheitRaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EinheitRaumDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitRaumRow NewTB_EinheitRaumRow() {
-                return ((TB_EinheitRaumRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_EinheitRaumRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_EinheitRaumRow);
-            }
-        }
-        
-        public partial class TB_EinheitRaumRow : global::System.Data.DataRow {
-            
-            private TB_EinheitRaumDataTable tableTB_EinheitRaum;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitRaumRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_EinheitRaum = ((TB_EinheitRaumDataTable)(this.Table));
-            }
         }
         
         public partial class TB_EinheitBereichDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EinheitBereichDataTable() {
@@ -6726,97 +5049,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitBereichDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitBereichRow this[int index] {
-                get {
-                    return ((TB_EinheitBereichRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EinheitBereichDataTable cln = ((TB_EinheitBereichDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EinheitBereichDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitBereichRow NewTB_EinheitBereichRow() {
-                return ((TB_EinheitBereichRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_EinheitBereichRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_EinheitBereichRow);
-            }
-        }
-        
-        public partial class TB_EinheitBereichRow : global::System.Data.DataRow {
-            
-            private TB_EinheitBereichDataTable tableTB_EinheitBereich;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitBereichRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_EinheitBereich = ((TB_EinheitBereichDataTable)(this.Table));
-            }
         }
         
         public partial class TZ_RaumEinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnEinheitRaumID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRaumID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RaumEinheitDataTable() {
@@ -6827,96 +5084,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaumEinheitDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaumEinheitRow this[int index] {
-                get {
-                    return ((TZ_RaumEinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RaumEinheitDataTable cln = ((TZ_RaumEinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RaumEinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnEinheitRaumID = base.Columns["EinheitRaumID"];
                 this.columnID = base.Columns["ID"];
-                this.columnRaumID = base.Columns["RaumID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnEinheitRaumID = new global::System.Data.DataColumn("EinheitRaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitRaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaumEinheitRow NewTZ_RaumEinheitRow() {
-                return ((TZ_RaumEinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RaumEinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RaumEinheitRow);
-            }
-        }
-        
-        public partial class TZ_RaumEinheitRow : global::System.Data.DataRow {
-            
-            private TZ_RaumEinheitDataTable tableTZ_RaumEinheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaumEinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RaumEinheit = ((TZ_RaumEinheitDataTable)(this.Table));
-            }
         }
         
         public partial class TZ_BereichEinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBereichID;
-            private global::System.Data.DataColumn columnEinheitBereichID;
             private global::System.Data.DataColumn columnID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6928,89 +5119,25 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_BereichEinheitDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_BereichEinheitRow this[int index] {
-                get {
-                    return ((TZ_BereichEinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_BereichEinheitDataTable cln = ((TZ_BereichEinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_BereichEinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBereichID = base.Columns["BereichID"];
-                this.columnEinheitBereichID = base.Columns["EinheitBereichID"];
                 this.columnID = base.Columns["ID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBereichID = new global::System.Data.DataColumn("BereichID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBereichID);
-                this.columnEinheitBereichID = new global::System.Data.DataColumn("EinheitBereichID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitBereichID);
+                base.Columns.Add(new global::System.Data.DataColumn("BereichID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitBereichID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_BereichEinheitRow NewTZ_BereichEinheitRow() {
-                return ((TZ_BereichEinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_BereichEinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_BereichEinheitRow);
-            }
-        }
-        
-        public partial class TZ_BereichEinheitRow : global::System.Data.DataRow {
-            
-            private TZ_BereichEinheitDataTable tableTZ_BereichEinheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_BereichEinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_BereichEinheit = ((TZ_BereichEinheitDataTable)(this.Table));
             }
         }
         
@@ -7028,13 +5155,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7073,35 +5193,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRow this[int index] {
-                get {
-                    return ((TB_NutzungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungDataTable cln = ((TB_NutzungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7238,40 +5331,9 @@ namespace DataUpdate {
             }
         }
         
-        public delegate void TB_NutzungRowChangeEventHandler(object sender, TB_NutzungRowChangeEvent e);
-        
-        public class TB_NutzungRowChangeEvent : global::System.EventArgs {
-            
-            private TB_NutzungRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRowChangeEvent(TB_NutzungRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
         public partial class TB_NutzungLANLENOR384201DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7283,31 +5345,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR384201DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReihenfolgeColumn {
                 get {
                     return this.columnReihenfolge;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR384201Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR384201Row)(this.Rows[index]));
                 }
             }
             
@@ -7323,44 +5363,23 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR384201DataTable cln = ((TB_NutzungLANLENOR384201DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR384201DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR384201Row NewTB_NutzungLANLENOR384201Row() {
-                return ((TB_NutzungLANLENOR384201Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7402,20 +5421,7 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR382DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBelegungsDichte;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnSpezBeleuchtungsLeistung;
-            private global::System.Data.DataColumn columnSpezGeraeteLeistung;
-            private global::System.Data.DataColumn columnSpezGueltig;
-            private global::System.Data.DataColumn columnTaetigkeitID;
-            private global::System.Data.DataColumn columnTagesProfilHerbstBeleuchtung;
-            private global::System.Data.DataColumn columnTagesProfilHerbstGeraet;
-            private global::System.Data.DataColumn columnTagesProfilHerbstPersonen;
-            private global::System.Data.DataColumn columnTagesProfilSommerBeleuchtung;
-            private global::System.Data.DataColumn columnTagesProfilSommerGeraet;
-            private global::System.Data.DataColumn columnTagesProfilSommerPersonen;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7424,13 +5430,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR382DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7448,21 +5447,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR382Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR382Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR382Row FindByID(int ID) {
                 return ((TB_NutzungLANLENOR382Row)(this.Rows.Find(new object[] {
                             ID})));
@@ -7474,77 +5458,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR382DataTable cln = ((TB_NutzungLANLENOR382DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR382DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBelegungsDichte = base.Columns["BelegungsDichte"];
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnSpezBeleuchtungsLeistung = base.Columns["SpezBeleuchtungsLeistung"];
-                this.columnSpezGeraeteLeistung = base.Columns["SpezGeraeteLeistung"];
-                this.columnSpezGueltig = base.Columns["SpezGueltig"];
-                this.columnTaetigkeitID = base.Columns["TaetigkeitID"];
-                this.columnTagesProfilHerbstBeleuchtung = base.Columns["TagesProfilHerbstBeleuchtung"];
-                this.columnTagesProfilHerbstGeraet = base.Columns["TagesProfilHerbstGeraet"];
-                this.columnTagesProfilHerbstPersonen = base.Columns["TagesProfilHerbstPersonen"];
-                this.columnTagesProfilSommerBeleuchtung = base.Columns["TagesProfilSommerBeleuchtung"];
-                this.columnTagesProfilSommerGeraet = base.Columns["TagesProfilSommerGeraet"];
-                this.columnTagesProfilSommerPersonen = base.Columns["TagesProfilSommerPersonen"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBelegungsDichte = new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBelegungsDichte);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnSpezBeleuchtungsLeistung = new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezBeleuchtungsLeistung);
-                this.columnSpezGeraeteLeistung = new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGeraeteLeistung);
-                this.columnSpezGueltig = new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGueltig);
-                this.columnTaetigkeitID = new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaetigkeitID);
-                this.columnTagesProfilHerbstBeleuchtung = new global::System.Data.DataColumn("TagesProfilHerbstBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilHerbstBeleuchtung);
-                this.columnTagesProfilHerbstGeraet = new global::System.Data.DataColumn("TagesProfilHerbstGeraet", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilHerbstGeraet);
-                this.columnTagesProfilHerbstPersonen = new global::System.Data.DataColumn("TagesProfilHerbstPersonen", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilHerbstPersonen);
-                this.columnTagesProfilSommerBeleuchtung = new global::System.Data.DataColumn("TagesProfilSommerBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilSommerBeleuchtung);
-                this.columnTagesProfilSommerGeraet = new global::System.Data.DataColumn("TagesProfilSommerGeraet", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilSommerGeraet);
-                this.columnTagesProfilSommerPersonen = new global::System.Data.DataColumn("TagesProfilSommerPersonen", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilSommerPersonen);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilHerbstBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilHerbstGeraet", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilHerbstPersonen", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilSommerBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilSommerGeraet", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilSommerPersonen", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR382Row NewTB_NutzungLANLENOR382Row() {
-                return ((TB_NutzungLANLENOR382Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7601,16 +5542,7 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR3804DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAkzentbeleuchtung;
-            private global::System.Data.DataColumn columnBegruendung;
-            private global::System.Data.DataColumn columnBeleuchtungsstaerke;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFensterBoden;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnNutzungsstunden;
-            private global::System.Data.DataColumn columnRaumindex;
-            private global::System.Data.DataColumn columnStandardnutzung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3804DataTable() {
@@ -7621,147 +5553,38 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3804DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3804Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3804Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3804DataTable cln = ((TB_NutzungLANLENOR3804DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3804DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAkzentbeleuchtung = base.Columns["Akzentbeleuchtung"];
-                this.columnBegruendung = base.Columns["Begruendung"];
-                this.columnBeleuchtungsstaerke = base.Columns["Beleuchtungsstaerke"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnFensterBoden = base.Columns["FensterBoden"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnNutzungsstunden = base.Columns["Nutzungsstunden"];
-                this.columnRaumindex = base.Columns["Raumindex"];
-                this.columnStandardnutzung = base.Columns["Standardnutzung"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAkzentbeleuchtung = new global::System.Data.DataColumn("Akzentbeleuchtung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAkzentbeleuchtung);
-                this.columnBegruendung = new global::System.Data.DataColumn("Begruendung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBegruendung);
-                this.columnBeleuchtungsstaerke = new global::System.Data.DataColumn("Beleuchtungsstaerke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeleuchtungsstaerke);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnFensterBoden = new global::System.Data.DataColumn("FensterBoden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFensterBoden);
+                base.Columns.Add(new global::System.Data.DataColumn("Akzentbeleuchtung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Begruendung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beleuchtungsstaerke", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FensterBoden", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnNutzungsstunden = new global::System.Data.DataColumn("Nutzungsstunden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNutzungsstunden);
-                this.columnRaumindex = new global::System.Data.DataColumn("Raumindex", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumindex);
-                this.columnStandardnutzung = new global::System.Data.DataColumn("Standardnutzung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStandardnutzung);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Nutzungsstunden", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Raumindex", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Standardnutzung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3804Row NewTB_NutzungLANLENOR3804Row() {
-                return ((TB_NutzungLANLENOR3804Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungLANLENOR3804Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungLANLENOR3804Row);
-            }
-        }
-        
-        public partial class TB_NutzungLANLENOR3804Row : global::System.Data.DataRow {
-            
-            private TB_NutzungLANLENOR3804DataTable tableTB_NutzungLANLENOR3804;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3804Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungLANLENOR3804 = ((TB_NutzungLANLENOR3804DataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungLANLENOR3801DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroverbrauch;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnInnentemp;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPersonenflaeche;
-            private global::System.Data.DataColumn columnPraesenzzeit;
-            private global::System.Data.DataColumn columnRedElektroverbrauch;
-            private global::System.Data.DataColumn columnRegulierung;
-            private global::System.Data.DataColumn columnStda_0;
-            private global::System.Data.DataColumn columnStdAussenluftvolumenStrom;
-            private global::System.Data.DataColumn columnStdBez;
-            private global::System.Data.DataColumn columnStdC_EBF;
-            private global::System.Data.DataColumn columnStdElektroverbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdKbz;
-            private global::System.Data.DataColumn columnStdPersonenflaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroverbrauch;
-            private global::System.Data.DataColumn columnStdRegulierung;
-            private global::System.Data.DataColumn columnStdtau_0;
-            private global::System.Data.DataColumn columnStdWaermeabgabepers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columnSysLuftID;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnWaermeabgabepers;
-            private global::System.Data.DataColumn columnWWWaermebedarf;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7773,31 +5596,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3801DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReihenfolgeColumn {
                 get {
                     return this.columnReihenfolge;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3801Row)(this.Rows[index]));
                 }
             }
             
@@ -7813,131 +5614,52 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3801DataTable cln = ((TB_NutzungLANLENOR3801DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3801DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroverbrauch = base.Columns["Elektroverbrauch"];
                 this.columnID = base.Columns["ID"];
-                this.columnInnentemp = base.Columns["Innentemp"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnPersonenflaeche = base.Columns["Personenflaeche"];
-                this.columnPraesenzzeit = base.Columns["Praesenzzeit"];
-                this.columnRedElektroverbrauch = base.Columns["RedElektroverbrauch"];
-                this.columnRegulierung = base.Columns["Regulierung"];
-                this.columnStda_0 = base.Columns["Stda_0"];
-                this.columnStdAussenluftvolumenStrom = base.Columns["StdAussenluftvolumenStrom"];
-                this.columnStdBez = base.Columns["StdBez"];
-                this.columnStdC_EBF = base.Columns["StdC_EBF"];
-                this.columnStdElektroverbrauch = base.Columns["StdElektroverbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdKbz = base.Columns["StdKbz"];
-                this.columnStdPersonenflaeche = base.Columns["StdPersonenflaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroverbrauch = base.Columns["StdRedElektroverbrauch"];
-                this.columnStdRegulierung = base.Columns["StdRegulierung"];
-                this.columnStdtau_0 = base.Columns["Stdtau_0"];
-                this.columnStdWaermeabgabepers = base.Columns["StdWaermeabgabepers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columnSysLuftID = base.Columns["SysLuftID"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnWaermeabgabepers = base.Columns["Waermeabgabepers"];
-                this.columnWWWaermebedarf = base.Columns["WWWaermebedarf"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroverbrauch = new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroverbrauch);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnInnentemp = new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInnentemp);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnPersonenflaeche = new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPersonenflaeche);
-                this.columnPraesenzzeit = new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzzeit);
-                this.columnRedElektroverbrauch = new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRedElektroverbrauch);
-                this.columnRegulierung = new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegulierung);
-                this.columnStda_0 = new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStda_0);
-                this.columnStdAussenluftvolumenStrom = new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftvolumenStrom);
-                this.columnStdBez = new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdBez);
-                this.columnStdC_EBF = new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdC_EBF);
-                this.columnStdElektroverbrauch = new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroverbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdKbz = new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdKbz);
-                this.columnStdPersonenflaeche = new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenflaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroverbrauch = new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroverbrauch);
-                this.columnStdRegulierung = new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRegulierung);
-                this.columnStdtau_0 = new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdtau_0);
-                this.columnStdWaermeabgabepers = new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabepers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columnSysLuftID = new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysLuftID);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnWaermeabgabepers = new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeabgabepers);
-                this.columnWWWaermebedarf = new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWWWaermebedarf);
+                base.Columns.Add(new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801Row NewTB_NutzungLANLENOR3801Row() {
-                return ((TB_NutzungLANLENOR3801Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7979,36 +5701,8 @@ namespace DataUpdate {
         
         public partial class TB_NutzungMinergiePDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroVerbrauchFuerq;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKH;
-            private global::System.Data.DataColumn columnKN;
-            private global::System.Data.DataColumn columnKO;
-            private global::System.Data.DataColumn columnKS;
-            private global::System.Data.DataColumn columnKta;
-            private global::System.Data.DataColumn columnKW;
             private global::System.Data.DataColumn columnRegelung;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnTH;
-            private global::System.Data.DataColumn columnTN;
-            private global::System.Data.DataColumn columnTO;
-            private global::System.Data.DataColumn columnTS;
-            private global::System.Data.DataColumn columnTta;
-            private global::System.Data.DataColumn columnTW;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8017,13 +5711,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungMinergiePDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8041,21 +5728,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRow this[int index] {
-                get {
-                    return ((TB_NutzungMinergiePRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergiePRow FindByID(int ID) {
                 return ((TB_NutzungMinergiePRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -8067,125 +5739,52 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergiePDataTable cln = ((TB_NutzungMinergiePDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergiePDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroVerbrauchFuerq = base.Columns["ElektroVerbrauchFuerq"];
                 this.columnID = base.Columns["ID"];
-                this.columnKH = base.Columns["KH"];
-                this.columnKN = base.Columns["KN"];
-                this.columnKO = base.Columns["KO"];
-                this.columnKS = base.Columns["KS"];
-                this.columnKta = base.Columns["Kta"];
-                this.columnKW = base.Columns["KW"];
                 this.columnRegelung = base.Columns["Regelung"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnTH = base.Columns["TH"];
-                this.columnTN = base.Columns["TN"];
-                this.columnTO = base.Columns["TO"];
-                this.columnTS = base.Columns["TS"];
-                this.columnTta = base.Columns["Tta"];
-                this.columnTW = base.Columns["TW"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroVerbrauchFuerq = new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroVerbrauchFuerq);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKH = new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKH);
-                this.columnKN = new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKN);
-                this.columnKO = new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKO);
-                this.columnKS = new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKS);
-                this.columnKta = new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKta);
-                this.columnKW = new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKW);
+                base.Columns.Add(new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnRegelung = new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRegelung);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnTH = new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTH);
-                this.columnTN = new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTN);
-                this.columnTO = new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTO);
-                this.columnTS = new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTS);
-                this.columnTta = new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTta);
-                this.columnTW = new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTW);
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRow NewTB_NutzungMinergiePRow() {
-                return ((TB_NutzungMinergiePRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8242,11 +5841,7 @@ namespace DataUpdate {
         
         public partial class TB_WandbodenOeffnungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstZuluft;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandbodenOeffnungDataTable() {
@@ -8257,105 +5852,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungRow this[int index] {
-                get {
-                    return ((TB_WandbodenOeffnungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandbodenOeffnungDataTable cln = ((TB_WandbodenOeffnungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandbodenOeffnungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnIstZuluft = base.Columns["IstZuluft"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstZuluft = new global::System.Data.DataColumn("IstZuluft", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstZuluft);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("IstZuluft", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungRow NewTB_WandbodenOeffnungRow() {
-                return ((TB_WandbodenOeffnungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WandbodenOeffnungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WandbodenOeffnungRow);
-            }
-        }
-        
-        public partial class TB_WandbodenOeffnungRow : global::System.Data.DataRow {
-            
-            private TB_WandbodenOeffnungDataTable tableTB_WandbodenOeffnung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WandbodenOeffnung = ((TB_WandbodenOeffnungDataTable)(this.Table));
             }
         }
         
         public partial class TB_WandbodenOeffnungSeiteDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSeite;
-            private global::System.Data.DataColumn columnWaBoOefID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandbodenOeffnungSeiteDataTable() {
@@ -8366,106 +5889,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungSeiteDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungSeiteRow this[int index] {
-                get {
-                    return ((TB_WandbodenOeffnungSeiteRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandbodenOeffnungSeiteDataTable cln = ((TB_WandbodenOeffnungSeiteDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandbodenOeffnungSeiteDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSeite = base.Columns["Seite"];
-                this.columnWaBoOefID = base.Columns["WaBoOefID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSeite = new global::System.Data.DataColumn("Seite", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeite);
-                this.columnWaBoOefID = new global::System.Data.DataColumn("WaBoOefID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoOefID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Seite", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoOefID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungSeiteRow NewTB_WandbodenOeffnungSeiteRow() {
-                return ((TB_WandbodenOeffnungSeiteRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WandbodenOeffnungSeiteRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WandbodenOeffnungSeiteRow);
-            }
-        }
-        
-        public partial class TB_WandbodenOeffnungSeiteRow : global::System.Data.DataRow {
-            
-            private TB_WandbodenOeffnungSeiteDataTable tableTB_WandbodenOeffnungSeite;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungSeiteRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WandbodenOeffnungSeite = ((TB_WandbodenOeffnungSeiteDataTable)(this.Table));
-            }
         }
         
         public partial class TB_FortluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FortluftDataTable() {
@@ -8476,110 +5926,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FortluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FortluftRow this[int index] {
-                get {
-                    return ((TB_FortluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FortluftDataTable cln = ((TB_FortluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FortluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FortluftRow NewTB_FortluftRow() {
-                return ((TB_FortluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_FortluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_FortluftRow);
-            }
-        }
-        
-        public partial class TB_FortluftRow : global::System.Data.DataRow {
-            
-            private TB_FortluftDataTable tableTB_Fortluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FortluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Fortluft = ((TB_FortluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_ZuluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysZuluftID;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_ZuluftDataTable() {
@@ -8590,112 +5964,35 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_ZuluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ZuluftRow this[int index] {
-                get {
-                    return ((TB_ZuluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ZuluftDataTable cln = ((TB_ZuluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ZuluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysZuluftID = base.Columns["SysZuluftID"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSysZuluftID = new global::System.Data.DataColumn("SysZuluftID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysZuluftID);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysZuluftID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ZuluftRow NewTB_ZuluftRow() {
-                return ((TB_ZuluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_ZuluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_ZuluftRow);
-            }
-        }
-        
-        public partial class TB_ZuluftRow : global::System.Data.DataRow {
-            
-            private TB_ZuluftDataTable tableTB_Zuluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_ZuluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Zuluft = ((TB_ZuluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_AbluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AbluftDataTable() {
@@ -8706,110 +6003,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AbluftDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AbluftRow this[int index] {
-                get {
-                    return ((TB_AbluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AbluftDataTable cln = ((TB_AbluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AbluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AbluftRow NewTB_AbluftRow() {
-                return ((TB_AbluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AbluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AbluftRow);
-            }
-        }
-        
-        public partial class TB_AbluftRow : global::System.Data.DataRow {
-            
-            private TB_AbluftDataTable tableTB_Abluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AbluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Abluft = ((TB_AbluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_GeraetDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaermeLastLatent;
-            private global::System.Data.DataColumn columnWaermeLastSensibel;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_GeraetDataTable() {
@@ -8820,115 +6041,35 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_GeraetDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_GeraetRow this[int index] {
-                get {
-                    return ((TB_GeraetRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_GeraetDataTable cln = ((TB_GeraetDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_GeraetDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaermeLastLatent = base.Columns["WaermeLastLatent"];
-                this.columnWaermeLastSensibel = base.Columns["WaermeLastSensibel"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWaermeLastLatent = new global::System.Data.DataColumn("WaermeLastLatent", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeLastLatent);
-                this.columnWaermeLastSensibel = new global::System.Data.DataColumn("WaermeLastSensibel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeLastSensibel);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermeLastLatent", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermeLastSensibel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_GeraetRow NewTB_GeraetRow() {
-                return ((TB_GeraetRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_GeraetRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_GeraetRow);
-            }
-        }
-        
-        public partial class TB_GeraetRow : global::System.Data.DataRow {
-            
-            private TB_GeraetDataTable tableTB_Geraet;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_GeraetRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Geraet = ((TB_GeraetDataTable)(this.Table));
-            }
         }
         
         public partial class TB_HeizkoerperDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnRaBrID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysHGID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizkoerperDataTable() {
@@ -8939,123 +6080,37 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizkoerperDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizkoerperRow this[int index] {
-                get {
-                    return ((TB_HeizkoerperRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizkoerperDataTable cln = ((TB_HeizkoerperDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizkoerperDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnHh = base.Columns["Hh"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnRaBrID = base.Columns["RaBrID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysHGID = base.Columns["SysHGID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSysHGID = new global::System.Data.DataColumn("SysHGID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysHGID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysHGID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizkoerperRow NewTB_HeizkoerperRow() {
-                return ((TB_HeizkoerperRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_HeizkoerperRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_HeizkoerperRow);
-            }
-        }
-        
-        public partial class TB_HeizkoerperRow : global::System.Data.DataRow {
-            
-            private TB_HeizkoerperDataTable tableTB_Heizkoerper;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizkoerperRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Heizkoerper = ((TB_HeizkoerperDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeleuchtungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahlLeistung;
-            private global::System.Data.DataColumn columnAnzahloderLeistung;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPraesenzmelder;
-            private global::System.Data.DataColumn columnRaBrID;
-            private global::System.Data.DataColumn columnRaumbelastungsgradID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysBelID;
-            private global::System.Data.DataColumn columnTageslichtregelung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BeleuchtungDataTable() {
@@ -9066,113 +6121,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeleuchtungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeleuchtungRow this[int index] {
-                get {
-                    return ((TB_BeleuchtungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeleuchtungDataTable cln = ((TB_BeleuchtungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeleuchtungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnzahlLeistung = base.Columns["AnzahlLeistung"];
-                this.columnAnzahloderLeistung = base.Columns["AnzahloderLeistung"];
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnPraesenzmelder = base.Columns["Praesenzmelder"];
-                this.columnRaBrID = base.Columns["RaBrID"];
-                this.columnRaumbelastungsgradID = base.Columns["RaumbelastungsgradID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysBelID = base.Columns["SysBelID"];
-                this.columnTageslichtregelung = base.Columns["Tageslichtregelung"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahlLeistung = new global::System.Data.DataColumn("AnzahlLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahlLeistung);
-                this.columnAnzahloderLeistung = new global::System.Data.DataColumn("AnzahloderLeistung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahloderLeistung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahlLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahloderLeistung", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnPraesenzmelder = new global::System.Data.DataColumn("Praesenzmelder", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzmelder);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
-                this.columnRaumbelastungsgradID = new global::System.Data.DataColumn("RaumbelastungsgradID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumbelastungsgradID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSysBelID = new global::System.Data.DataColumn("SysBelID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysBelID);
-                this.columnTageslichtregelung = new global::System.Data.DataColumn("Tageslichtregelung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTageslichtregelung);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzmelder", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumbelastungsgradID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysBelID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tageslichtregelung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeleuchtungRow NewTB_BeleuchtungRow() {
-                return ((TB_BeleuchtungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_BeleuchtungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_BeleuchtungRow);
-            }
-        }
-        
-        public partial class TB_BeleuchtungRow : global::System.Data.DataRow {
-            
-            private TB_BeleuchtungDataTable tableTB_Beleuchtung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeleuchtungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Beleuchtung = ((TB_BeleuchtungDataTable)(this.Table));
             }
         }
         
@@ -9199,13 +6174,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SektorDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9307,14 +6275,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SektorRow this[int index] {
                 get {
                     return ((TB_SektorRow)(this.Rows[index]));
@@ -9324,18 +6284,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SektorDataTable cln = ((TB_SektorDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SektorDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9666,13 +6614,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandBodenDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AchseXColumn {
                 get {
                     return this.columnAchseX;
@@ -9848,35 +6789,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandBodenRow this[int index] {
-                get {
-                    return ((TB_WandBodenRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandBodenDataTable cln = ((TB_WandBodenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandBodenDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10390,14 +7304,7 @@ namespace DataUpdate {
         
         public partial class TB_WaermeBrkDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLgStk;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaBoID;
-            private global::System.Data.DataColumn columnWbrTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WaermeBrkDataTable() {
@@ -10408,128 +7315,37 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WaermeBrkDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkRow this[int index] {
-                get {
-                    return ((TB_WaermeBrkRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WaermeBrkDataTable cln = ((TB_WaermeBrkDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WaermeBrkDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLgStk = base.Columns["LgStk"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaBoID = base.Columns["WaBoID"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLgStk = new global::System.Data.DataColumn("LgStk", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLgStk);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnWaBoID = new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoID);
-                this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWbrTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LgStk", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkRow NewTB_WaermeBrkRow() {
-                return ((TB_WaermeBrkRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WaermeBrkRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WaermeBrkRow);
-            }
-        }
-        
-        public partial class TB_WaermeBrkRow : global::System.Data.DataRow {
-            
-            private TB_WaermeBrkDataTable tableTB_WaermeBrk;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WaermeBrkRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WaermeBrk = ((TB_WaermeBrkDataTable)(this.Table));
-            }
         }
         
         public partial class TB_FensterTuereDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnFlaechenabzug;
-            private global::System.Data.DataColumn columnFTTypID;
-            private global::System.Data.DataColumn columnHKID1;
-            private global::System.Data.DataColumn columnHKID2;
-            private global::System.Data.DataColumn columnHorizont;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSeitenblende;
-            private global::System.Data.DataColumn columnUeberhang;
-            private global::System.Data.DataColumn columnWaBoID;
             private global::System.Data.DataColumn columnHh;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10538,13 +7354,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FensterTuereDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10562,21 +7371,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereRow this[int index] {
-                get {
-                    return ((TB_FensterTuereRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereRow FindByID(int ID) {
                 return ((TB_FensterTuereRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -10588,92 +7382,41 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FensterTuereDataTable cln = ((TB_FensterTuereDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FensterTuereDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBez = base.Columns["Bez"];
                 this.columnBr = base.Columns["Br"];
-                this.columnFlaechenabzug = base.Columns["Flaechenabzug"];
-                this.columnFTTypID = base.Columns["FTTypID"];
-                this.columnHKID1 = base.Columns["HKID1"];
-                this.columnHKID2 = base.Columns["HKID2"];
-                this.columnHorizont = base.Columns["Horizont"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSeitenblende = base.Columns["Seitenblende"];
-                this.columnUeberhang = base.Columns["Ueberhang"];
-                this.columnWaBoID = base.Columns["WaBoID"];
                 this.columnHh = base.Columns["Hh"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBr);
-                this.columnFlaechenabzug = new global::System.Data.DataColumn("Flaechenabzug", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFlaechenabzug);
-                this.columnFTTypID = new global::System.Data.DataColumn("FTTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFTTypID);
-                this.columnHKID1 = new global::System.Data.DataColumn("HKID1", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHKID1);
-                this.columnHKID2 = new global::System.Data.DataColumn("HKID2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHKID2);
-                this.columnHorizont = new global::System.Data.DataColumn("Horizont", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHorizont);
+                base.Columns.Add(new global::System.Data.DataColumn("Flaechenabzug", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FTTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HKID1", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HKID2", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Horizont", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnSeitenblende = new global::System.Data.DataColumn("Seitenblende", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeitenblende);
-                this.columnUeberhang = new global::System.Data.DataColumn("Ueberhang", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUeberhang);
-                this.columnWaBoID = new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Seitenblende", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Ueberhang", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHh);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereRow NewTB_FensterTuereRow() {
-                return ((TB_FensterTuereRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10730,9 +7473,7 @@ namespace DataUpdate {
         
         public partial class TZ_RaBrDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RaBrDataTable() {
@@ -10743,89 +7484,25 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaBrDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaBrRow this[int index] {
-                get {
-                    return ((TZ_RaBrRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RaBrDataTable cln = ((TZ_RaBrDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RaBrDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaBrRow NewTZ_RaBrRow() {
-                return ((TZ_RaBrRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RaBrRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RaBrRow);
-            }
-        }
-        
-        public partial class TZ_RaBrRow : global::System.Data.DataRow {
-            
-            private TZ_RaBrDataTable tableTZ_RaBr;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaBrRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RaBr = ((TZ_RaBrDataTable)(this.Table));
             }
         }
         
@@ -10864,13 +7541,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_ProjektDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11056,14 +7726,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_ProjektRow this[int index] {
                 get {
                     return ((TB_ProjektRow)(this.Rows[index]));
@@ -11073,18 +7735,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ProjektDataTable cln = ((TB_ProjektDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ProjektDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11175,11 +7825,6 @@ namespace DataUpdate {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ProjektRow NewTB_ProjektRow() {
-                return ((TB_ProjektRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11546,15 +8191,7 @@ namespace DataUpdate {
         
         public partial class TB_SystemLANLENOR3823LueftungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFrischluftWechsel;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLueftungJahresprofilID;
-            private global::System.Data.DataColumn columnLueftungsStrategie;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemLANLENOR3823LueftungDataTable() {
@@ -11565,124 +8202,37 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3823LueftungDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3823LueftungRow this[int index] {
-                get {
-                    return ((TB_SystemLANLENOR3823LueftungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemLANLENOR3823LueftungDataTable cln = ((TB_SystemLANLENOR3823LueftungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemLANLENOR3823LueftungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnFrischluftWechsel = base.Columns["FrischluftWechsel"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLueftungJahresprofilID = base.Columns["LueftungJahresprofilID"];
-                this.columnLueftungsStrategie = base.Columns["LueftungsStrategie"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnFrischluftWechsel = new global::System.Data.DataColumn("FrischluftWechsel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFrischluftWechsel);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FrischluftWechsel", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLueftungJahresprofilID = new global::System.Data.DataColumn("LueftungJahresprofilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungJahresprofilID);
-                this.columnLueftungsStrategie = new global::System.Data.DataColumn("LueftungsStrategie", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungsStrategie);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LueftungJahresprofilID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LueftungsStrategie", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3823LueftungRow NewTB_SystemLANLENOR3823LueftungRow() {
-                return ((TB_SystemLANLENOR3823LueftungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemLANLENOR3823LueftungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemLANLENOR3823LueftungRow);
-            }
-        }
-        
-        public partial class TB_SystemLANLENOR3823LueftungRow : global::System.Data.DataRow {
-            
-            private TB_SystemLANLENOR3823LueftungDataTable tableTB_SystemLANLENOR3823Lueftung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3823LueftungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemLANLENOR3823Lueftung = ((TB_SystemLANLENOR3823LueftungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungLANLENOR3823DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBelegungsDichte;
-            private global::System.Data.DataColumn columnBeleuchtungJahresProfilID;
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnGeraeteJahresProfilID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPersonenJahresProfilID;
-            private global::System.Data.DataColumn columnSpezBeleuchtungsLeistung;
-            private global::System.Data.DataColumn columnSpezGeraeteLeistung;
-            private global::System.Data.DataColumn columnSpezGueltig;
-            private global::System.Data.DataColumn columnTaetigkeitID;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11691,13 +8241,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3823DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11715,21 +8258,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3823Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3823Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3823Row FindByID(int ID) {
                 return ((TB_NutzungLANLENOR3823Row)(this.Rows.Find(new object[] {
                             ID})));
@@ -11741,71 +8269,32 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3823DataTable cln = ((TB_NutzungLANLENOR3823DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3823DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBelegungsDichte = base.Columns["BelegungsDichte"];
-                this.columnBeleuchtungJahresProfilID = base.Columns["BeleuchtungJahresProfilID"];
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnGeraeteJahresProfilID = base.Columns["GeraeteJahresProfilID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnPersonenJahresProfilID = base.Columns["PersonenJahresProfilID"];
-                this.columnSpezBeleuchtungsLeistung = base.Columns["SpezBeleuchtungsLeistung"];
-                this.columnSpezGeraeteLeistung = base.Columns["SpezGeraeteLeistung"];
-                this.columnSpezGueltig = base.Columns["SpezGueltig"];
-                this.columnTaetigkeitID = base.Columns["TaetigkeitID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBelegungsDichte = new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBelegungsDichte);
-                this.columnBeleuchtungJahresProfilID = new global::System.Data.DataColumn("BeleuchtungJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeleuchtungJahresProfilID);
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnGeraeteJahresProfilID = new global::System.Data.DataColumn("GeraeteJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGeraeteJahresProfilID);
+                base.Columns.Add(new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BeleuchtungJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GeraeteJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnPersonenJahresProfilID = new global::System.Data.DataColumn("PersonenJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPersonenJahresProfilID);
-                this.columnSpezBeleuchtungsLeistung = new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezBeleuchtungsLeistung);
-                this.columnSpezGeraeteLeistung = new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGeraeteLeistung);
-                this.columnSpezGueltig = new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGueltig);
-                this.columnTaetigkeitID = new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaetigkeitID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("PersonenJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3823Row NewTB_NutzungLANLENOR3823Row() {
-                return ((TB_NutzungLANLENOR3823Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11862,23 +8351,8 @@ namespace DataUpdate {
         
         public partial class TB_NutzungMinergieDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnRegelung;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11887,13 +8361,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungMinergieDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11911,21 +8378,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieRow this[int index] {
-                get {
-                    return ((TB_NutzungMinergieRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergieRow FindByID(int ID) {
                 return ((TB_NutzungMinergieRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -11937,86 +8389,39 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergieDataTable cln = ((TB_NutzungMinergieDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergieDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
                 this.columnID = base.Columns["ID"];
                 this.columnRegelung = base.Columns["Regelung"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnRegelung = new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRegelung);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieRow NewTB_NutzungMinergieRow() {
-                return ((TB_NutzungMinergieRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12073,17 +8478,7 @@ namespace DataUpdate {
         
         public partial class TB_HeizflaecheDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnMantBreit;
-            private global::System.Data.DataColumn columnMantDicke;
-            private global::System.Data.DataColumn columnMantEpsilon;
-            private global::System.Data.DataColumn columnMantLaenge;
-            private global::System.Data.DataColumn columnMantLuftSpalt;
-            private global::System.Data.DataColumn columnRaumID;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizflaecheDataTable() {
@@ -12094,31 +8489,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizflaecheDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheRow this[int index] {
-                get {
-                    return ((TB_HeizflaecheRow)(this.Rows[index]));
                 }
             }
             
@@ -12134,65 +8507,28 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizflaecheDataTable cln = ((TB_HeizflaecheDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizflaecheDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnMantBreit = base.Columns["MantBreit"];
-                this.columnMantDicke = base.Columns["MantDicke"];
-                this.columnMantEpsilon = base.Columns["MantEpsilon"];
-                this.columnMantLaenge = base.Columns["MantLaenge"];
-                this.columnMantLuftSpalt = base.Columns["MantLuftSpalt"];
-                this.columnRaumID = base.Columns["RaumID"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnMantBreit = new global::System.Data.DataColumn("MantBreit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantBreit);
-                this.columnMantDicke = new global::System.Data.DataColumn("MantDicke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantDicke);
-                this.columnMantEpsilon = new global::System.Data.DataColumn("MantEpsilon", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantEpsilon);
-                this.columnMantLaenge = new global::System.Data.DataColumn("MantLaenge", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantLaenge);
-                this.columnMantLuftSpalt = new global::System.Data.DataColumn("MantLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantLuftSpalt);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantBreit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantDicke", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantEpsilon", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantLaenge", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheRow NewTB_HeizflaecheRow() {
-                return ((TB_HeizflaecheRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12234,13 +8570,7 @@ namespace DataUpdate {
         
         public partial class TB_HeizflaecheZugDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHeizflaecheID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKachelZugID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnZugAnteil;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizflaecheZugDataTable() {
@@ -12251,140 +8581,47 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizflaecheZugDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheZugRow this[int index] {
-                get {
-                    return ((TB_HeizflaecheZugRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizflaecheZugDataTable cln = ((TB_HeizflaecheZugDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizflaecheZugDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnHeizflaecheID = base.Columns["HeizflaecheID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKachelZugID = base.Columns["KachelZugID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnZugAnteil = base.Columns["ZugAnteil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnHeizflaecheID = new global::System.Data.DataColumn("HeizflaecheID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHeizflaecheID);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HeizflaecheID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKachelZugID = new global::System.Data.DataColumn("KachelZugID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachelZugID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnZugAnteil = new global::System.Data.DataColumn("ZugAnteil", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugAnteil);
+                base.Columns.Add(new global::System.Data.DataColumn("KachelZugID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugAnteil", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheZugRow NewTB_HeizflaecheZugRow() {
-                return ((TB_HeizflaecheZugRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_HeizflaecheZugRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_HeizflaecheZugRow);
-            }
-        }
-        
-        public partial class TB_HeizflaecheZugRow : global::System.Data.DataRow {
-            
-            private TB_HeizflaecheZugDataTable tableTB_HeizflaecheZug;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizflaecheZugRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_HeizflaecheZug = ((TB_HeizflaecheZugDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemKachelOfenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnBRAnteilKern;
             private global::System.Data.DataColumn columnBRAnteilMantel;
             private global::System.Data.DataColumn columnBRCp;
             private global::System.Data.DataColumn columnBRDichte;
             private global::System.Data.DataColumn columnBRHWert;
-            private global::System.Data.DataColumn columnBRLambda;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKachel3BrennStoffmax;
             private global::System.Data.DataColumn columnKachel3Brennstoffmin;
             private global::System.Data.DataColumn columnKachel3FileName;
-            private global::System.Data.DataColumn columnKachel3Leistung;
-            private global::System.Data.DataColumn columnKachel3NennHeizZeit;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnKernCp;
-            private global::System.Data.DataColumn columnKernDichte;
-            private global::System.Data.DataColumn columnKernLambda;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStartZeit;
-            private global::System.Data.DataColumn columnTuereBr;
-            private global::System.Data.DataColumn columnTuereGlasBr;
-            private global::System.Data.DataColumn columnTuereGlasLg;
             private global::System.Data.DataColumn columnTuereGWertGlas;
             private global::System.Data.DataColumn columnTuereHWert;
             private global::System.Data.DataColumn columnTuereHWertGlas;
-            private global::System.Data.DataColumn columnTuereLg;
-            private global::System.Data.DataColumn columnTypID;
             private global::System.Data.DataColumn columnZugVorgAnteilKern;
             private global::System.Data.DataColumn columnZugVorgAnteilMantel;
-            private global::System.Data.DataColumn columnZugVorgCp;
-            private global::System.Data.DataColumn columnZugVorgDichte;
-            private global::System.Data.DataColumn columnZugVorgLambda;
             private global::System.Data.DataColumn columnZugVorgLuftSpalt;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12393,13 +8630,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemKachelOfenDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12501,14 +8731,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemKachelOfenRow this[int index] {
                 get {
                     return ((TB_SystemKachelOfenRow)(this.Rows[index]));
@@ -12527,62 +8749,27 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemKachelOfenDataTable cln = ((TB_SystemKachelOfenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemKachelOfenDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnBez = base.Columns["Bez"];
                 this.columnBRAnteilKern = base.Columns["BRAnteilKern"];
                 this.columnBRAnteilMantel = base.Columns["BRAnteilMantel"];
                 this.columnBRCp = base.Columns["BRCp"];
                 this.columnBRDichte = base.Columns["BRDichte"];
                 this.columnBRHWert = base.Columns["BRHWert"];
-                this.columnBRLambda = base.Columns["BRLambda"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKachel3BrennStoffmax = base.Columns["Kachel3BrennStoffmax"];
                 this.columnKachel3Brennstoffmin = base.Columns["Kachel3Brennstoffmin"];
                 this.columnKachel3FileName = base.Columns["Kachel3FileName"];
-                this.columnKachel3Leistung = base.Columns["Kachel3Leistung"];
-                this.columnKachel3NennHeizZeit = base.Columns["Kachel3NennHeizZeit"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnKernCp = base.Columns["KernCp"];
-                this.columnKernDichte = base.Columns["KernDichte"];
-                this.columnKernLambda = base.Columns["KernLambda"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStartZeit = base.Columns["StartZeit"];
-                this.columnTuereBr = base.Columns["TuereBr"];
-                this.columnTuereGlasBr = base.Columns["TuereGlasBr"];
-                this.columnTuereGlasLg = base.Columns["TuereGlasLg"];
                 this.columnTuereGWertGlas = base.Columns["TuereGWertGlas"];
                 this.columnTuereHWert = base.Columns["TuereHWert"];
                 this.columnTuereHWertGlas = base.Columns["TuereHWertGlas"];
-                this.columnTuereLg = base.Columns["TuereLg"];
-                this.columnTypID = base.Columns["TypID"];
                 this.columnZugVorgAnteilKern = base.Columns["ZugVorgAnteilKern"];
                 this.columnZugVorgAnteilMantel = base.Columns["ZugVorgAnteilMantel"];
-                this.columnZugVorgCp = base.Columns["ZugVorgCp"];
-                this.columnZugVorgDichte = base.Columns["ZugVorgDichte"];
-                this.columnZugVorgLambda = base.Columns["ZugVorgLambda"];
                 this.columnZugVorgLuftSpalt = base.Columns["ZugVorgLuftSpalt"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBRAnteilKern = new global::System.Data.DataColumn("BRAnteilKern", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBRAnteilKern);
                 this.columnBRAnteilMantel = new global::System.Data.DataColumn("BRAnteilMantel", typeof(float), null, global::System.Data.MappingType.Element);
@@ -12593,71 +8780,47 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnBRDichte);
                 this.columnBRHWert = new global::System.Data.DataColumn("BRHWert", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBRHWert);
-                this.columnBRLambda = new global::System.Data.DataColumn("BRLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBRLambda);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("BRLambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKachel3BrennStoffmax = new global::System.Data.DataColumn("Kachel3BrennStoffmax", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachel3BrennStoffmax);
+                base.Columns.Add(new global::System.Data.DataColumn("Kachel3BrennStoffmax", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnKachel3Brennstoffmin = new global::System.Data.DataColumn("Kachel3Brennstoffmin", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKachel3Brennstoffmin);
                 this.columnKachel3FileName = new global::System.Data.DataColumn("Kachel3FileName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKachel3FileName);
-                this.columnKachel3Leistung = new global::System.Data.DataColumn("Kachel3Leistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachel3Leistung);
-                this.columnKachel3NennHeizZeit = new global::System.Data.DataColumn("Kachel3NennHeizZeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachel3NennHeizZeit);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnKernCp = new global::System.Data.DataColumn("KernCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernCp);
-                this.columnKernDichte = new global::System.Data.DataColumn("KernDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernDichte);
-                this.columnKernLambda = new global::System.Data.DataColumn("KernLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernLambda);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnStartZeit = new global::System.Data.DataColumn("StartZeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStartZeit);
-                this.columnTuereBr = new global::System.Data.DataColumn("TuereBr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereBr);
-                this.columnTuereGlasBr = new global::System.Data.DataColumn("TuereGlasBr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereGlasBr);
-                this.columnTuereGlasLg = new global::System.Data.DataColumn("TuereGlasLg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereGlasLg);
+                base.Columns.Add(new global::System.Data.DataColumn("Kachel3Leistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kachel3NennHeizZeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernLambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StartZeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TuereBr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TuereGlasBr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TuereGlasLg", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnTuereGWertGlas = new global::System.Data.DataColumn("TuereGWertGlas", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTuereGWertGlas);
                 this.columnTuereHWert = new global::System.Data.DataColumn("TuereHWert", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTuereHWert);
                 this.columnTuereHWertGlas = new global::System.Data.DataColumn("TuereHWertGlas", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTuereHWertGlas);
-                this.columnTuereLg = new global::System.Data.DataColumn("TuereLg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereLg);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("TuereLg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnZugVorgAnteilKern = new global::System.Data.DataColumn("ZugVorgAnteilKern", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnZugVorgAnteilKern);
                 this.columnZugVorgAnteilMantel = new global::System.Data.DataColumn("ZugVorgAnteilMantel", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnZugVorgAnteilMantel);
-                this.columnZugVorgCp = new global::System.Data.DataColumn("ZugVorgCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugVorgCp);
-                this.columnZugVorgDichte = new global::System.Data.DataColumn("ZugVorgDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugVorgDichte);
-                this.columnZugVorgLambda = new global::System.Data.DataColumn("ZugVorgLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugVorgLambda);
+                base.Columns.Add(new global::System.Data.DataColumn("ZugVorgCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugVorgDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugVorgLambda", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnZugVorgLuftSpalt = new global::System.Data.DataColumn("ZugVorgLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnZugVorgLuftSpalt);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKachelOfenRow NewTB_SystemKachelOfenRow() {
-                return ((TB_SystemKachelOfenRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12894,22 +9057,7 @@ namespace DataUpdate {
         
         public partial class TB_SystemKachelZugDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnteilKern;
-            private global::System.Data.DataColumn columnAnteilMantel;
-            private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKachelOfenID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnZugA;
-            private global::System.Data.DataColumn columnZugB;
-            private global::System.Data.DataColumn columnZugCp;
-            private global::System.Data.DataColumn columnZugD;
-            private global::System.Data.DataColumn columnZugDichte;
-            private global::System.Data.DataColumn columnZugL;
-            private global::System.Data.DataColumn columnZugLambda;
-            private global::System.Data.DataColumn columnZugLuftSpalt;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemKachelZugDataTable() {
@@ -12920,31 +9068,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemKachelZugDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKachelZugRow this[int index] {
-                get {
-                    return ((TB_SystemKachelZugRow)(this.Rows[index]));
                 }
             }
             
@@ -12960,80 +9086,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemKachelZugDataTable cln = ((TB_SystemKachelZugDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemKachelZugDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnteilKern = base.Columns["AnteilKern"];
-                this.columnAnteilMantel = base.Columns["AnteilMantel"];
-                this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKachelOfenID = base.Columns["KachelOfenID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnZugA = base.Columns["ZugA"];
-                this.columnZugB = base.Columns["ZugB"];
-                this.columnZugCp = base.Columns["ZugCp"];
-                this.columnZugD = base.Columns["ZugD"];
-                this.columnZugDichte = base.Columns["ZugDichte"];
-                this.columnZugL = base.Columns["ZugL"];
-                this.columnZugLambda = base.Columns["ZugLambda"];
-                this.columnZugLuftSpalt = base.Columns["ZugLuftSpalt"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnteilKern = new global::System.Data.DataColumn("AnteilKern", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnteilKern);
-                this.columnAnteilMantel = new global::System.Data.DataColumn("AnteilMantel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnteilMantel);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
+                base.Columns.Add(new global::System.Data.DataColumn("AnteilKern", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AnteilMantel", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKachelOfenID = new global::System.Data.DataColumn("KachelOfenID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachelOfenID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnZugA = new global::System.Data.DataColumn("ZugA", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugA);
-                this.columnZugB = new global::System.Data.DataColumn("ZugB", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugB);
-                this.columnZugCp = new global::System.Data.DataColumn("ZugCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugCp);
-                this.columnZugD = new global::System.Data.DataColumn("ZugD", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugD);
-                this.columnZugDichte = new global::System.Data.DataColumn("ZugDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugDichte);
-                this.columnZugL = new global::System.Data.DataColumn("ZugL", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugL);
-                this.columnZugLambda = new global::System.Data.DataColumn("ZugLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugLambda);
-                this.columnZugLuftSpalt = new global::System.Data.DataColumn("ZugLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugLuftSpalt);
+                base.Columns.Add(new global::System.Data.DataColumn("KachelOfenID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugA", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugB", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugD", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugL", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugLambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKachelZugRow NewTB_SystemKachelZugRow() {
-                return ((TB_SystemKachelZugRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13086,31 +9165,9 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_ThermischesSystemDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ThermischesSystemRow this[int index] {
-                get {
-                    return ((TB_ThermischesSystemRow)(this.Rows[index]));
                 }
             }
             
@@ -13122,18 +9179,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ThermischesSystemDataTable cln = ((TB_ThermischesSystemDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ThermischesSystemDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13195,14 +9240,7 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR3842DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnCheminee;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnGrundrissTypID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLueftungsanlage1h;
-            private global::System.Data.DataColumn columnLueftungsanlage24h;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3842DataTable() {
@@ -13213,122 +9251,36 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3842DataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3842Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3842Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3842DataTable cln = ((TB_NutzungLANLENOR3842DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3842DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnCheminee = base.Columns["Cheminee"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnGrundrissTypID = base.Columns["GrundrissTypID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLueftungsanlage1h = base.Columns["Lueftungsanlage1h"];
-                this.columnLueftungsanlage24h = base.Columns["Lueftungsanlage24h"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnCheminee = new global::System.Data.DataColumn("Cheminee", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCheminee);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnGrundrissTypID = new global::System.Data.DataColumn("GrundrissTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGrundrissTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Cheminee", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GrundrissTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLueftungsanlage1h = new global::System.Data.DataColumn("Lueftungsanlage1h", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungsanlage1h);
-                this.columnLueftungsanlage24h = new global::System.Data.DataColumn("Lueftungsanlage24h", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungsanlage24h);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lueftungsanlage1h", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lueftungsanlage24h", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3842Row NewTB_NutzungLANLENOR3842Row() {
-                return ((TB_NutzungLANLENOR3842Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungLANLENOR3842Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungLANLENOR3842Row);
-            }
-        }
-        
-        public partial class TB_NutzungLANLENOR3842Row : global::System.Data.DataRow {
-            
-            private TB_NutzungLANLENOR3842DataTable tableTB_NutzungLANLENOR3842;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3842Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungLANLENOR3842 = ((TB_NutzungLANLENOR3842DataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeschattungGebaeudeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnDurchlaessigkeit;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BeschattungGebaeudeDataTable() {
@@ -13339,135 +9291,43 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungGebaeudeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungGebaeudeRow this[int index] {
-                get {
-                    return ((TB_BeschattungGebaeudeRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeschattungGebaeudeDataTable cln = ((TB_BeschattungGebaeudeDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeschattungGebaeudeDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnDurchlaessigkeit = base.Columns["Durchlaessigkeit"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnDurchlaessigkeit = new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDurchlaessigkeit);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungGebaeudeRow NewTB_BeschattungGebaeudeRow() {
-                return ((TB_BeschattungGebaeudeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_BeschattungGebaeudeRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_BeschattungGebaeudeRow);
-            }
-        }
-        
-        public partial class TB_BeschattungGebaeudeRow : global::System.Data.DataRow {
-            
-            private TB_BeschattungGebaeudeDataTable tableTB_BeschattungGebaeude;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungGebaeudeRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_BeschattungGebaeude = ((TB_BeschattungGebaeudeDataTable)(this.Table));
-            }
         }
         
         public partial class TB_FensterTuereTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFr;
             private global::System.Data.DataColumn columnFugendurchlaessigkeit;
-            private global::System.Data.DataColumn columnGWert;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnReihenfolge;
             private global::System.Data.DataColumn columnSpezFugenlaenge;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnUWert;
-            private global::System.Data.DataColumn columnWbrTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereTypDataTable() {
@@ -13475,13 +9335,6 @@ namespace DataUpdate {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FensterTuereTypDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13506,14 +9359,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereTypRow this[int index] {
                 get {
                     return ((TB_FensterTuereTypRow)(this.Rows[index]));
@@ -13532,65 +9377,32 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FensterTuereTypDataTable cln = ((TB_FensterTuereTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FensterTuereTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBez = base.Columns["Bez"];
-                this.columnFr = base.Columns["Fr"];
                 this.columnFugendurchlaessigkeit = base.Columns["Fugendurchlaessigkeit"];
-                this.columnGWert = base.Columns["GWert"];
                 this.columnID = base.Columns["ID"];
-                this.columnKbz = base.Columns["Kbz"];
-                this.columnReihenfolge = base.Columns["Reihenfolge"];
                 this.columnSpezFugenlaenge = base.Columns["SpezFugenlaenge"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnUWert = base.Columns["UWert"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBez);
-                this.columnFr = new global::System.Data.DataColumn("Fr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFr);
+                base.Columns.Add(new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Fr", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnFugendurchlaessigkeit = new global::System.Data.DataColumn("Fugendurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFugendurchlaessigkeit);
-                this.columnGWert = new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWert);
+                base.Columns.Add(new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKbz);
-                this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge);
+                base.Columns.Add(new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnSpezFugenlaenge = new global::System.Data.DataColumn("SpezFugenlaenge", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSpezFugenlaenge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
-                this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWbrTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereTypRow NewTB_FensterTuereTypRow() {
-                return ((TB_FensterTuereTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

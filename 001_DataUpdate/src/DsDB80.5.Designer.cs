@@ -1,3 +1,5 @@
+// Typed DataSet DsDB80: the tables and columns of the CmpDB80 adapters, with the members 001_DataUpdate
+// uses (a generated file).
 #pragma warning disable 1591
 
 namespace DataUpdate {
@@ -746,9 +748,7 @@ namespace DataUpdate {
         
         public partial class TZ_RefAdresseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAdrID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnParTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RefAdresseDataTable() {
@@ -766,97 +766,32 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RefAdresseRow this[int index] {
-                get {
-                    return ((TZ_RefAdresseRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RefAdresseDataTable cln = ((TZ_RefAdresseDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RefAdresseDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAdrID = base.Columns["AdrID"];
                 this.columnID = base.Columns["ID"];
-                this.columnParTypID = base.Columns["ParTypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAdrID = new global::System.Data.DataColumn("AdrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAdrID);
+                base.Columns.Add(new global::System.Data.DataColumn("AdrID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnParTypID = new global::System.Data.DataColumn("ParTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnParTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("ParTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RefAdresseRow NewTZ_RefAdresseRow() {
-                return ((TZ_RefAdresseRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RefAdresseRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RefAdresseRow);
-            }
-        }
-        
-        public partial class TZ_RefAdresseRow : global::System.Data.DataRow {
-            
-            private TZ_RefAdresseDataTable tableTZ_RefAdresse;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RefAdresseRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RefAdresse = ((TZ_RefAdresseDataTable)(this.Table));
-            }
         }
         
         public partial class TB_AdresseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnFaxNummer;
-            private global::System.Data.DataColumn columnFirma1;
-            private global::System.Data.DataColumn columnFirma2;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnMail;
-            private global::System.Data.DataColumn columnNameVorname;
-            private global::System.Data.DataColumn columnPLZOrt;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStrasseundNr;
-            private global::System.Data.DataColumn columnTelNummer;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AdresseDataTable() {
@@ -874,119 +809,42 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AdresseRow this[int index] {
-                get {
-                    return ((TB_AdresseRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AdresseDataTable cln = ((TB_AdresseDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AdresseDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnFaxNummer = base.Columns["FaxNummer"];
-                this.columnFirma1 = base.Columns["Firma1"];
-                this.columnFirma2 = base.Columns["Firma2"];
                 this.columnID = base.Columns["ID"];
-                this.columnMail = base.Columns["Mail"];
-                this.columnNameVorname = base.Columns["NameVorname"];
-                this.columnPLZOrt = base.Columns["PLZOrt"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStrasseundNr = base.Columns["StrasseundNr"];
-                this.columnTelNummer = base.Columns["TelNummer"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnFaxNummer = new global::System.Data.DataColumn("FaxNummer", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFaxNummer);
-                this.columnFirma1 = new global::System.Data.DataColumn("Firma1", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirma1);
-                this.columnFirma2 = new global::System.Data.DataColumn("Firma2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirma2);
+                base.Columns.Add(new global::System.Data.DataColumn("FaxNummer", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Firma1", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Firma2", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnMail = new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMail);
-                this.columnNameVorname = new global::System.Data.DataColumn("NameVorname", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNameVorname);
-                this.columnPLZOrt = new global::System.Data.DataColumn("PLZOrt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPLZOrt);
+                base.Columns.Add(new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NameVorname", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("PLZOrt", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStrasseundNr = new global::System.Data.DataColumn("StrasseundNr", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStrasseundNr);
-                this.columnTelNummer = new global::System.Data.DataColumn("TelNummer", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTelNummer);
+                base.Columns.Add(new global::System.Data.DataColumn("StrasseundNr", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TelNummer", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AdresseRow NewTB_AdresseRow() {
-                return ((TB_AdresseRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AdresseRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AdresseRow);
-            }
-        }
-        
-        public partial class TB_AdresseRow : global::System.Data.DataRow {
-            
-            private TB_AdresseDataTable tableTB_Adresse;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AdresseRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Adresse = ((TB_AdresseDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeschattungProjektDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAzimut;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnDurchlaessigkeit;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnNeigung;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1005,77 +863,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungProjektRow this[int index] {
-                get {
-                    return ((TB_BeschattungProjektRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeschattungProjektDataTable cln = ((TB_BeschattungProjektDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeschattungProjektDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAzimut = base.Columns["Azimut"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnDurchlaessigkeit = base.Columns["Durchlaessigkeit"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnNeigung = base.Columns["Neigung"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnDurchlaessigkeit = new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDurchlaessigkeit);
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -1083,45 +898,11 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungProjektRow NewTB_BeschattungProjektRow() {
-                return ((TB_BeschattungProjektRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_BeschattungProjektRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_BeschattungProjektRow);
-            }
-        }
-        
-        public partial class TB_BeschattungProjektRow : global::System.Data.DataRow {
-            
-            private TB_BeschattungProjektDataTable tableTB_BeschattungProjekt;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungProjektRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_BeschattungProjekt = ((TB_BeschattungProjektDataTable)(this.Table));
-            }
         }
         
         public partial class TB_MeteoMonatDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnGE;
-            private global::System.Data.DataColumn columnGH;
-            private global::System.Data.DataColumn columnGN;
-            private global::System.Data.DataColumn columnGS;
-            private global::System.Data.DataColumn columnGW;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnMonat;
-            private global::System.Data.DataColumn columnMTID;
-            private global::System.Data.DataColumn columntaMittel;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoMonatDataTable() {
@@ -1139,135 +920,41 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoMonatRow this[int index] {
-                get {
-                    return ((TB_MeteoMonatRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_MeteoMonatDataTable cln = ((TB_MeteoMonatDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_MeteoMonatDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnGE = base.Columns["GE"];
-                this.columnGH = base.Columns["GH"];
-                this.columnGN = base.Columns["GN"];
-                this.columnGS = base.Columns["GS"];
-                this.columnGW = base.Columns["GW"];
                 this.columnID = base.Columns["ID"];
-                this.columnMonat = base.Columns["Monat"];
-                this.columnMTID = base.Columns["MTID"];
-                this.columntaMittel = base.Columns["taMittel"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnGE = new global::System.Data.DataColumn("GE", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGE);
-                this.columnGH = new global::System.Data.DataColumn("GH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGH);
-                this.columnGN = new global::System.Data.DataColumn("GN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGN);
-                this.columnGS = new global::System.Data.DataColumn("GS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGS);
-                this.columnGW = new global::System.Data.DataColumn("GW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGW);
+                base.Columns.Add(new global::System.Data.DataColumn("GE", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnMonat = new global::System.Data.DataColumn("Monat", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMonat);
-                this.columnMTID = new global::System.Data.DataColumn("MTID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMTID);
-                this.columntaMittel = new global::System.Data.DataColumn("taMittel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntaMittel);
+                base.Columns.Add(new global::System.Data.DataColumn("Monat", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MTID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("taMittel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoMonatRow NewTB_MeteoMonatRow() {
-                return ((TB_MeteoMonatRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_MeteoMonatRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_MeteoMonatRow);
-            }
-        }
-        
-        public partial class TB_MeteoMonatRow : global::System.Data.DataRow {
-            
-            private TB_MeteoMonatDataTable tableTB_MeteoMonat;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_MeteoMonatRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_MeteoMonat = ((TB_MeteoMonatDataTable)(this.Table));
-            }
         }
         
         public partial class TB_MeteoStationDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHKlar;
-            private global::System.Data.DataColumn columnHoehe;
-            private global::System.Data.DataColumn columnHTTMax;
-            private global::System.Data.DataColumn columnHTTMin;
-            private global::System.Data.DataColumn columnHWindRichtung;
-            private global::System.Data.DataColumn columnHWindStaerke;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstEN12831;
-            private global::System.Data.DataColumn columnIstLANLENOR3801;
-            private global::System.Data.DataColumn columnIstLANLENOR3801Opt;
-            private global::System.Data.DataColumn columnIstLANLENOR3822d;
-            private global::System.Data.DataColumn columnIstLANLENOR3823;
-            private global::System.Data.DataColumn columnIstLANLENOR3842;
-            private global::System.Data.DataColumn columnJahresMittelwert;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnKlimaDateiDOE2;
             private global::System.Data.DataColumn columnNormAuslegungsTemp;
-            private global::System.Data.DataColumn columnQuelle;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnReportStartZeit;
-            private global::System.Data.DataColumn columnSKlar;
-            private global::System.Data.DataColumn columnSTTMax;
-            private global::System.Data.DataColumn columnSTTMin;
-            private global::System.Data.DataColumn columnSWindRichtung;
-            private global::System.Data.DataColumn columnSWindStaerke;
-            private global::System.Data.DataColumn columnWindklasseFeierLage;
-            private global::System.Data.DataColumn columnWindrichtungExponierteLage;
-            private global::System.Data.DataColumn columnIstLANLENOR3804;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoStationDataTable() {
@@ -1299,14 +986,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_MeteoStationRow this[int index] {
                 get {
                     return ((TB_MeteoStationRow)(this.Rows[index]));
@@ -1325,113 +1004,51 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_MeteoStationDataTable cln = ((TB_MeteoStationDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_MeteoStationDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnHKlar = base.Columns["HKlar"];
-                this.columnHoehe = base.Columns["Hoehe"];
-                this.columnHTTMax = base.Columns["HTTMax"];
-                this.columnHTTMin = base.Columns["HTTMin"];
-                this.columnHWindRichtung = base.Columns["HWindRichtung"];
-                this.columnHWindStaerke = base.Columns["HWindStaerke"];
                 this.columnID = base.Columns["ID"];
-                this.columnIstEN12831 = base.Columns["IstEN12831"];
-                this.columnIstLANLENOR3801 = base.Columns["IstLANLENOR3801"];
-                this.columnIstLANLENOR3801Opt = base.Columns["IstLANLENOR3801Opt"];
-                this.columnIstLANLENOR3822d = base.Columns["IstLANLENOR3822d"];
-                this.columnIstLANLENOR3823 = base.Columns["IstLANLENOR3823"];
-                this.columnIstLANLENOR3842 = base.Columns["IstLANLENOR3842"];
-                this.columnJahresMittelwert = base.Columns["JahresMittelwert"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnKlimaDateiDOE2 = base.Columns["KlimaDateiDOE2"];
                 this.columnNormAuslegungsTemp = base.Columns["NormAuslegungsTemp"];
-                this.columnQuelle = base.Columns["Quelle"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnReportStartZeit = base.Columns["ReportStartZeit"];
-                this.columnSKlar = base.Columns["SKlar"];
-                this.columnSTTMax = base.Columns["STTMax"];
-                this.columnSTTMin = base.Columns["STTMin"];
-                this.columnSWindRichtung = base.Columns["SWindRichtung"];
-                this.columnSWindStaerke = base.Columns["SWindStaerke"];
-                this.columnWindklasseFeierLage = base.Columns["WindklasseFeierLage"];
-                this.columnWindrichtungExponierteLage = base.Columns["WindrichtungExponierteLage"];
-                this.columnIstLANLENOR3804 = base.Columns["IstLANLENOR3804"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHKlar = new global::System.Data.DataColumn("HKlar", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHKlar);
-                this.columnHoehe = new global::System.Data.DataColumn("Hoehe", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHoehe);
-                this.columnHTTMax = new global::System.Data.DataColumn("HTTMax", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHTTMax);
-                this.columnHTTMin = new global::System.Data.DataColumn("HTTMin", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHTTMin);
-                this.columnHWindRichtung = new global::System.Data.DataColumn("HWindRichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHWindRichtung);
-                this.columnHWindStaerke = new global::System.Data.DataColumn("HWindStaerke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHWindStaerke);
+                base.Columns.Add(new global::System.Data.DataColumn("HKlar", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hoehe", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HTTMax", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HTTMin", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HWindRichtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HWindStaerke", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstEN12831 = new global::System.Data.DataColumn("IstEN12831", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstEN12831);
-                this.columnIstLANLENOR3801 = new global::System.Data.DataColumn("IstLANLENOR3801", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstLANLENOR3801);
-                this.columnIstLANLENOR3801Opt = new global::System.Data.DataColumn("IstLANLENOR3801Opt", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstLANLENOR3801Opt);
-                this.columnIstLANLENOR3822d = new global::System.Data.DataColumn("IstLANLENOR3822d", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstLANLENOR3822d);
-                this.columnIstLANLENOR3823 = new global::System.Data.DataColumn("IstLANLENOR3823", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstLANLENOR3823);
-                this.columnIstLANLENOR3842 = new global::System.Data.DataColumn("IstLANLENOR3842", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstLANLENOR3842);
-                this.columnJahresMittelwert = new global::System.Data.DataColumn("JahresMittelwert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnJahresMittelwert);
+                base.Columns.Add(new global::System.Data.DataColumn("IstEN12831", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstLANLENOR3801", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstLANLENOR3801Opt", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstLANLENOR3822d", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstLANLENOR3823", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstLANLENOR3842", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("JahresMittelwert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnKlimaDateiDOE2 = new global::System.Data.DataColumn("KlimaDateiDOE2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKlimaDateiDOE2);
+                base.Columns.Add(new global::System.Data.DataColumn("KlimaDateiDOE2", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnNormAuslegungsTemp = new global::System.Data.DataColumn("NormAuslegungsTemp", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNormAuslegungsTemp);
-                this.columnQuelle = new global::System.Data.DataColumn("Quelle", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnQuelle);
+                base.Columns.Add(new global::System.Data.DataColumn("Quelle", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnReportStartZeit = new global::System.Data.DataColumn("ReportStartZeit", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReportStartZeit);
-                this.columnSKlar = new global::System.Data.DataColumn("SKlar", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSKlar);
-                this.columnSTTMax = new global::System.Data.DataColumn("STTMax", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTTMax);
-                this.columnSTTMin = new global::System.Data.DataColumn("STTMin", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTTMin);
-                this.columnSWindRichtung = new global::System.Data.DataColumn("SWindRichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSWindRichtung);
-                this.columnSWindStaerke = new global::System.Data.DataColumn("SWindStaerke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSWindStaerke);
-                this.columnWindklasseFeierLage = new global::System.Data.DataColumn("WindklasseFeierLage", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWindklasseFeierLage);
-                this.columnWindrichtungExponierteLage = new global::System.Data.DataColumn("WindrichtungExponierteLage", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWindrichtungExponierteLage);
-                this.columnIstLANLENOR3804 = new global::System.Data.DataColumn("IstLANLENOR3804", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstLANLENOR3804);
+                base.Columns.Add(new global::System.Data.DataColumn("ReportStartZeit", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SKlar", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("STTMax", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("STTMin", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SWindRichtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SWindStaerke", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WindklasseFeierLage", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WindrichtungExponierteLage", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstLANLENOR3804", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -1495,44 +1112,12 @@ namespace DataUpdate {
             }
         }
         
-        public delegate void TB_MeteoStationRowChangeEventHandler(object sender, TB_MeteoStationRowChangeEvent e);
-        
-        public class TB_MeteoStationRowChangeEvent : global::System.EventArgs {
-            
-            private TB_MeteoStationRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoStationRowChangeEvent(TB_MeteoStationRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoStationRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
         public partial class TB_BereichTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnbWert;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columntrWinter;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BereichTypDataTable() {
@@ -1550,64 +1135,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BereichTypRow this[int index] {
-                get {
-                    return ((TB_BereichTypRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BereichTypDataTable cln = ((TB_BereichTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BereichTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnbWert = base.Columns["bWert"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columntrWinter = base.Columns["trWinter"];
-                this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnbWert = new global::System.Data.DataColumn("bWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnbWert);
+                base.Columns.Add(new global::System.Data.DataColumn("bWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columntrWinter = new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntrWinter);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -1644,14 +1196,9 @@ namespace DataUpdate {
         public partial class TB_RaumTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBezeichnungLANLENORNutzung;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnMinLuftWechsel;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columntrSommer;
-            private global::System.Data.DataColumn columntrWinter;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumTypDataTable() {
@@ -1669,14 +1216,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumTypRow this[int index] {
                 get {
                     return ((TB_RaumTypRow)(this.Rows[index]));
@@ -1689,50 +1228,28 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RaumTypDataTable cln = ((TB_RaumTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RaumTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnBezeichnungLANLENORNutzung = base.Columns["BezeichnungLANLENORNutzung"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnMinLuftWechsel = base.Columns["MinLuftWechsel"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columntrSommer = base.Columns["trSommer"];
-                this.columntrWinter = base.Columns["trWinter"];
-                this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBezeichnungLANLENORNutzung = new global::System.Data.DataColumn("BezeichnungLANLENORNutzung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBezeichnungLANLENORNutzung);
+                base.Columns.Add(new global::System.Data.DataColumn("BezeichnungLANLENORNutzung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnMinLuftWechsel = new global::System.Data.DataColumn("MinLuftWechsel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMinLuftWechsel);
+                base.Columns.Add(new global::System.Data.DataColumn("MinLuftWechsel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columntrSommer = new global::System.Data.DataColumn("trSommer", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntrSommer);
-                this.columntrWinter = new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntrWinter);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("trSommer", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("trWinter", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -1768,20 +1285,10 @@ namespace DataUpdate {
         
         public partial class TB_SchichtDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAbfID;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnCp;
-            private global::System.Data.DataColumn columnDichte;
-            private global::System.Data.DataColumn columnDicke;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstRWert;
-            private global::System.Data.DataColumn columnKategorie;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLambda;
-            private global::System.Data.DataColumn columnLamdaD;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnRWert;
-            private global::System.Data.DataColumn columnUeberwacht;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SchichtDataTable() {
@@ -1796,14 +1303,6 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1825,74 +1324,37 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SchichtDataTable cln = ((TB_SchichtDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SchichtDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAbfID = base.Columns["AbfID"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnCp = base.Columns["Cp"];
-                this.columnDichte = base.Columns["Dichte"];
-                this.columnDicke = base.Columns["Dicke"];
                 this.columnID = base.Columns["ID"];
-                this.columnIstRWert = base.Columns["IstRWert"];
-                this.columnKategorie = base.Columns["Kategorie"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLambda = base.Columns["Lambda"];
-                this.columnLamdaD = base.Columns["LamdaD"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnRWert = base.Columns["RWert"];
-                this.columnUeberwacht = base.Columns["Ueberwacht"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAbfID = new global::System.Data.DataColumn("AbfID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAbfID);
+                base.Columns.Add(new global::System.Data.DataColumn("AbfID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnCp = new global::System.Data.DataColumn("Cp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCp);
-                this.columnDichte = new global::System.Data.DataColumn("Dichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDichte);
-                this.columnDicke = new global::System.Data.DataColumn("Dicke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDicke);
+                base.Columns.Add(new global::System.Data.DataColumn("Cp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Dichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Dicke", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstRWert = new global::System.Data.DataColumn("IstRWert", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstRWert);
-                this.columnKategorie = new global::System.Data.DataColumn("Kategorie", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKategorie);
+                base.Columns.Add(new global::System.Data.DataColumn("IstRWert", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kategorie", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLambda = new global::System.Data.DataColumn("Lambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLambda);
-                this.columnLamdaD = new global::System.Data.DataColumn("LamdaD", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLamdaD);
+                base.Columns.Add(new global::System.Data.DataColumn("Lambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LamdaD", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnRWert = new global::System.Data.DataColumn("RWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRWert);
-                this.columnUeberwacht = new global::System.Data.DataColumn("Ueberwacht", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUeberwacht);
+                base.Columns.Add(new global::System.Data.DataColumn("RWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Ueberwacht", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SchichtRow NewTB_SchichtRow() {
-                return ((TB_SchichtRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1920,11 +1382,9 @@ namespace DataUpdate {
         public partial class TB_AufbauDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFlaechenanteil;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaBoTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AufbauDataTable() {
@@ -1942,118 +1402,43 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AufbauRow this[int index] {
-                get {
-                    return ((TB_AufbauRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AufbauDataTable cln = ((TB_AufbauDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AufbauDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnFlaechenanteil = base.Columns["Flaechenanteil"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaBoTypID = base.Columns["WaBoTypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnFlaechenanteil = new global::System.Data.DataColumn("Flaechenanteil", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFlaechenanteil);
+                base.Columns.Add(new global::System.Data.DataColumn("Flaechenanteil", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnWaBoTypID = new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AufbauRow NewTB_AufbauRow() {
-                return ((TB_AufbauRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AufbauRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AufbauRow);
-            }
-        }
-        
-        public partial class TB_AufbauRow : global::System.Data.DataRow {
-            
-            private TB_AufbauDataTable tableTB_Aufbau;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AufbauRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Aufbau = ((TB_AufbauDataTable)(this.Table));
-            }
         }
         
         public partial class TB_WandBodenTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAlphaa;
-            private global::System.Data.DataColumn columnAlphai;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBodenflaeche;
-            private global::System.Data.DataColumn columnBodenUmfangP;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLeitfaehigkeitErdreich;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnRelFeuchteA;
-            private global::System.Data.DataColumn columnRelFeuchteI;
-            private global::System.Data.DataColumn columnTempA;
-            private global::System.Data.DataColumn columnTempI;
-            private global::System.Data.DataColumn columnTiefeImErdreichZ;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnUErdreichEN13370;
-            private global::System.Data.DataColumn columnUErdreichEN13370Rechnen;
-            private global::System.Data.DataColumn columnUWert;
-            private global::System.Data.DataColumn columnWaBoTypID;
-            private global::System.Data.DataColumn columnWandstaerkeW;
-            private global::System.Data.DataColumn columnWaermekapazitaetAussen;
-            private global::System.Data.DataColumn columnWaermekapazitaetInnen;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandBodenTypDataTable() {
@@ -2068,14 +1453,6 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2097,98 +1474,45 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandBodenTypDataTable cln = ((TB_WandBodenTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandBodenTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAlphaa = base.Columns["Alphaa"];
-                this.columnAlphai = base.Columns["Alphai"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnBodenflaeche = base.Columns["Bodenflaeche"];
-                this.columnBodenUmfangP = base.Columns["BodenUmfangP"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLeitfaehigkeitErdreich = base.Columns["LeitfaehigkeitErdreich"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnRelFeuchteA = base.Columns["RelFeuchteA"];
-                this.columnRelFeuchteI = base.Columns["RelFeuchteI"];
-                this.columnTempA = base.Columns["TempA"];
-                this.columnTempI = base.Columns["TempI"];
-                this.columnTiefeImErdreichZ = base.Columns["TiefeImErdreichZ"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnUErdreichEN13370 = base.Columns["UErdreichEN13370"];
-                this.columnUErdreichEN13370Rechnen = base.Columns["UErdreichEN13370Rechnen"];
-                this.columnUWert = base.Columns["UWert"];
-                this.columnWaBoTypID = base.Columns["WaBoTypID"];
-                this.columnWandstaerkeW = base.Columns["WandstaerkeW"];
-                this.columnWaermekapazitaetAussen = base.Columns["WaermekapazitaetAussen"];
-                this.columnWaermekapazitaetInnen = base.Columns["WaermekapazitaetInnen"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAlphaa = new global::System.Data.DataColumn("Alphaa", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAlphaa);
-                this.columnAlphai = new global::System.Data.DataColumn("Alphai", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAlphai);
+                base.Columns.Add(new global::System.Data.DataColumn("Alphaa", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Alphai", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBodenflaeche = new global::System.Data.DataColumn("Bodenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBodenflaeche);
-                this.columnBodenUmfangP = new global::System.Data.DataColumn("BodenUmfangP", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBodenUmfangP);
+                base.Columns.Add(new global::System.Data.DataColumn("Bodenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BodenUmfangP", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLeitfaehigkeitErdreich = new global::System.Data.DataColumn("LeitfaehigkeitErdreich", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeitfaehigkeitErdreich);
+                base.Columns.Add(new global::System.Data.DataColumn("LeitfaehigkeitErdreich", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnRelFeuchteA = new global::System.Data.DataColumn("RelFeuchteA", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRelFeuchteA);
-                this.columnRelFeuchteI = new global::System.Data.DataColumn("RelFeuchteI", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRelFeuchteI);
-                this.columnTempA = new global::System.Data.DataColumn("TempA", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempA);
-                this.columnTempI = new global::System.Data.DataColumn("TempI", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempI);
-                this.columnTiefeImErdreichZ = new global::System.Data.DataColumn("TiefeImErdreichZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTiefeImErdreichZ);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnUErdreichEN13370 = new global::System.Data.DataColumn("UErdreichEN13370", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUErdreichEN13370);
-                this.columnUErdreichEN13370Rechnen = new global::System.Data.DataColumn("UErdreichEN13370Rechnen", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUErdreichEN13370Rechnen);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
-                this.columnWaBoTypID = new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoTypID);
-                this.columnWandstaerkeW = new global::System.Data.DataColumn("WandstaerkeW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWandstaerkeW);
-                this.columnWaermekapazitaetAussen = new global::System.Data.DataColumn("WaermekapazitaetAussen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermekapazitaetAussen);
-                this.columnWaermekapazitaetInnen = new global::System.Data.DataColumn("WaermekapazitaetInnen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermekapazitaetInnen);
+                base.Columns.Add(new global::System.Data.DataColumn("RelFeuchteA", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RelFeuchteI", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempA", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempI", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TiefeImErdreichZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UErdreichEN13370", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UErdreichEN13370Rechnen", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WandstaerkeW", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermekapazitaetAussen", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermekapazitaetInnen", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandBodenTypRow NewTB_WandBodenTypRow() {
-                return ((TB_WandBodenTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2215,21 +1539,7 @@ namespace DataUpdate {
         
         public partial class TB_TransparentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
-            private global::System.Data.DataColumn columnGlassTypeBeschreibung;
-            private global::System.Data.DataColumn columnGlassTypeCode;
-            private global::System.Data.DataColumn columnGWert;
-            private global::System.Data.DataColumn columnGWertGesamt;
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRahmenBreite;
-            private global::System.Data.DataColumn columnSpalten;
-            private global::System.Data.DataColumn columnStorenArt;
-            private global::System.Data.DataColumn columnUWertRahmen;
-            private global::System.Data.DataColumn columnUWertTransparent;
-            private global::System.Data.DataColumn columnWbrTypID;
-            private global::System.Data.DataColumn columnZeilen;
-            private global::System.Data.DataColumn columnBr;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_TransparentDataTable() {
@@ -2247,88 +1557,33 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_TransparentRow this[int index] {
-                get {
-                    return ((TB_TransparentRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_TransparentDataTable cln = ((TB_TransparentDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_TransparentDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
-                this.columnGlassTypeBeschreibung = base.Columns["GlassTypeBeschreibung"];
-                this.columnGlassTypeCode = base.Columns["GlassTypeCode"];
-                this.columnGWert = base.Columns["GWert"];
-                this.columnGWertGesamt = base.Columns["GWertGesamt"];
-                this.columnHh = base.Columns["Hh"];
                 this.columnID = base.Columns["ID"];
-                this.columnRahmenBreite = base.Columns["RahmenBreite"];
-                this.columnSpalten = base.Columns["Spalten"];
-                this.columnStorenArt = base.Columns["StorenArt"];
-                this.columnUWertRahmen = base.Columns["UWertRahmen"];
-                this.columnUWertTransparent = base.Columns["UWertTransparent"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
-                this.columnZeilen = base.Columns["Zeilen"];
-                this.columnBr = base.Columns["Br"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
-                this.columnGlassTypeBeschreibung = new global::System.Data.DataColumn("GlassTypeBeschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGlassTypeBeschreibung);
-                this.columnGlassTypeCode = new global::System.Data.DataColumn("GlassTypeCode", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGlassTypeCode);
-                this.columnGWert = new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWert);
-                this.columnGWertGesamt = new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWertGesamt);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GlassTypeBeschreibung", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GlassTypeCode", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRahmenBreite = new global::System.Data.DataColumn("RahmenBreite", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRahmenBreite);
-                this.columnSpalten = new global::System.Data.DataColumn("Spalten", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpalten);
-                this.columnStorenArt = new global::System.Data.DataColumn("StorenArt", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStorenArt);
-                this.columnUWertRahmen = new global::System.Data.DataColumn("UWertRahmen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWertRahmen);
-                this.columnUWertTransparent = new global::System.Data.DataColumn("UWertTransparent", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWertTransparent);
-                this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWbrTypID);
-                this.columnZeilen = new global::System.Data.DataColumn("Zeilen", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZeilen);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
+                base.Columns.Add(new global::System.Data.DataColumn("RahmenBreite", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Spalten", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StorenArt", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWertRahmen", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWertTransparent", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Zeilen", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -2364,10 +1619,7 @@ namespace DataUpdate {
         
         public partial class TB_RollladenKastenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnUWert;
-            private global::System.Data.DataColumn columnLuftdurchlaessigkeit;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RollladenKastenDataTable() {
@@ -2385,105 +1637,35 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_RollladenKastenRow this[int index] {
-                get {
-                    return ((TB_RollladenKastenRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RollladenKastenDataTable cln = ((TB_RollladenKastenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RollladenKastenDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnHh = base.Columns["Hh"];
                 this.columnID = base.Columns["ID"];
-                this.columnUWert = base.Columns["UWert"];
-                this.columnLuftdurchlaessigkeit = base.Columns["Luftdurchlaessigkeit"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
-                this.columnLuftdurchlaessigkeit = new global::System.Data.DataColumn("Luftdurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftdurchlaessigkeit);
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftdurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_RollladenKastenRow NewTB_RollladenKastenRow() {
-                return ((TB_RollladenKastenRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_RollladenKastenRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_RollladenKastenRow);
-            }
-        }
-        
-        public partial class TB_RollladenKastenRow : global::System.Data.DataRow {
-            
-            private TB_RollladenKastenDataTable tableTB_RollladenKasten;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_RollladenKastenRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_RollladenKasten = ((TB_RollladenKastenDataTable)(this.Table));
             }
         }
         
         public partial class TB_FensterTuereTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFg;
-            private global::System.Data.DataColumn columnFugendurchlaessigkeit;
-            private global::System.Data.DataColumn columnGWert;
-            private global::System.Data.DataColumn columnGWertGesamt;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSpezFugenlaenge;
-            private global::System.Data.DataColumn columnTau;
-            private global::System.Data.DataColumn columnTauGesamt;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnUWert;
-            private global::System.Data.DataColumn columnWbrTypID;
-            private global::System.Data.DataColumn columnZWert;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereTypDataTable() {
@@ -2498,14 +1680,6 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2527,77 +1701,38 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FensterTuereTypDataTable cln = ((TB_FensterTuereTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FensterTuereTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnFg = base.Columns["Fg"];
-                this.columnFugendurchlaessigkeit = base.Columns["Fugendurchlaessigkeit"];
-                this.columnGWert = base.Columns["GWert"];
-                this.columnGWertGesamt = base.Columns["GWertGesamt"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSpezFugenlaenge = base.Columns["SpezFugenlaenge"];
-                this.columnTau = base.Columns["Tau"];
-                this.columnTauGesamt = base.Columns["TauGesamt"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnUWert = base.Columns["UWert"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
-                this.columnZWert = base.Columns["ZWert"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnFg = new global::System.Data.DataColumn("Fg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFg);
-                this.columnFugendurchlaessigkeit = new global::System.Data.DataColumn("Fugendurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFugendurchlaessigkeit);
-                this.columnGWert = new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWert);
-                this.columnGWertGesamt = new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWertGesamt);
+                base.Columns.Add(new global::System.Data.DataColumn("Fg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Fugendurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSpezFugenlaenge = new global::System.Data.DataColumn("SpezFugenlaenge", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezFugenlaenge);
-                this.columnTau = new global::System.Data.DataColumn("Tau", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTau);
-                this.columnTauGesamt = new global::System.Data.DataColumn("TauGesamt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTauGesamt);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnUWert = new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWert);
-                this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWbrTypID);
-                this.columnZWert = new global::System.Data.DataColumn("ZWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZWert);
+                base.Columns.Add(new global::System.Data.DataColumn("SpezFugenlaenge", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tau", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TauGesamt", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZWert", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereTypRow NewTB_FensterTuereTypRow() {
-                return ((TB_FensterTuereTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2624,13 +1759,10 @@ namespace DataUpdate {
         
         public partial class TB_WaermeBrkTypDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnChiPsi;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WaermeBrkTypDataTable() {
@@ -2648,21 +1780,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkTypRow this[int index] {
-                get {
-                    return ((TB_WaermeBrkTypRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WaermeBrkTypRow FindByID(int ID) {
                 return ((TB_WaermeBrkTypRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -2674,53 +1791,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WaermeBrkTypDataTable cln = ((TB_WaermeBrkTypDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WaermeBrkTypDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnChiPsi = base.Columns["ChiPsi"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnChiPsi = new global::System.Data.DataColumn("ChiPsi", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChiPsi);
+                base.Columns.Add(new global::System.Data.DataColumn("ChiPsi", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkTypRow NewTB_WaermeBrkTypRow() {
-                return ((TB_WaermeBrkTypRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2748,12 +1842,9 @@ namespace DataUpdate {
         public partial class TZ_JahresFahrplanWochenFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnEndDatum;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnJahresFahrplanID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWochenFahrplanID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_JahresFahrplanWochenFahrplanDataTable() {
@@ -2771,94 +1862,35 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_JahresFahrplanWochenFahrplanRow this[int index] {
-                get {
-                    return ((TZ_JahresFahrplanWochenFahrplanRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_JahresFahrplanWochenFahrplanDataTable cln = ((TZ_JahresFahrplanWochenFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_JahresFahrplanWochenFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnEndDatum = base.Columns["EndDatum"];
                 this.columnID = base.Columns["ID"];
-                this.columnJahresFahrplanID = base.Columns["JahresFahrplanID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWochenFahrplanID = base.Columns["WochenFahrplanID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnEndDatum = new global::System.Data.DataColumn("EndDatum", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEndDatum);
+                base.Columns.Add(new global::System.Data.DataColumn("EndDatum", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnJahresFahrplanID = new global::System.Data.DataColumn("JahresFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnJahresFahrplanID);
+                base.Columns.Add(new global::System.Data.DataColumn("JahresFahrplanID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnWochenFahrplanID = new global::System.Data.DataColumn("WochenFahrplanID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWochenFahrplanID);
+                base.Columns.Add(new global::System.Data.DataColumn("WochenFahrplanID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_JahresFahrplanWochenFahrplanRow NewTZ_JahresFahrplanWochenFahrplanRow() {
-                return ((TZ_JahresFahrplanWochenFahrplanRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_JahresFahrplanWochenFahrplanRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_JahresFahrplanWochenFahrplanRow);
-            }
-        }
-        
-        public partial class TZ_JahresFahrplanWochenFahrplanRow : global::System.Data.DataRow {
-            
-            private TZ_JahresFahrplanWochenFahrplanDataTable tableTZ_JahresFahrplanWochenFahrplan;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_JahresFahrplanWochenFahrplanRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_JahresFahrplanWochenFahrplan = ((TZ_JahresFahrplanWochenFahrplanDataTable)(this.Table));
             }
         }
         
@@ -2868,7 +1900,6 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_JahresFahrplanDataTable() {
@@ -2886,35 +1917,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_JahresFahrplanRow this[int index] {
-                get {
-                    return ((TB_JahresFahrplanRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_JahresFahrplanDataTable cln = ((TB_JahresFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_JahresFahrplanDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2923,7 +1927,6 @@ namespace DataUpdate {
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2936,58 +1939,20 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_JahresFahrplanRow NewTB_JahresFahrplanRow() {
-                return ((TB_JahresFahrplanRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_JahresFahrplanRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_JahresFahrplanRow);
-            }
-        }
-        
-        public partial class TB_JahresFahrplanRow : global::System.Data.DataRow {
-            
-            private TB_JahresFahrplanDataTable tableTB_JahresFahrplan;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_JahresFahrplanRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_JahresFahrplan = ((TB_JahresFahrplanDataTable)(this.Table));
             }
         }
         
         public partial class TB_WochenFahrplanDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnDiID;
-            private global::System.Data.DataColumn columnDoID;
-            private global::System.Data.DataColumn columnFrID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnMiID;
-            private global::System.Data.DataColumn columnMoID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSaID;
-            private global::System.Data.DataColumn columnSoID;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnAnzahlArbeitstag;
-            private global::System.Data.DataColumn columnIstStandardNutzung;
-            private global::System.Data.DataColumn columnStandby;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WochenFahrplanDataTable() {
@@ -3005,14 +1970,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WochenFahrplanRow this[int index] {
                 get {
                     return ((TB_WochenFahrplanRow)(this.Rows[index]));
@@ -3025,77 +1982,38 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WochenFahrplanDataTable cln = ((TB_WochenFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WochenFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnDiID = base.Columns["DiID"];
-                this.columnDoID = base.Columns["DoID"];
-                this.columnFrID = base.Columns["FrID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnMiID = base.Columns["MiID"];
-                this.columnMoID = base.Columns["MoID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSaID = base.Columns["SaID"];
-                this.columnSoID = base.Columns["SoID"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnAnzahlArbeitstag = base.Columns["AnzahlArbeitstag"];
-                this.columnIstStandardNutzung = base.Columns["IstStandardNutzung"];
-                this.columnStandby = base.Columns["Standby"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnDiID = new global::System.Data.DataColumn("DiID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDiID);
-                this.columnDoID = new global::System.Data.DataColumn("DoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDoID);
-                this.columnFrID = new global::System.Data.DataColumn("FrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFrID);
+                base.Columns.Add(new global::System.Data.DataColumn("DiID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("DoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FrID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnMiID = new global::System.Data.DataColumn("MiID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMiID);
-                this.columnMoID = new global::System.Data.DataColumn("MoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMoID);
+                base.Columns.Add(new global::System.Data.DataColumn("MiID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MoID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSaID = new global::System.Data.DataColumn("SaID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSaID);
-                this.columnSoID = new global::System.Data.DataColumn("SoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSoID);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnAnzahlArbeitstag = new global::System.Data.DataColumn("AnzahlArbeitstag", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahlArbeitstag);
-                this.columnIstStandardNutzung = new global::System.Data.DataColumn("IstStandardNutzung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstStandardNutzung);
-                this.columnStandby = new global::System.Data.DataColumn("Standby", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStandby);
+                base.Columns.Add(new global::System.Data.DataColumn("SaID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahlArbeitstag", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstStandardNutzung", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Standby", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WochenFahrplanRow NewTB_WochenFahrplanRow() {
-                return ((TB_WochenFahrplanRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3124,34 +2042,8 @@ namespace DataUpdate {
             
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstStandardNutzung;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnStd1;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStd10;
-            private global::System.Data.DataColumn columnStd12;
-            private global::System.Data.DataColumn columnStd11;
-            private global::System.Data.DataColumn columnStd13;
-            private global::System.Data.DataColumn columnStd14;
-            private global::System.Data.DataColumn columnStd15;
-            private global::System.Data.DataColumn columnStd16;
-            private global::System.Data.DataColumn columnStd17;
-            private global::System.Data.DataColumn columnStd18;
-            private global::System.Data.DataColumn columnStd19;
-            private global::System.Data.DataColumn columnStd2;
-            private global::System.Data.DataColumn columnStd20;
-            private global::System.Data.DataColumn columnStd21;
-            private global::System.Data.DataColumn columnStd22;
-            private global::System.Data.DataColumn columnStd23;
-            private global::System.Data.DataColumn columnStd24;
-            private global::System.Data.DataColumn columnStd3;
-            private global::System.Data.DataColumn columnStd4;
-            private global::System.Data.DataColumn columnStd5;
-            private global::System.Data.DataColumn columnStd6;
-            private global::System.Data.DataColumn columnStd7;
-            private global::System.Data.DataColumn columnStd8;
-            private global::System.Data.DataColumn columnStd9;
-            private global::System.Data.DataColumn columnTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_TagesFahrplanDataTable() {
@@ -3169,14 +2061,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_TagesFahrplanRow this[int index] {
                 get {
                     return ((TB_TagesFahrplanRow)(this.Rows[index]));
@@ -3189,49 +2073,11 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_TagesFahrplanDataTable cln = ((TB_TagesFahrplanDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_TagesFahrplanDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnIstStandardNutzung = base.Columns["IstStandardNutzung"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnStd1 = base.Columns["Std1"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStd10 = base.Columns["Std10"];
-                this.columnStd12 = base.Columns["Std12"];
-                this.columnStd11 = base.Columns["Std11"];
-                this.columnStd13 = base.Columns["Std13"];
-                this.columnStd14 = base.Columns["Std14"];
-                this.columnStd15 = base.Columns["Std15"];
-                this.columnStd16 = base.Columns["Std16"];
-                this.columnStd17 = base.Columns["Std17"];
-                this.columnStd18 = base.Columns["Std18"];
-                this.columnStd19 = base.Columns["Std19"];
-                this.columnStd2 = base.Columns["Std2"];
-                this.columnStd20 = base.Columns["Std20"];
-                this.columnStd21 = base.Columns["Std21"];
-                this.columnStd22 = base.Columns["Std22"];
-                this.columnStd23 = base.Columns["Std23"];
-                this.columnStd24 = base.Columns["Std24"];
-                this.columnStd3 = base.Columns["Std3"];
-                this.columnStd4 = base.Columns["Std4"];
-                this.columnStd5 = base.Columns["Std5"];
-                this.columnStd6 = base.Columns["Std6"];
-                this.columnStd7 = base.Columns["Std7"];
-                this.columnStd8 = base.Columns["Std8"];
-                this.columnStd9 = base.Columns["Std9"];
-                this.columnTypID = base.Columns["TypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3240,71 +2086,40 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnBez);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstStandardNutzung = new global::System.Data.DataColumn("IstStandardNutzung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstStandardNutzung);
+                base.Columns.Add(new global::System.Data.DataColumn("IstStandardNutzung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnStd1 = new global::System.Data.DataColumn("Std1", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd1);
+                base.Columns.Add(new global::System.Data.DataColumn("Std1", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStd10 = new global::System.Data.DataColumn("Std10", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd10);
-                this.columnStd12 = new global::System.Data.DataColumn("Std12", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd12);
-                this.columnStd11 = new global::System.Data.DataColumn("Std11", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd11);
-                this.columnStd13 = new global::System.Data.DataColumn("Std13", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd13);
-                this.columnStd14 = new global::System.Data.DataColumn("Std14", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd14);
-                this.columnStd15 = new global::System.Data.DataColumn("Std15", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd15);
-                this.columnStd16 = new global::System.Data.DataColumn("Std16", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd16);
-                this.columnStd17 = new global::System.Data.DataColumn("Std17", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd17);
-                this.columnStd18 = new global::System.Data.DataColumn("Std18", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd18);
-                this.columnStd19 = new global::System.Data.DataColumn("Std19", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd19);
-                this.columnStd2 = new global::System.Data.DataColumn("Std2", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd2);
-                this.columnStd20 = new global::System.Data.DataColumn("Std20", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd20);
-                this.columnStd21 = new global::System.Data.DataColumn("Std21", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd21);
-                this.columnStd22 = new global::System.Data.DataColumn("Std22", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd22);
-                this.columnStd23 = new global::System.Data.DataColumn("Std23", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd23);
-                this.columnStd24 = new global::System.Data.DataColumn("Std24", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd24);
-                this.columnStd3 = new global::System.Data.DataColumn("Std3", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd3);
-                this.columnStd4 = new global::System.Data.DataColumn("Std4", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd4);
-                this.columnStd5 = new global::System.Data.DataColumn("Std5", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd5);
-                this.columnStd6 = new global::System.Data.DataColumn("Std6", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd6);
-                this.columnStd7 = new global::System.Data.DataColumn("Std7", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd7);
-                this.columnStd8 = new global::System.Data.DataColumn("Std8", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd8);
-                this.columnStd9 = new global::System.Data.DataColumn("Std9", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStd9);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("Std10", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std12", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std11", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std13", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std14", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std15", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std16", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std17", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std18", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std19", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std2", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std20", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std21", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std22", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std23", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std24", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std3", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std4", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std5", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std6", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std7", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std8", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Std9", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_TagesFahrplanRow NewTB_TagesFahrplanRow() {
-                return ((TB_TagesFahrplanRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3331,42 +2146,10 @@ namespace DataUpdate {
         
         public partial class TB_HausDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAbschirmung;
-            private global::System.Data.DataColumn columnAchsex;
-            private global::System.Data.DataColumn columnAchsey;
-            private global::System.Data.DataColumn columnAchsez;
-            private global::System.Data.DataColumn columnArtBauvorhaben;
-            private global::System.Data.DataColumn columnAzimut;
-            private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnGebaeudelageID;
-            private global::System.Data.DataColumn columnGleichzeitigkeitLANLENOR384201;
-            private global::System.Data.DataColumn columnHimmelsRichtung;
-            private global::System.Data.DataColumn columnHoeheStandort;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLueftungsverluste;
-            private global::System.Data.DataColumn columnLuftdurchlaessigkeit;
-            private global::System.Data.DataColumn columnLuftwechsel;
-            private global::System.Data.DataColumn columnMeteoEN12831ID;
-            private global::System.Data.DataColumn columnMeteoLANLENOR3801ID;
-            private global::System.Data.DataColumn columnMeteoLANLENOR3801OptID;
-            private global::System.Data.DataColumn columnMeteoLANLENOR3804ID;
-            private global::System.Data.DataColumn columnMeteoLANLENOR3822dID;
-            private global::System.Data.DataColumn columnMeteoLANLENOR3823ID;
-            private global::System.Data.DataColumn columnMeteoLANLENOR3842ID;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnNGFBGFBoden;
-            private global::System.Data.DataColumn columnNGFBGFFassade;
-            private global::System.Data.DataColumn columnProjektStandID;
-            private global::System.Data.DataColumn columnProjektTypID;
-            private global::System.Data.DataColumn columnProjID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSachbearbeiter;
-            private global::System.Data.DataColumn columnSonnenschutzsteuerung;
-            private global::System.Data.DataColumn columnVorgEtHh;
-            private global::System.Data.DataColumn columnVorgEtLichteHh;
-            private global::System.Data.DataColumn columnZeitkonstante;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HausDataTable() {
@@ -3384,14 +2167,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HausRow this[int index] {
                 get {
                     return ((TB_HausRow)(this.Rows[index]));
@@ -3404,131 +2179,55 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HausDataTable cln = ((TB_HausDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HausDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAbschirmung = base.Columns["Abschirmung"];
-                this.columnAchsex = base.Columns["Achsex"];
-                this.columnAchsey = base.Columns["Achsey"];
-                this.columnAchsez = base.Columns["Achsez"];
-                this.columnArtBauvorhaben = base.Columns["ArtBauvorhaben"];
-                this.columnAzimut = base.Columns["Azimut"];
-                this.columnBeschreibung = base.Columns["Beschreibung"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnGebaeudelageID = base.Columns["GebaeudelageID"];
-                this.columnGleichzeitigkeitLANLENOR384201 = base.Columns["GleichzeitigkeitLANLENOR384201"];
-                this.columnHimmelsRichtung = base.Columns["HimmelsRichtung"];
-                this.columnHoeheStandort = base.Columns["HoeheStandort"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLueftungsverluste = base.Columns["Lueftungsverluste"];
-                this.columnLuftdurchlaessigkeit = base.Columns["Luftdurchlaessigkeit"];
-                this.columnLuftwechsel = base.Columns["Luftwechsel"];
-                this.columnMeteoEN12831ID = base.Columns["MeteoEN12831ID"];
-                this.columnMeteoLANLENOR3801ID = base.Columns["MeteoLANLENOR3801ID"];
-                this.columnMeteoLANLENOR3801OptID = base.Columns["MeteoLANLENOR3801OptID"];
-                this.columnMeteoLANLENOR3804ID = base.Columns["MeteoLANLENOR3804ID"];
-                this.columnMeteoLANLENOR3822dID = base.Columns["MeteoLANLENOR3822dID"];
-                this.columnMeteoLANLENOR3823ID = base.Columns["MeteoLANLENOR3823ID"];
-                this.columnMeteoLANLENOR3842ID = base.Columns["MeteoLANLENOR3842ID"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnNGFBGFBoden = base.Columns["NGFBGFBoden"];
-                this.columnNGFBGFFassade = base.Columns["NGFBGFFassade"];
-                this.columnProjektStandID = base.Columns["ProjektStandID"];
-                this.columnProjektTypID = base.Columns["ProjektTypID"];
-                this.columnProjID = base.Columns["ProjID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSachbearbeiter = base.Columns["Sachbearbeiter"];
-                this.columnSonnenschutzsteuerung = base.Columns["Sonnenschutzsteuerung"];
-                this.columnVorgEtHh = base.Columns["VorgEtHh"];
-                this.columnVorgEtLichteHh = base.Columns["VorgEtLichteHh"];
-                this.columnZeitkonstante = base.Columns["Zeitkonstante"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAbschirmung = new global::System.Data.DataColumn("Abschirmung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAbschirmung);
-                this.columnAchsex = new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsex);
-                this.columnAchsey = new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsey);
-                this.columnAchsez = new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsez);
-                this.columnArtBauvorhaben = new global::System.Data.DataColumn("ArtBauvorhaben", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnArtBauvorhaben);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
+                base.Columns.Add(new global::System.Data.DataColumn("Abschirmung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ArtBauvorhaben", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnGebaeudelageID = new global::System.Data.DataColumn("GebaeudelageID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGebaeudelageID);
-                this.columnGleichzeitigkeitLANLENOR384201 = new global::System.Data.DataColumn("GleichzeitigkeitLANLENOR384201", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGleichzeitigkeitLANLENOR384201);
-                this.columnHimmelsRichtung = new global::System.Data.DataColumn("HimmelsRichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHimmelsRichtung);
-                this.columnHoeheStandort = new global::System.Data.DataColumn("HoeheStandort", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHoeheStandort);
+                base.Columns.Add(new global::System.Data.DataColumn("GebaeudelageID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GleichzeitigkeitLANLENOR384201", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HimmelsRichtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HoeheStandort", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLueftungsverluste = new global::System.Data.DataColumn("Lueftungsverluste", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungsverluste);
-                this.columnLuftdurchlaessigkeit = new global::System.Data.DataColumn("Luftdurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftdurchlaessigkeit);
-                this.columnLuftwechsel = new global::System.Data.DataColumn("Luftwechsel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftwechsel);
-                this.columnMeteoEN12831ID = new global::System.Data.DataColumn("MeteoEN12831ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMeteoEN12831ID);
-                this.columnMeteoLANLENOR3801ID = new global::System.Data.DataColumn("MeteoLANLENOR3801ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMeteoLANLENOR3801ID);
-                this.columnMeteoLANLENOR3801OptID = new global::System.Data.DataColumn("MeteoLANLENOR3801OptID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMeteoLANLENOR3801OptID);
-                this.columnMeteoLANLENOR3804ID = new global::System.Data.DataColumn("MeteoLANLENOR3804ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMeteoLANLENOR3804ID);
-                this.columnMeteoLANLENOR3822dID = new global::System.Data.DataColumn("MeteoLANLENOR3822dID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMeteoLANLENOR3822dID);
-                this.columnMeteoLANLENOR3823ID = new global::System.Data.DataColumn("MeteoLANLENOR3823ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMeteoLANLENOR3823ID);
-                this.columnMeteoLANLENOR3842ID = new global::System.Data.DataColumn("MeteoLANLENOR3842ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMeteoLANLENOR3842ID);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnNGFBGFBoden = new global::System.Data.DataColumn("NGFBGFBoden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNGFBGFBoden);
-                this.columnNGFBGFFassade = new global::System.Data.DataColumn("NGFBGFFassade", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNGFBGFFassade);
-                this.columnProjektStandID = new global::System.Data.DataColumn("ProjektStandID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProjektStandID);
-                this.columnProjektTypID = new global::System.Data.DataColumn("ProjektTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProjektTypID);
-                this.columnProjID = new global::System.Data.DataColumn("ProjID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProjID);
+                base.Columns.Add(new global::System.Data.DataColumn("Lueftungsverluste", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftdurchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftwechsel", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MeteoEN12831ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MeteoLANLENOR3801ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MeteoLANLENOR3801OptID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MeteoLANLENOR3804ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MeteoLANLENOR3822dID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MeteoLANLENOR3823ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MeteoLANLENOR3842ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NGFBGFBoden", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NGFBGFFassade", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProjektStandID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProjektTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProjID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSachbearbeiter = new global::System.Data.DataColumn("Sachbearbeiter", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSachbearbeiter);
-                this.columnSonnenschutzsteuerung = new global::System.Data.DataColumn("Sonnenschutzsteuerung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSonnenschutzsteuerung);
-                this.columnVorgEtHh = new global::System.Data.DataColumn("VorgEtHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVorgEtHh);
-                this.columnVorgEtLichteHh = new global::System.Data.DataColumn("VorgEtLichteHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVorgEtLichteHh);
-                this.columnZeitkonstante = new global::System.Data.DataColumn("Zeitkonstante", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZeitkonstante);
+                base.Columns.Add(new global::System.Data.DataColumn("Sachbearbeiter", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Sonnenschutzsteuerung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VorgEtHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VorgEtLichteHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Zeitkonstante", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -3565,11 +2264,9 @@ namespace DataUpdate {
         public partial class TB_SystemZuluftDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTemperatur;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemZuluftDataTable() {
@@ -3587,111 +2284,43 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemZuluftRow this[int index] {
-                get {
-                    return ((TB_SystemZuluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemZuluftDataTable cln = ((TB_SystemZuluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemZuluftDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTemperatur = base.Columns["Temperatur"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnTemperatur = new global::System.Data.DataColumn("Temperatur", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemperatur);
+                base.Columns.Add(new global::System.Data.DataColumn("Temperatur", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemZuluftRow NewTB_SystemZuluftRow() {
-                return ((TB_SystemZuluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemZuluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemZuluftRow);
-            }
-        }
-        
-        public partial class TB_SystemZuluftRow : global::System.Data.DataRow {
-            
-            private TB_SystemZuluftDataTable tableTB_SystemZuluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemZuluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemZuluft = ((TB_SystemZuluftDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemLANLENOR3801LueftungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnDruckdiff;
-            private global::System.Data.DataColumn columnFortluftvolumenstrom;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLaufzeit;
-            private global::System.Data.DataColumn columnLeckageexp;
-            private global::System.Data.DataColumn columnLeckagekoeffizient;
-            private global::System.Data.DataColumn columnLuftbeistillstand;
-            private global::System.Data.DataColumn columnLuftwechselrate;
-            private global::System.Data.DataColumn columnNatuerlichbelueftet;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTemprueckgewinnung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemLANLENOR3801LueftungDataTable() {
@@ -3709,130 +2338,52 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3801LueftungRow this[int index] {
-                get {
-                    return ((TB_SystemLANLENOR3801LueftungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemLANLENOR3801LueftungDataTable cln = ((TB_SystemLANLENOR3801LueftungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemLANLENOR3801LueftungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnDruckdiff = base.Columns["Druckdiff"];
-                this.columnFortluftvolumenstrom = base.Columns["Fortluftvolumenstrom"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLaufzeit = base.Columns["Laufzeit"];
-                this.columnLeckageexp = base.Columns["Leckageexp"];
-                this.columnLeckagekoeffizient = base.Columns["Leckagekoeffizient"];
-                this.columnLuftbeistillstand = base.Columns["Luftbeistillstand"];
-                this.columnLuftwechselrate = base.Columns["Luftwechselrate"];
-                this.columnNatuerlichbelueftet = base.Columns["Natuerlichbelueftet"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTemprueckgewinnung = base.Columns["Temprueckgewinnung"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnDruckdiff = new global::System.Data.DataColumn("Druckdiff", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDruckdiff);
-                this.columnFortluftvolumenstrom = new global::System.Data.DataColumn("Fortluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFortluftvolumenstrom);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Druckdiff", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Fortluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLaufzeit = new global::System.Data.DataColumn("Laufzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLaufzeit);
-                this.columnLeckageexp = new global::System.Data.DataColumn("Leckageexp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeckageexp);
-                this.columnLeckagekoeffizient = new global::System.Data.DataColumn("Leckagekoeffizient", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeckagekoeffizient);
-                this.columnLuftbeistillstand = new global::System.Data.DataColumn("Luftbeistillstand", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftbeistillstand);
-                this.columnLuftwechselrate = new global::System.Data.DataColumn("Luftwechselrate", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftwechselrate);
-                this.columnNatuerlichbelueftet = new global::System.Data.DataColumn("Natuerlichbelueftet", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNatuerlichbelueftet);
+                base.Columns.Add(new global::System.Data.DataColumn("Laufzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Leckageexp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Leckagekoeffizient", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftbeistillstand", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Luftwechselrate", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Natuerlichbelueftet", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnTemprueckgewinnung = new global::System.Data.DataColumn("Temprueckgewinnung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemprueckgewinnung);
+                base.Columns.Add(new global::System.Data.DataColumn("Temprueckgewinnung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3801LueftungRow NewTB_SystemLANLENOR3801LueftungRow() {
-                return ((TB_SystemLANLENOR3801LueftungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemLANLENOR3801LueftungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemLANLENOR3801LueftungRow);
-            }
-        }
-        
-        public partial class TB_SystemLANLENOR3801LueftungRow : global::System.Data.DataRow {
-            
-            private TB_SystemLANLENOR3801LueftungDataTable tableTB_SystemLANLENOR3801Lueftung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3801LueftungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemLANLENOR3801Lueftung = ((TB_SystemLANLENOR3801LueftungDataTable)(this.Table));
             }
         }
         
         public partial class TB_SystemHeizgruppeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTempRuecklauf;
-            private global::System.Data.DataColumn columnTempVorlauf;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemHeizgruppeDataTable() {
@@ -3850,107 +2401,44 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizgruppeRow this[int index] {
-                get {
-                    return ((TB_SystemHeizgruppeRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemHeizgruppeDataTable cln = ((TB_SystemHeizgruppeDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemHeizgruppeDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTempRuecklauf = base.Columns["TempRuecklauf"];
-                this.columnTempVorlauf = base.Columns["TempVorlauf"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnTempRuecklauf = new global::System.Data.DataColumn("TempRuecklauf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempRuecklauf);
-                this.columnTempVorlauf = new global::System.Data.DataColumn("TempVorlauf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempVorlauf);
+                base.Columns.Add(new global::System.Data.DataColumn("TempRuecklauf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempVorlauf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizgruppeRow NewTB_SystemHeizgruppeRow() {
-                return ((TB_SystemHeizgruppeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemHeizgruppeRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemHeizgruppeRow);
-            }
-        }
-        
-        public partial class TB_SystemHeizgruppeRow : global::System.Data.DataRow {
-            
-            private TB_SystemHeizgruppeDataTable tableTB_SystemHeizgruppe;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemHeizgruppeRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemHeizgruppe = ((TB_SystemHeizgruppeDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemBeleuchtungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStandbyleistung;
-            private global::System.Data.DataColumn columnSystemleistung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemBeleuchtungDataTable() {
@@ -3968,104 +2456,41 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemBeleuchtungRow this[int index] {
-                get {
-                    return ((TB_SystemBeleuchtungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemBeleuchtungDataTable cln = ((TB_SystemBeleuchtungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemBeleuchtungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStandbyleistung = base.Columns["Standbyleistung"];
-                this.columnSystemleistung = base.Columns["Systemleistung"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStandbyleistung = new global::System.Data.DataColumn("Standbyleistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStandbyleistung);
-                this.columnSystemleistung = new global::System.Data.DataColumn("Systemleistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSystemleistung);
+                base.Columns.Add(new global::System.Data.DataColumn("Standbyleistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Systemleistung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemBeleuchtungRow NewTB_SystemBeleuchtungRow() {
-                return ((TB_SystemBeleuchtungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemBeleuchtungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemBeleuchtungRow);
-            }
-        }
-        
-        public partial class TB_SystemBeleuchtungRow : global::System.Data.DataRow {
-            
-            private TB_SystemBeleuchtungDataTable tableTB_SystemBeleuchtung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemBeleuchtungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemBeleuchtung = ((TB_SystemBeleuchtungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BereichDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBrTypID;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnReihenfolge;
             
@@ -4085,51 +2510,20 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BereichRow this[int index] {
-                get {
-                    return ((TB_BereichRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BereichDataTable cln = ((TB_BereichDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BereichDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBrTypID = base.Columns["BrTypID"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBrTypID = new global::System.Data.DataColumn("BrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrTypID);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("BrTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4169,17 +2563,10 @@ namespace DataUpdate {
         
         public partial class TB_EtageDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAttikageschoss;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
-            private global::System.Data.DataColumn columnHh;
-            private global::System.Data.DataColumn columnHhuboden;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLichteHh;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaermespeicherFaehigkeitID;
-            private global::System.Data.DataColumn columnZeitkonstante;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EtageDataTable() {
@@ -4197,14 +2584,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_EtageRow this[int index] {
                 get {
                     return ((TB_EtageRow)(this.Rows[index]));
@@ -4217,65 +2596,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EtageDataTable cln = ((TB_EtageDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EtageDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAttikageschoss = base.Columns["Attikageschoss"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnHh = base.Columns["Hh"];
-                this.columnHhuboden = base.Columns["Hhuboden"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLichteHh = base.Columns["LichteHh"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaermespeicherFaehigkeitID = base.Columns["WaermespeicherFaehigkeitID"];
-                this.columnZeitkonstante = base.Columns["Zeitkonstante"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAttikageschoss = new global::System.Data.DataColumn("Attikageschoss", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAttikageschoss);
+                base.Columns.Add(new global::System.Data.DataColumn("Attikageschoss", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
-                this.columnHhuboden = new global::System.Data.DataColumn("Hhuboden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHhuboden);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hhuboden", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLichteHh = new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLichteHh);
+                base.Columns.Add(new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnWaermespeicherFaehigkeitID = new global::System.Data.DataColumn("WaermespeicherFaehigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermespeicherFaehigkeitID);
-                this.columnZeitkonstante = new global::System.Data.DataColumn("Zeitkonstante", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZeitkonstante);
+                base.Columns.Add(new global::System.Data.DataColumn("WaermespeicherFaehigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Zeitkonstante", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EtageRow NewTB_EtageRow() {
-                return ((TB_EtageRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4302,36 +2650,8 @@ namespace DataUpdate {
         
         public partial class TB_RaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX1;
-            private global::System.Data.DataColumn columnAchseX2;
-            private global::System.Data.DataColumn columnAchseY1;
-            private global::System.Data.DataColumn columnAchseY2;
-            private global::System.Data.DataColumn columnAngesogeneLuft;
-            private global::System.Data.DataColumn columnAngesogeneLuftTemp;
-            private global::System.Data.DataColumn columnAnteil1;
-            private global::System.Data.DataColumn columnAnteil2;
-            private global::System.Data.DataColumn columnAnzahlPersonen;
-            private global::System.Data.DataColumn columnEineFensterFront;
-            private global::System.Data.DataColumn columnEtgID;
-            private global::System.Data.DataColumn columnGrundwasserKorr;
-            private global::System.Data.DataColumn columnHoeheUeberBoden;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnInterneWaermequellen;
-            private global::System.Data.DataColumn columnLuftverlustGebaeudehuelle;
-            private global::System.Data.DataColumn columnMinAussenluftrate;
-            private global::System.Data.DataColumn columnMinLuftwechsel;
-            private global::System.Data.DataColumn columnNichtRaucher;
-            private global::System.Data.DataColumn columnRaTypID;
-            private global::System.Data.DataColumn columnRaucher;
-            private global::System.Data.DataColumn columnRaumTiefeFensterFront;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSystemLANLENOR3823Lueftung;
-            private global::System.Data.DataColumn columnTaetigkeitID;
-            private global::System.Data.DataColumn columnZeitkonstante;
-            private global::System.Data.DataColumn columnZeitkonstanteRechnen;
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnIstEinheitP;
-            private global::System.Data.DataColumn columnStandardNutzungID;
             private global::System.Data.DataColumn columnRaumhoehenKorrLANLENOR384201;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4357,14 +2677,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumRow this[int index] {
                 get {
                     return ((TB_RaumRow)(this.Rows[index]));
@@ -4377,114 +2689,46 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RaumDataTable cln = ((TB_RaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RaumDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX1 = base.Columns["AchseX1"];
-                this.columnAchseX2 = base.Columns["AchseX2"];
-                this.columnAchseY1 = base.Columns["AchseY1"];
-                this.columnAchseY2 = base.Columns["AchseY2"];
-                this.columnAngesogeneLuft = base.Columns["AngesogeneLuft"];
-                this.columnAngesogeneLuftTemp = base.Columns["AngesogeneLuftTemp"];
-                this.columnAnteil1 = base.Columns["Anteil1"];
-                this.columnAnteil2 = base.Columns["Anteil2"];
-                this.columnAnzahlPersonen = base.Columns["AnzahlPersonen"];
-                this.columnEineFensterFront = base.Columns["EineFensterFront"];
-                this.columnEtgID = base.Columns["EtgID"];
-                this.columnGrundwasserKorr = base.Columns["GrundwasserKorr"];
-                this.columnHoeheUeberBoden = base.Columns["HoeheUeberBoden"];
                 this.columnID = base.Columns["ID"];
-                this.columnInterneWaermequellen = base.Columns["InterneWaermequellen"];
-                this.columnLuftverlustGebaeudehuelle = base.Columns["LuftverlustGebaeudehuelle"];
-                this.columnMinAussenluftrate = base.Columns["MinAussenluftrate"];
-                this.columnMinLuftwechsel = base.Columns["MinLuftwechsel"];
-                this.columnNichtRaucher = base.Columns["NichtRaucher"];
-                this.columnRaTypID = base.Columns["RaTypID"];
-                this.columnRaucher = base.Columns["Raucher"];
-                this.columnRaumTiefeFensterFront = base.Columns["RaumTiefeFensterFront"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSystemLANLENOR3823Lueftung = base.Columns["SystemLANLENOR3823Lueftung"];
-                this.columnTaetigkeitID = base.Columns["TaetigkeitID"];
-                this.columnZeitkonstante = base.Columns["Zeitkonstante"];
-                this.columnZeitkonstanteRechnen = base.Columns["ZeitkonstanteRechnen"];
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnIstEinheitP = base.Columns["IstEinheitP"];
-                this.columnStandardNutzungID = base.Columns["StandardNutzungID"];
                 this.columnRaumhoehenKorrLANLENOR384201 = base.Columns["RaumhoehenKorrLANLENOR384201"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX1 = new global::System.Data.DataColumn("AchseX1", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX1);
-                this.columnAchseX2 = new global::System.Data.DataColumn("AchseX2", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX2);
-                this.columnAchseY1 = new global::System.Data.DataColumn("AchseY1", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY1);
-                this.columnAchseY2 = new global::System.Data.DataColumn("AchseY2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY2);
-                this.columnAngesogeneLuft = new global::System.Data.DataColumn("AngesogeneLuft", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAngesogeneLuft);
-                this.columnAngesogeneLuftTemp = new global::System.Data.DataColumn("AngesogeneLuftTemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAngesogeneLuftTemp);
-                this.columnAnteil1 = new global::System.Data.DataColumn("Anteil1", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnteil1);
-                this.columnAnteil2 = new global::System.Data.DataColumn("Anteil2", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnteil2);
-                this.columnAnzahlPersonen = new global::System.Data.DataColumn("AnzahlPersonen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahlPersonen);
-                this.columnEineFensterFront = new global::System.Data.DataColumn("EineFensterFront", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEineFensterFront);
-                this.columnEtgID = new global::System.Data.DataColumn("EtgID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEtgID);
-                this.columnGrundwasserKorr = new global::System.Data.DataColumn("GrundwasserKorr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGrundwasserKorr);
-                this.columnHoeheUeberBoden = new global::System.Data.DataColumn("HoeheUeberBoden", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHoeheUeberBoden);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX1", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX2", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY1", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY2", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AngesogeneLuft", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AngesogeneLuftTemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anteil1", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anteil2", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahlPersonen", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EineFensterFront", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EtgID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GrundwasserKorr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HoeheUeberBoden", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnInterneWaermequellen = new global::System.Data.DataColumn("InterneWaermequellen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInterneWaermequellen);
-                this.columnLuftverlustGebaeudehuelle = new global::System.Data.DataColumn("LuftverlustGebaeudehuelle", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLuftverlustGebaeudehuelle);
-                this.columnMinAussenluftrate = new global::System.Data.DataColumn("MinAussenluftrate", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMinAussenluftrate);
-                this.columnMinLuftwechsel = new global::System.Data.DataColumn("MinLuftwechsel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMinLuftwechsel);
-                this.columnNichtRaucher = new global::System.Data.DataColumn("NichtRaucher", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNichtRaucher);
-                this.columnRaTypID = new global::System.Data.DataColumn("RaTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaTypID);
-                this.columnRaucher = new global::System.Data.DataColumn("Raucher", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaucher);
-                this.columnRaumTiefeFensterFront = new global::System.Data.DataColumn("RaumTiefeFensterFront", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumTiefeFensterFront);
+                base.Columns.Add(new global::System.Data.DataColumn("InterneWaermequellen", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LuftverlustGebaeudehuelle", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MinAussenluftrate", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MinLuftwechsel", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NichtRaucher", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Raucher", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumTiefeFensterFront", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSystemLANLENOR3823Lueftung = new global::System.Data.DataColumn("SystemLANLENOR3823Lueftung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSystemLANLENOR3823Lueftung);
-                this.columnTaetigkeitID = new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaetigkeitID);
-                this.columnZeitkonstante = new global::System.Data.DataColumn("Zeitkonstante", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZeitkonstante);
-                this.columnZeitkonstanteRechnen = new global::System.Data.DataColumn("ZeitkonstanteRechnen", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZeitkonstanteRechnen);
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnIstEinheitP = new global::System.Data.DataColumn("IstEinheitP", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstEinheitP);
-                this.columnStandardNutzungID = new global::System.Data.DataColumn("StandardNutzungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStandardNutzungID);
+                base.Columns.Add(new global::System.Data.DataColumn("SystemLANLENOR3823Lueftung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Zeitkonstante", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZeitkonstanteRechnen", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstEinheitP", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StandardNutzungID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnRaumhoehenKorrLANLENOR384201 = new global::System.Data.DataColumn("RaumhoehenKorrLANLENOR384201", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRaumhoehenKorrLANLENOR384201);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -4537,7 +2781,6 @@ namespace DataUpdate {
         
         public partial class TZ_EinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4556,79 +2799,24 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_EinheitRow this[int index] {
-                get {
-                    return ((TZ_EinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_EinheitDataTable cln = ((TZ_EinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_EinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_EinheitRow NewTZ_EinheitRow() {
-                return ((TZ_EinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_EinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_EinheitRow);
-            }
-        }
-        
-        public partial class TZ_EinheitRow : global::System.Data.DataRow {
-            
-            private TZ_EinheitDataTable tableTZ_Einheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_EinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_Einheit = ((TZ_EinheitDataTable)(this.Table));
             }
         }
         
@@ -4654,35 +2842,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitRaumRow this[int index] {
-                get {
-                    return ((TB_EinheitRaumRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EinheitRaumDataTable cln = ((TB_EinheitRaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EinheitRaumDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4704,32 +2865,6 @@ namespace DataUpdate {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitRaumRow NewTB_EinheitRaumRow() {
-                return ((TB_EinheitRaumRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_EinheitRaumRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_EinheitRaumRow);
-            }
-        }
-        
-        public partial class TB_EinheitRaumRow : global::System.Data.DataRow {
-            
-            private TB_EinheitRaumDataTable tableTB_EinheitRaum;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitRaumRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_EinheitRaum = ((TB_EinheitRaumDataTable)(this.Table));
             }
         }
         
@@ -4755,35 +2890,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitBereichRow this[int index] {
-                get {
-                    return ((TB_EinheitBereichRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_EinheitBereichDataTable cln = ((TB_EinheitBereichDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_EinheitBereichDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4806,39 +2914,11 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_EinheitBereichRow NewTB_EinheitBereichRow() {
-                return ((TB_EinheitBereichRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_EinheitBereichRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_EinheitBereichRow);
-            }
-        }
-        
-        public partial class TB_EinheitBereichRow : global::System.Data.DataRow {
-            
-            private TB_EinheitBereichDataTable tableTB_EinheitBereich;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_EinheitBereichRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_EinheitBereich = ((TB_EinheitBereichDataTable)(this.Table));
-            }
         }
         
         public partial class TZ_RaumEinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnEinheitRaumID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRaumID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TZ_RaumEinheitDataTable() {
@@ -4856,89 +2936,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaumEinheitRow this[int index] {
-                get {
-                    return ((TZ_RaumEinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RaumEinheitDataTable cln = ((TZ_RaumEinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RaumEinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnEinheitRaumID = base.Columns["EinheitRaumID"];
                 this.columnID = base.Columns["ID"];
-                this.columnRaumID = base.Columns["RaumID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnEinheitRaumID = new global::System.Data.DataColumn("EinheitRaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitRaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaumEinheitRow NewTZ_RaumEinheitRow() {
-                return ((TZ_RaumEinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RaumEinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RaumEinheitRow);
-            }
-        }
-        
-        public partial class TZ_RaumEinheitRow : global::System.Data.DataRow {
-            
-            private TZ_RaumEinheitDataTable tableTZ_RaumEinheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaumEinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RaumEinheit = ((TZ_RaumEinheitDataTable)(this.Table));
-            }
         }
         
         public partial class TZ_BereichEinheitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBereichID;
-            private global::System.Data.DataColumn columnEinheitBereichID;
             private global::System.Data.DataColumn columnID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4957,50 +2978,19 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_BereichEinheitRow this[int index] {
-                get {
-                    return ((TZ_BereichEinheitRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_BereichEinheitDataTable cln = ((TZ_BereichEinheitDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_BereichEinheitDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBereichID = base.Columns["BereichID"];
-                this.columnEinheitBereichID = base.Columns["EinheitBereichID"];
                 this.columnID = base.Columns["ID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBereichID = new global::System.Data.DataColumn("BereichID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBereichID);
-                this.columnEinheitBereichID = new global::System.Data.DataColumn("EinheitBereichID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitBereichID);
+                base.Columns.Add(new global::System.Data.DataColumn("BereichID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitBereichID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -5008,39 +2998,11 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_BereichEinheitRow NewTZ_BereichEinheitRow() {
-                return ((TZ_BereichEinheitRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_BereichEinheitRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_BereichEinheitRow);
-            }
-        }
-        
-        public partial class TZ_BereichEinheitRow : global::System.Data.DataRow {
-            
-            private TZ_BereichEinheitDataTable tableTZ_BereichEinheit;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_BereichEinheitRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_BereichEinheit = ((TZ_BereichEinheitDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnEinheitID;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             
@@ -5060,42 +3022,13 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRow this[int index] {
-                get {
-                    return ((TB_NutzungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungDataTable cln = ((TB_NutzungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnEinheitID = base.Columns["EinheitID"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
             }
@@ -5104,10 +3037,8 @@ namespace DataUpdate {
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnEinheitID = new global::System.Data.DataColumn("EinheitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitID);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
@@ -5145,35 +3076,6 @@ namespace DataUpdate {
             }
         }
         
-        public delegate void TB_NutzungRowChangeEventHandler(object sender, TB_NutzungRowChangeEvent e);
-        
-        public class TB_NutzungRowChangeEvent : global::System.EventArgs {
-            
-            private TB_NutzungRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRowChangeEvent(TB_NutzungRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
         public partial class TB_NutzungLANLENOR384201DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
@@ -5197,21 +3099,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR384201Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR384201Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR384201Row FindByID(int ID) {
                 return ((TB_NutzungLANLENOR384201Row)(this.Rows.Find(new object[] {
                             ID})));
@@ -5220,18 +3107,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR384201DataTable cln = ((TB_NutzungLANLENOR384201DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR384201DataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5256,11 +3131,6 @@ namespace DataUpdate {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR384201Row NewTB_NutzungLANLENOR384201Row() {
-                return ((TB_NutzungLANLENOR384201Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5287,22 +3157,10 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR382DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBelegungsDichte;
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSpezBeleuchtungsLeistung;
-            private global::System.Data.DataColumn columnSpezGeraeteLeistung;
-            private global::System.Data.DataColumn columnSpezGeraeteLeistungLatent;
-            private global::System.Data.DataColumn columnSpezGueltig;
-            private global::System.Data.DataColumn columnTaetigkeitID;
-            private global::System.Data.DataColumn columnTagesProfilHerbstBeleuchtung;
-            private global::System.Data.DataColumn columnTagesProfilHerbstGeraet;
-            private global::System.Data.DataColumn columnTagesProfilHerbstPersonen;
-            private global::System.Data.DataColumn columnTagesProfilSommerBeleuchtung;
-            private global::System.Data.DataColumn columnTagesProfilSommerGeraet;
-            private global::System.Data.DataColumn columnTagesProfilSommerPersonen;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR382DataTable() {
@@ -5320,21 +3178,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR382Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR382Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR382Row FindByID(int ID) {
                 return ((TB_NutzungLANLENOR382Row)(this.Rows.Find(new object[] {
                             ID})));
@@ -5346,41 +3189,16 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR382DataTable cln = ((TB_NutzungLANLENOR382DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR382DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBelegungsDichte = base.Columns["BelegungsDichte"];
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSpezBeleuchtungsLeistung = base.Columns["SpezBeleuchtungsLeistung"];
-                this.columnSpezGeraeteLeistung = base.Columns["SpezGeraeteLeistung"];
-                this.columnSpezGeraeteLeistungLatent = base.Columns["SpezGeraeteLeistungLatent"];
-                this.columnSpezGueltig = base.Columns["SpezGueltig"];
-                this.columnTaetigkeitID = base.Columns["TaetigkeitID"];
-                this.columnTagesProfilHerbstBeleuchtung = base.Columns["TagesProfilHerbstBeleuchtung"];
-                this.columnTagesProfilHerbstGeraet = base.Columns["TagesProfilHerbstGeraet"];
-                this.columnTagesProfilHerbstPersonen = base.Columns["TagesProfilHerbstPersonen"];
-                this.columnTagesProfilSommerBeleuchtung = base.Columns["TagesProfilSommerBeleuchtung"];
-                this.columnTagesProfilSommerGeraet = base.Columns["TagesProfilSommerGeraet"];
-                this.columnTagesProfilSommerPersonen = base.Columns["TagesProfilSommerPersonen"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBelegungsDichte = new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBelegungsDichte);
+                base.Columns.Add(new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -5389,37 +3207,21 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSpezBeleuchtungsLeistung = new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezBeleuchtungsLeistung);
-                this.columnSpezGeraeteLeistung = new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGeraeteLeistung);
-                this.columnSpezGeraeteLeistungLatent = new global::System.Data.DataColumn("SpezGeraeteLeistungLatent", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGeraeteLeistungLatent);
-                this.columnSpezGueltig = new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGueltig);
-                this.columnTaetigkeitID = new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaetigkeitID);
-                this.columnTagesProfilHerbstBeleuchtung = new global::System.Data.DataColumn("TagesProfilHerbstBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilHerbstBeleuchtung);
-                this.columnTagesProfilHerbstGeraet = new global::System.Data.DataColumn("TagesProfilHerbstGeraet", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilHerbstGeraet);
-                this.columnTagesProfilHerbstPersonen = new global::System.Data.DataColumn("TagesProfilHerbstPersonen", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilHerbstPersonen);
-                this.columnTagesProfilSommerBeleuchtung = new global::System.Data.DataColumn("TagesProfilSommerBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilSommerBeleuchtung);
-                this.columnTagesProfilSommerGeraet = new global::System.Data.DataColumn("TagesProfilSommerGeraet", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilSommerGeraet);
-                this.columnTagesProfilSommerPersonen = new global::System.Data.DataColumn("TagesProfilSommerPersonen", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagesProfilSommerPersonen);
+                base.Columns.Add(new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGeraeteLeistungLatent", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilHerbstBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilHerbstGeraet", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilHerbstPersonen", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilSommerBeleuchtung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilSommerGeraet", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagesProfilSommerPersonen", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR382Row NewTB_NutzungLANLENOR382Row() {
-                return ((TB_NutzungLANLENOR382Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5446,38 +3248,9 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR3801DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroverbrauch;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnInnentemp;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPersonenflaeche;
-            private global::System.Data.DataColumn columnPraesenzzeit;
-            private global::System.Data.DataColumn columnRedElektroverbrauch;
-            private global::System.Data.DataColumn columnRegulierung;
-            private global::System.Data.DataColumn columnStda_0;
-            private global::System.Data.DataColumn columnStdAussenluftvolumenStrom;
-            private global::System.Data.DataColumn columnStdBez;
-            private global::System.Data.DataColumn columnStdC_EBF;
-            private global::System.Data.DataColumn columnStdElektroverbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdKbz;
-            private global::System.Data.DataColumn columnStdPersonenflaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroverbrauch;
-            private global::System.Data.DataColumn columnStdRegulierung;
-            private global::System.Data.DataColumn columnStdtau_0;
-            private global::System.Data.DataColumn columnStdWaermeabgabepers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columnSysLuftID;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnWaermeabgabepers;
-            private global::System.Data.DataColumn columnWWWaermebedarf;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5496,21 +3269,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3801Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3801Row FindByID(int ID) {
                 return ((TB_NutzungLANLENOR3801Row)(this.Rows.Find(new object[] {
                             ID})));
@@ -5522,131 +3280,56 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3801DataTable cln = ((TB_NutzungLANLENOR3801DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3801DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroverbrauch = base.Columns["Elektroverbrauch"];
                 this.columnID = base.Columns["ID"];
-                this.columnInnentemp = base.Columns["Innentemp"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnPersonenflaeche = base.Columns["Personenflaeche"];
-                this.columnPraesenzzeit = base.Columns["Praesenzzeit"];
-                this.columnRedElektroverbrauch = base.Columns["RedElektroverbrauch"];
-                this.columnRegulierung = base.Columns["Regulierung"];
-                this.columnStda_0 = base.Columns["Stda_0"];
-                this.columnStdAussenluftvolumenStrom = base.Columns["StdAussenluftvolumenStrom"];
-                this.columnStdBez = base.Columns["StdBez"];
-                this.columnStdC_EBF = base.Columns["StdC_EBF"];
-                this.columnStdElektroverbrauch = base.Columns["StdElektroverbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdKbz = base.Columns["StdKbz"];
-                this.columnStdPersonenflaeche = base.Columns["StdPersonenflaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroverbrauch = base.Columns["StdRedElektroverbrauch"];
-                this.columnStdRegulierung = base.Columns["StdRegulierung"];
-                this.columnStdtau_0 = base.Columns["Stdtau_0"];
-                this.columnStdWaermeabgabepers = base.Columns["StdWaermeabgabepers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columnSysLuftID = base.Columns["SysLuftID"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnWaermeabgabepers = base.Columns["Waermeabgabepers"];
-                this.columnWWWaermebedarf = base.Columns["WWWaermebedarf"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroverbrauch = new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroverbrauch);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnInnentemp = new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInnentemp);
+                base.Columns.Add(new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnPersonenflaeche = new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPersonenflaeche);
-                this.columnPraesenzzeit = new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzzeit);
-                this.columnRedElektroverbrauch = new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRedElektroverbrauch);
-                this.columnRegulierung = new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegulierung);
-                this.columnStda_0 = new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStda_0);
-                this.columnStdAussenluftvolumenStrom = new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftvolumenStrom);
-                this.columnStdBez = new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdBez);
-                this.columnStdC_EBF = new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdC_EBF);
-                this.columnStdElektroverbrauch = new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroverbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdKbz = new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdKbz);
-                this.columnStdPersonenflaeche = new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenflaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroverbrauch = new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroverbrauch);
-                this.columnStdRegulierung = new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRegulierung);
-                this.columnStdtau_0 = new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdtau_0);
-                this.columnStdWaermeabgabepers = new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabepers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columnSysLuftID = new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysLuftID);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnWaermeabgabepers = new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeabgabepers);
-                this.columnWWWaermebedarf = new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWWWaermebedarf);
+                base.Columns.Add(new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801Row NewTB_NutzungLANLENOR3801Row() {
-                return ((TB_NutzungLANLENOR3801Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5673,36 +3356,8 @@ namespace DataUpdate {
         
         public partial class TB_NutzungMinergiePDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroVerbrauchFuerq;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKH;
-            private global::System.Data.DataColumn columnKN;
-            private global::System.Data.DataColumn columnKO;
-            private global::System.Data.DataColumn columnKS;
-            private global::System.Data.DataColumn columnKta;
-            private global::System.Data.DataColumn columnKW;
-            private global::System.Data.DataColumn columnRegelung;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnTH;
-            private global::System.Data.DataColumn columnTN;
-            private global::System.Data.DataColumn columnTO;
-            private global::System.Data.DataColumn columnTS;
-            private global::System.Data.DataColumn columnTta;
-            private global::System.Data.DataColumn columnTW;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5721,21 +3376,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRow this[int index] {
-                get {
-                    return ((TB_NutzungMinergiePRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergiePRow FindByID(int ID) {
                 return ((TB_NutzungMinergiePRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -5747,125 +3387,52 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergiePDataTable cln = ((TB_NutzungMinergiePDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergiePDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroVerbrauchFuerq = base.Columns["ElektroVerbrauchFuerq"];
                 this.columnID = base.Columns["ID"];
-                this.columnKH = base.Columns["KH"];
-                this.columnKN = base.Columns["KN"];
-                this.columnKO = base.Columns["KO"];
-                this.columnKS = base.Columns["KS"];
-                this.columnKta = base.Columns["Kta"];
-                this.columnKW = base.Columns["KW"];
-                this.columnRegelung = base.Columns["Regelung"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnTH = base.Columns["TH"];
-                this.columnTN = base.Columns["TN"];
-                this.columnTO = base.Columns["TO"];
-                this.columnTS = base.Columns["TS"];
-                this.columnTta = base.Columns["Tta"];
-                this.columnTW = base.Columns["TW"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroVerbrauchFuerq = new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroVerbrauchFuerq);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKH = new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKH);
-                this.columnKN = new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKN);
-                this.columnKO = new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKO);
-                this.columnKS = new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKS);
-                this.columnKta = new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKta);
-                this.columnKW = new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKW);
-                this.columnRegelung = new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegelung);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnTH = new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTH);
-                this.columnTN = new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTN);
-                this.columnTO = new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTO);
-                this.columnTS = new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTS);
-                this.columnTta = new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTta);
-                this.columnTW = new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTW);
+                base.Columns.Add(new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRow NewTB_NutzungMinergiePRow() {
-                return ((TB_NutzungMinergiePRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5894,9 +3461,7 @@ namespace DataUpdate {
             
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstZuluft;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandbodenOeffnungDataTable() {
@@ -5914,44 +3479,15 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungRow this[int index] {
-                get {
-                    return ((TB_WandbodenOeffnungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandbodenOeffnungDataTable cln = ((TB_WandbodenOeffnungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandbodenOeffnungDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnIstZuluft = base.Columns["IstZuluft"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5960,52 +3496,21 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnBez);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstZuluft = new global::System.Data.DataColumn("IstZuluft", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstZuluft);
+                base.Columns.Add(new global::System.Data.DataColumn("IstZuluft", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungRow NewTB_WandbodenOeffnungRow() {
-                return ((TB_WandbodenOeffnungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WandbodenOeffnungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WandbodenOeffnungRow);
-            }
-        }
-        
-        public partial class TB_WandbodenOeffnungRow : global::System.Data.DataRow {
-            
-            private TB_WandbodenOeffnungDataTable tableTB_WandbodenOeffnung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WandbodenOeffnung = ((TB_WandbodenOeffnungDataTable)(this.Table));
             }
         }
         
         public partial class TB_WandbodenOeffnungSeiteDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSeite;
-            private global::System.Data.DataColumn columnWaBoOefID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandbodenOeffnungSeiteDataTable() {
@@ -6023,88 +3528,29 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungSeiteRow this[int index] {
-                get {
-                    return ((TB_WandbodenOeffnungSeiteRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandbodenOeffnungSeiteDataTable cln = ((TB_WandbodenOeffnungSeiteDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandbodenOeffnungSeiteDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSeite = base.Columns["Seite"];
-                this.columnWaBoOefID = base.Columns["WaBoOefID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSeite = new global::System.Data.DataColumn("Seite", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeite);
-                this.columnWaBoOefID = new global::System.Data.DataColumn("WaBoOefID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoOefID);
+                base.Columns.Add(new global::System.Data.DataColumn("Seite", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoOefID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandbodenOeffnungSeiteRow NewTB_WandbodenOeffnungSeiteRow() {
-                return ((TB_WandbodenOeffnungSeiteRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WandbodenOeffnungSeiteRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WandbodenOeffnungSeiteRow);
-            }
-        }
-        
-        public partial class TB_WandbodenOeffnungSeiteRow : global::System.Data.DataRow {
-            
-            private TB_WandbodenOeffnungSeiteDataTable tableTB_WandbodenOeffnungSeite;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WandbodenOeffnungSeiteRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WandbodenOeffnungSeite = ((TB_WandbodenOeffnungSeiteDataTable)(this.Table));
             }
         }
         
@@ -6113,9 +3559,7 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FortluftDataTable() {
@@ -6133,35 +3577,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FortluftRow this[int index] {
-                get {
-                    return ((TB_FortluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FortluftDataTable cln = ((TB_FortluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FortluftDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6169,9 +3586,7 @@ namespace DataUpdate {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6182,42 +3597,14 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FortluftRow NewTB_FortluftRow() {
-                return ((TB_FortluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_FortluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_FortluftRow);
-            }
-        }
-        
-        public partial class TB_FortluftRow : global::System.Data.DataRow {
-            
-            private TB_FortluftDataTable tableTB_Fortluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_FortluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Fortluft = ((TB_FortluftDataTable)(this.Table));
             }
         }
         
@@ -6226,10 +3613,7 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysZuluftID;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_ZuluftDataTable() {
@@ -6247,35 +3631,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ZuluftRow this[int index] {
-                get {
-                    return ((TB_ZuluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ZuluftDataTable cln = ((TB_ZuluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ZuluftDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6283,10 +3640,7 @@ namespace DataUpdate {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysZuluftID = base.Columns["SysZuluftID"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6297,44 +3651,15 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSysZuluftID = new global::System.Data.DataColumn("SysZuluftID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysZuluftID);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("SysZuluftID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ZuluftRow NewTB_ZuluftRow() {
-                return ((TB_ZuluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_ZuluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_ZuluftRow);
-            }
-        }
-        
-        public partial class TB_ZuluftRow : global::System.Data.DataRow {
-            
-            private TB_ZuluftDataTable tableTB_Zuluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_ZuluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Zuluft = ((TB_ZuluftDataTable)(this.Table));
             }
         }
         
@@ -6343,9 +3668,7 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnVolumenstrom;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_AbluftDataTable() {
@@ -6363,35 +3686,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AbluftRow this[int index] {
-                get {
-                    return ((TB_AbluftRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_AbluftDataTable cln = ((TB_AbluftDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_AbluftDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6399,9 +3695,7 @@ namespace DataUpdate {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnVolumenstrom = base.Columns["Volumenstrom"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6412,42 +3706,14 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnVolumenstrom = new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("Volumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_AbluftRow NewTB_AbluftRow() {
-                return ((TB_AbluftRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_AbluftRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_AbluftRow);
-            }
-        }
-        
-        public partial class TB_AbluftRow : global::System.Data.DataRow {
-            
-            private TB_AbluftDataTable tableTB_Abluft;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_AbluftRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Abluft = ((TB_AbluftDataTable)(this.Table));
             }
         }
         
@@ -6456,10 +3722,7 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaermeLastLatent;
-            private global::System.Data.DataColumn columnWaermeLastSensibel;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_GeraetDataTable() {
@@ -6477,35 +3740,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_GeraetRow this[int index] {
-                get {
-                    return ((TB_GeraetRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_GeraetDataTable cln = ((TB_GeraetDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_GeraetDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6513,10 +3749,7 @@ namespace DataUpdate {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaermeLastLatent = base.Columns["WaermeLastLatent"];
-                this.columnWaermeLastSensibel = base.Columns["WaermeLastSensibel"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6527,58 +3760,24 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnWaermeLastLatent = new global::System.Data.DataColumn("WaermeLastLatent", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeLastLatent);
-                this.columnWaermeLastSensibel = new global::System.Data.DataColumn("WaermeLastSensibel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeLastSensibel);
+                base.Columns.Add(new global::System.Data.DataColumn("WaermeLastLatent", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermeLastSensibel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_GeraetRow NewTB_GeraetRow() {
-                return ((TB_GeraetRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_GeraetRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_GeraetRow);
-            }
-        }
-        
-        public partial class TB_GeraetRow : global::System.Data.DataRow {
-            
-            private TB_GeraetDataTable tableTB_Geraet;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_GeraetRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Geraet = ((TB_GeraetDataTable)(this.Table));
-            }
         }
         
         public partial class TB_HeizkoerperDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahl;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnRaBrID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysHGID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizkoerperDataTable() {
@@ -6596,116 +3795,46 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizkoerperRow this[int index] {
-                get {
-                    return ((TB_HeizkoerperRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizkoerperDataTable cln = ((TB_HeizkoerperDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizkoerperDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnzahl = base.Columns["Anzahl"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnHh = base.Columns["Hh"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnRaBrID = base.Columns["RaBrID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysHGID = base.Columns["SysHGID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSysHGID = new global::System.Data.DataColumn("SysHGID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysHGID);
+                base.Columns.Add(new global::System.Data.DataColumn("SysHGID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizkoerperRow NewTB_HeizkoerperRow() {
-                return ((TB_HeizkoerperRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_HeizkoerperRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_HeizkoerperRow);
-            }
-        }
-        
-        public partial class TB_HeizkoerperRow : global::System.Data.DataRow {
-            
-            private TB_HeizkoerperDataTable tableTB_Heizkoerper;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizkoerperRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Heizkoerper = ((TB_HeizkoerperDataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeleuchtungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahlLeistung;
-            private global::System.Data.DataColumn columnAnzahloderLeistung;
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPraesenzmelder;
-            private global::System.Data.DataColumn columnRaBrID;
-            private global::System.Data.DataColumn columnRaumbelastungsgradID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysBelID;
-            private global::System.Data.DataColumn columnTageslichtregelung;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_BeleuchtungDataTable() {
@@ -6723,127 +3852,47 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeleuchtungRow this[int index] {
-                get {
-                    return ((TB_BeleuchtungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeleuchtungDataTable cln = ((TB_BeleuchtungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeleuchtungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnzahlLeistung = base.Columns["AnzahlLeistung"];
-                this.columnAnzahloderLeistung = base.Columns["AnzahloderLeistung"];
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnPraesenzmelder = base.Columns["Praesenzmelder"];
-                this.columnRaBrID = base.Columns["RaBrID"];
-                this.columnRaumbelastungsgradID = base.Columns["RaumbelastungsgradID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysBelID = base.Columns["SysBelID"];
-                this.columnTageslichtregelung = base.Columns["Tageslichtregelung"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahlLeistung = new global::System.Data.DataColumn("AnzahlLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahlLeistung);
-                this.columnAnzahloderLeistung = new global::System.Data.DataColumn("AnzahloderLeistung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahloderLeistung);
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahlLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AnzahloderLeistung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnPraesenzmelder = new global::System.Data.DataColumn("Praesenzmelder", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzmelder);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
-                this.columnRaumbelastungsgradID = new global::System.Data.DataColumn("RaumbelastungsgradID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumbelastungsgradID);
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzmelder", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumbelastungsgradID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSysBelID = new global::System.Data.DataColumn("SysBelID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysBelID);
-                this.columnTageslichtregelung = new global::System.Data.DataColumn("Tageslichtregelung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTageslichtregelung);
+                base.Columns.Add(new global::System.Data.DataColumn("SysBelID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tageslichtregelung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeleuchtungRow NewTB_BeleuchtungRow() {
-                return ((TB_BeleuchtungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_BeleuchtungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_BeleuchtungRow);
-            }
-        }
-        
-        public partial class TB_BeleuchtungRow : global::System.Data.DataRow {
-            
-            private TB_BeleuchtungDataTable tableTB_Beleuchtung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeleuchtungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_Beleuchtung = ((TB_BeleuchtungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SektorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchsex;
-            private global::System.Data.DataColumn columnAchsey;
-            private global::System.Data.DataColumn columnAchsez;
-            private global::System.Data.DataColumn columnAzimut;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnGehoertZurEBF;
-            private global::System.Data.DataColumn columnHh;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnLichteBr;
-            private global::System.Data.DataColumn columnLichteHh;
-            private global::System.Data.DataColumn columnLichteLg;
-            private global::System.Data.DataColumn columnNeigung;
-            private global::System.Data.DataColumn columnRaBrID;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6862,14 +3911,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SektorRow this[int index] {
                 get {
                     return ((TB_SektorRow)(this.Rows[index]));
@@ -6882,72 +3923,34 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SektorDataTable cln = ((TB_SektorDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SektorDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchsex = base.Columns["Achsex"];
-                this.columnAchsey = base.Columns["Achsey"];
-                this.columnAchsez = base.Columns["Achsez"];
-                this.columnAzimut = base.Columns["Azimut"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnGehoertZurEBF = base.Columns["GehoertZurEBF"];
-                this.columnHh = base.Columns["Hh"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnLichteBr = base.Columns["LichteBr"];
-                this.columnLichteHh = base.Columns["LichteHh"];
-                this.columnLichteLg = base.Columns["LichteLg"];
-                this.columnNeigung = base.Columns["Neigung"];
-                this.columnRaBrID = base.Columns["RaBrID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchsex = new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsex);
-                this.columnAchsey = new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsey);
-                this.columnAchsez = new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchsez);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
+                base.Columns.Add(new global::System.Data.DataColumn("Achsex", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsey", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Achsez", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnGehoertZurEBF = new global::System.Data.DataColumn("GehoertZurEBF", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGehoertZurEBF);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GehoertZurEBF", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnLichteBr = new global::System.Data.DataColumn("LichteBr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLichteBr);
-                this.columnLichteHh = new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLichteHh);
-                this.columnLichteLg = new global::System.Data.DataColumn("LichteLg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLichteLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
-                this.columnRaBrID = new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaBrID);
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LichteBr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LichteHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LichteLg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaBrID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -6985,29 +3988,10 @@ namespace DataUpdate {
         
         public partial class TB_WandBodenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAdiabat;
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnAzimut;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnBWert;
-            private global::System.Data.DataColumn columnHimmelsrichtung;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLgHh;
-            private global::System.Data.DataColumn columnNeigung;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnReihenfolge2;
-            private global::System.Data.DataColumn columnSysHGID1;
-            private global::System.Data.DataColumn columnSysHGID2;
-            private global::System.Data.DataColumn columnTemperaturErdreich;
-            private global::System.Data.DataColumn columnTS1ID;
-            private global::System.Data.DataColumn columnTS2ID;
-            private global::System.Data.DataColumn columnWaBoTypID;
-            private global::System.Data.DataColumn columnWitterungsfaktor;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WandBodenDataTable() {
@@ -7025,112 +4009,47 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WandBodenRow this[int index] {
-                get {
-                    return ((TB_WandBodenRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WandBodenDataTable cln = ((TB_WandBodenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WandBodenDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAdiabat = base.Columns["Adiabat"];
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnAzimut = base.Columns["Azimut"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnBWert = base.Columns["BWert"];
-                this.columnHimmelsrichtung = base.Columns["Himmelsrichtung"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLgHh = base.Columns["LgHh"];
-                this.columnNeigung = base.Columns["Neigung"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnReihenfolge2 = base.Columns["Reihenfolge2"];
-                this.columnSysHGID1 = base.Columns["SysHGID1"];
-                this.columnSysHGID2 = base.Columns["SysHGID2"];
-                this.columnTemperaturErdreich = base.Columns["TemperaturErdreich"];
-                this.columnTS1ID = base.Columns["TS1ID"];
-                this.columnTS2ID = base.Columns["TS2ID"];
-                this.columnWaBoTypID = base.Columns["WaBoTypID"];
-                this.columnWitterungsfaktor = base.Columns["Witterungsfaktor"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAdiabat = new global::System.Data.DataColumn("Adiabat", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAdiabat);
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Adiabat", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnBWert = new global::System.Data.DataColumn("BWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBWert);
-                this.columnHimmelsrichtung = new global::System.Data.DataColumn("Himmelsrichtung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHimmelsrichtung);
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Himmelsrichtung", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLgHh = new global::System.Data.DataColumn("LgHh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLgHh);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
+                base.Columns.Add(new global::System.Data.DataColumn("LgHh", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnReihenfolge2 = new global::System.Data.DataColumn("Reihenfolge2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnReihenfolge2);
-                this.columnSysHGID1 = new global::System.Data.DataColumn("SysHGID1", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysHGID1);
-                this.columnSysHGID2 = new global::System.Data.DataColumn("SysHGID2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysHGID2);
-                this.columnTemperaturErdreich = new global::System.Data.DataColumn("TemperaturErdreich", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTemperaturErdreich);
-                this.columnTS1ID = new global::System.Data.DataColumn("TS1ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTS1ID);
-                this.columnTS2ID = new global::System.Data.DataColumn("TS2ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTS2ID);
-                this.columnWaBoTypID = new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoTypID);
-                this.columnWitterungsfaktor = new global::System.Data.DataColumn("Witterungsfaktor", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWitterungsfaktor);
+                base.Columns.Add(new global::System.Data.DataColumn("Reihenfolge2", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysHGID1", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysHGID2", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TemperaturErdreich", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TS1ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TS2ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Witterungsfaktor", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -7166,14 +4085,10 @@ namespace DataUpdate {
         
         public partial class TB_WaermeBrkDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnzahl;
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLgStk;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnWaBoID;
-            private global::System.Data.DataColumn columnWbrTypID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_WaermeBrkDataTable() {
@@ -7191,122 +4106,45 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkRow this[int index] {
-                get {
-                    return ((TB_WaermeBrkRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_WaermeBrkDataTable cln = ((TB_WaermeBrkDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_WaermeBrkDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnzahl = base.Columns["Anzahl"];
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLgStk = base.Columns["LgStk"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnWaBoID = base.Columns["WaBoID"];
-                this.columnWbrTypID = base.Columns["WbrTypID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLgStk = new global::System.Data.DataColumn("LgStk", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLgStk);
+                base.Columns.Add(new global::System.Data.DataColumn("LgStk", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnWaBoID = new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoID);
-                this.columnWbrTypID = new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWbrTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WbrTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_WaermeBrkRow NewTB_WaermeBrkRow() {
-                return ((TB_WaermeBrkRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_WaermeBrkRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_WaermeBrkRow);
-            }
-        }
-        
-        public partial class TB_WaermeBrkRow : global::System.Data.DataRow {
-            
-            private TB_WaermeBrkDataTable tableTB_WaermeBrk;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_WaermeBrkRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_WaermeBrk = ((TB_WaermeBrkDataTable)(this.Table));
-            }
         }
         
         public partial class TB_FensterTuereDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAnzahl;
-            private global::System.Data.DataColumn columnAzimut;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnFlaechenabzug;
-            private global::System.Data.DataColumn columnFTTypID;
-            private global::System.Data.DataColumn columnHKID1;
-            private global::System.Data.DataColumn columnHKID2;
-            private global::System.Data.DataColumn columnHorizont;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnNeigung;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSeitenblende;
-            private global::System.Data.DataColumn columnUeberhang;
-            private global::System.Data.DataColumn columnWaBoID;
-            private global::System.Data.DataColumn columnHh;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereDataTable() {
@@ -7324,21 +4162,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereRow this[int index] {
-                get {
-                    return ((TB_FensterTuereRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_FensterTuereRow FindByID(int ID) {
                 return ((TB_FensterTuereRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -7350,92 +4173,43 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_FensterTuereDataTable cln = ((TB_FensterTuereDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_FensterTuereDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAnzahl = base.Columns["Anzahl"];
-                this.columnAzimut = base.Columns["Azimut"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnFlaechenabzug = base.Columns["Flaechenabzug"];
-                this.columnFTTypID = base.Columns["FTTypID"];
-                this.columnHKID1 = base.Columns["HKID1"];
-                this.columnHKID2 = base.Columns["HKID2"];
-                this.columnHorizont = base.Columns["Horizont"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnNeigung = base.Columns["Neigung"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSeitenblende = base.Columns["Seitenblende"];
-                this.columnUeberhang = base.Columns["Ueberhang"];
-                this.columnWaBoID = base.Columns["WaBoID"];
-                this.columnHh = base.Columns["Hh"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnzahl);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Anzahl", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnFlaechenabzug = new global::System.Data.DataColumn("Flaechenabzug", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFlaechenabzug);
-                this.columnFTTypID = new global::System.Data.DataColumn("FTTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFTTypID);
-                this.columnHKID1 = new global::System.Data.DataColumn("HKID1", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHKID1);
-                this.columnHKID2 = new global::System.Data.DataColumn("HKID2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHKID2);
-                this.columnHorizont = new global::System.Data.DataColumn("Horizont", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHorizont);
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Flaechenabzug", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FTTypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HKID1", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HKID2", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Horizont", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSeitenblende = new global::System.Data.DataColumn("Seitenblende", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeitenblende);
-                this.columnUeberhang = new global::System.Data.DataColumn("Ueberhang", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUeberhang);
-                this.columnWaBoID = new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaBoID);
-                this.columnHh = new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHh);
+                base.Columns.Add(new global::System.Data.DataColumn("Seitenblende", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Ueberhang", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaBoID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Hh", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_FensterTuereRow NewTB_FensterTuereRow() {
-                return ((TB_FensterTuereRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7482,35 +4256,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaBrRow this[int index] {
-                get {
-                    return ((TZ_RaBrRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TZ_RaBrDataTable cln = ((TZ_RaBrDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TZ_RaBrDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7532,32 +4279,6 @@ namespace DataUpdate {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TZ_RaBrRow NewTZ_RaBrRow() {
-                return ((TZ_RaBrRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TZ_RaBrRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TZ_RaBrRow);
-            }
-        }
-        
-        public partial class TZ_RaBrRow : global::System.Data.DataRow {
-            
-            private TZ_RaBrDataTable tableTZ_RaBr;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TZ_RaBrRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTZ_RaBr = ((TZ_RaBrDataTable)(this.Table));
             }
         }
         
@@ -7756,14 +4477,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_ProjektRow this[int index] {
                 get {
                     return ((TB_ProjektRow)(this.Rows[index]));
@@ -7773,18 +4486,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ProjektDataTable cln = ((TB_ProjektDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ProjektDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7863,11 +4564,6 @@ namespace DataUpdate {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ProjektRow NewTB_ProjektRow() {
-                return ((TB_ProjektRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8224,14 +4920,9 @@ namespace DataUpdate {
         
         public partial class TB_SystemLANLENOR3823LueftungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFrischluftWechsel;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLueftungJahresprofilID;
-            private global::System.Data.DataColumn columnLueftungsStrategie;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8250,68 +4941,31 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3823LueftungRow this[int index] {
-                get {
-                    return ((TB_SystemLANLENOR3823LueftungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemLANLENOR3823LueftungDataTable cln = ((TB_SystemLANLENOR3823LueftungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemLANLENOR3823LueftungDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBeschreibung = base.Columns["Beschreibung"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnFrischluftWechsel = base.Columns["FrischluftWechsel"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLueftungJahresprofilID = base.Columns["LueftungJahresprofilID"];
-                this.columnLueftungsStrategie = base.Columns["LueftungsStrategie"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnFrischluftWechsel = new global::System.Data.DataColumn("FrischluftWechsel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFrischluftWechsel);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("FrischluftWechsel", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLueftungJahresprofilID = new global::System.Data.DataColumn("LueftungJahresprofilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungJahresprofilID);
-                this.columnLueftungsStrategie = new global::System.Data.DataColumn("LueftungsStrategie", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungsStrategie);
+                base.Columns.Add(new global::System.Data.DataColumn("LueftungJahresprofilID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LueftungsStrategie", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -8319,50 +4973,14 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLANLENOR3823LueftungRow NewTB_SystemLANLENOR3823LueftungRow() {
-                return ((TB_SystemLANLENOR3823LueftungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemLANLENOR3823LueftungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemLANLENOR3823LueftungRow);
-            }
-        }
-        
-        public partial class TB_SystemLANLENOR3823LueftungRow : global::System.Data.DataRow {
-            
-            private TB_SystemLANLENOR3823LueftungDataTable tableTB_SystemLANLENOR3823Lueftung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLANLENOR3823LueftungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemLANLENOR3823Lueftung = ((TB_SystemLANLENOR3823LueftungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungLANLENOR3823DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBelegungsDichte;
-            private global::System.Data.DataColumn columnBeleuchtungJahresProfilID;
-            private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnGeraeteJahresProfilID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPersonenJahresProfilID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSpezBeleuchtungsLeistung;
-            private global::System.Data.DataColumn columnSpezGeraeteLeistung;
-            private global::System.Data.DataColumn columnSpezGeraeteLeistungLatent;
-            private global::System.Data.DataColumn columnSpezGueltig;
-            private global::System.Data.DataColumn columnTaetigkeitID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3823DataTable() {
@@ -8380,21 +4998,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3823Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3823Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3823Row FindByID(int ID) {
                 return ((TB_NutzungLANLENOR3823Row)(this.Rows.Find(new object[] {
                             ID})));
@@ -8406,74 +5009,37 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3823DataTable cln = ((TB_NutzungLANLENOR3823DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3823DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBelegungsDichte = base.Columns["BelegungsDichte"];
-                this.columnBeleuchtungJahresProfilID = base.Columns["BeleuchtungJahresProfilID"];
-                this.columnBeschreibung = base.Columns["Beschreibung"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnGeraeteJahresProfilID = base.Columns["GeraeteJahresProfilID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnPersonenJahresProfilID = base.Columns["PersonenJahresProfilID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSpezBeleuchtungsLeistung = base.Columns["SpezBeleuchtungsLeistung"];
-                this.columnSpezGeraeteLeistung = base.Columns["SpezGeraeteLeistung"];
-                this.columnSpezGeraeteLeistungLatent = base.Columns["SpezGeraeteLeistungLatent"];
-                this.columnSpezGueltig = base.Columns["SpezGueltig"];
-                this.columnTaetigkeitID = base.Columns["TaetigkeitID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBelegungsDichte = new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBelegungsDichte);
-                this.columnBeleuchtungJahresProfilID = new global::System.Data.DataColumn("BeleuchtungJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeleuchtungJahresProfilID);
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
+                base.Columns.Add(new global::System.Data.DataColumn("BelegungsDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BeleuchtungJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnGeraeteJahresProfilID = new global::System.Data.DataColumn("GeraeteJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGeraeteJahresProfilID);
+                base.Columns.Add(new global::System.Data.DataColumn("GeraeteJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnPersonenJahresProfilID = new global::System.Data.DataColumn("PersonenJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPersonenJahresProfilID);
+                base.Columns.Add(new global::System.Data.DataColumn("PersonenJahresProfilID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSpezBeleuchtungsLeistung = new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezBeleuchtungsLeistung);
-                this.columnSpezGeraeteLeistung = new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGeraeteLeistung);
-                this.columnSpezGeraeteLeistungLatent = new global::System.Data.DataColumn("SpezGeraeteLeistungLatent", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGeraeteLeistungLatent);
-                this.columnSpezGueltig = new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezGueltig);
-                this.columnTaetigkeitID = new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTaetigkeitID);
+                base.Columns.Add(new global::System.Data.DataColumn("SpezBeleuchtungsLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGeraeteLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGeraeteLeistungLatent", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpezGueltig", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TaetigkeitID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3823Row NewTB_NutzungLANLENOR3823Row() {
-                return ((TB_NutzungLANLENOR3823Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8500,23 +5066,8 @@ namespace DataUpdate {
         
         public partial class TB_NutzungMinergieDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRegelung;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8535,21 +5086,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieRow this[int index] {
-                get {
-                    return ((TB_NutzungMinergieRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergieRow FindByID(int ID) {
                 return ((TB_NutzungMinergieRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -8561,86 +5097,39 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergieDataTable cln = ((TB_NutzungMinergieDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergieDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
                 this.columnID = base.Columns["ID"];
-                this.columnRegelung = base.Columns["Regelung"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRegelung = new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegelung);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
+                base.Columns.Add(new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieRow NewTB_NutzungMinergieRow() {
-                return ((TB_NutzungMinergieRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8670,16 +5159,7 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLeistungElo;
-            private global::System.Data.DataColumn columnMantBreit;
-            private global::System.Data.DataColumn columnMantDicke;
-            private global::System.Data.DataColumn columnMantEpsilon;
-            private global::System.Data.DataColumn columnMantLaenge;
-            private global::System.Data.DataColumn columnMantLuftSpalt;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnWandBodenID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizflaecheDataTable() {
@@ -8697,21 +5177,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheRow this[int index] {
-                get {
-                    return ((TB_HeizflaecheRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizflaecheRow FindByID(int ID) {
                 return ((TB_HeizflaecheRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -8723,32 +5188,11 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizflaecheDataTable cln = ((TB_HeizflaecheDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizflaecheDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLeistungElo = base.Columns["LeistungElo"];
-                this.columnMantBreit = base.Columns["MantBreit"];
-                this.columnMantDicke = base.Columns["MantDicke"];
-                this.columnMantEpsilon = base.Columns["MantEpsilon"];
-                this.columnMantLaenge = base.Columns["MantLaenge"];
-                this.columnMantLuftSpalt = base.Columns["MantLuftSpalt"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnWandBodenID = base.Columns["WandBodenID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8759,35 +5203,21 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLeistungElo = new global::System.Data.DataColumn("LeistungElo", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeistungElo);
-                this.columnMantBreit = new global::System.Data.DataColumn("MantBreit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantBreit);
-                this.columnMantDicke = new global::System.Data.DataColumn("MantDicke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantDicke);
-                this.columnMantEpsilon = new global::System.Data.DataColumn("MantEpsilon", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantEpsilon);
-                this.columnMantLaenge = new global::System.Data.DataColumn("MantLaenge", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantLaenge);
-                this.columnMantLuftSpalt = new global::System.Data.DataColumn("MantLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantLuftSpalt);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("LeistungElo", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantBreit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantDicke", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantEpsilon", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantLaenge", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnWandBodenID = new global::System.Data.DataColumn("WandBodenID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWandBodenID);
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WandBodenID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheRow NewTB_HeizflaecheRow() {
-                return ((TB_HeizflaecheRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8815,12 +5245,9 @@ namespace DataUpdate {
         public partial class TB_HeizflaecheZugDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHeizflaecheID;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKachelZugID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnZugAnteil;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizflaecheZugDataTable() {
@@ -8838,136 +5265,44 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheZugRow this[int index] {
-                get {
-                    return ((TB_HeizflaecheZugRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizflaecheZugDataTable cln = ((TB_HeizflaecheZugDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizflaecheZugDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnHeizflaecheID = base.Columns["HeizflaecheID"];
                 this.columnID = base.Columns["ID"];
-                this.columnKachelZugID = base.Columns["KachelZugID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnZugAnteil = base.Columns["ZugAnteil"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHeizflaecheID = new global::System.Data.DataColumn("HeizflaecheID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHeizflaecheID);
+                base.Columns.Add(new global::System.Data.DataColumn("HeizflaecheID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKachelZugID = new global::System.Data.DataColumn("KachelZugID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachelZugID);
+                base.Columns.Add(new global::System.Data.DataColumn("KachelZugID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnZugAnteil = new global::System.Data.DataColumn("ZugAnteil", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugAnteil);
+                base.Columns.Add(new global::System.Data.DataColumn("ZugAnteil", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizflaecheZugRow NewTB_HeizflaecheZugRow() {
-                return ((TB_HeizflaecheZugRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_HeizflaecheZugRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_HeizflaecheZugRow);
-            }
-        }
-        
-        public partial class TB_HeizflaecheZugRow : global::System.Data.DataRow {
-            
-            private TB_HeizflaecheZugDataTable tableTB_HeizflaecheZug;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizflaecheZugRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_HeizflaecheZug = ((TB_HeizflaecheZugDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemKachelOfenDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAbgasMassenStrom;
-            private global::System.Data.DataColumn columnAussentempSim2;
-            private global::System.Data.DataColumn columnBeschreibung;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBrA;
-            private global::System.Data.DataColumn columnBrAnteilKern;
-            private global::System.Data.DataColumn columnBrB;
-            private global::System.Data.DataColumn columnBrCp;
-            private global::System.Data.DataColumn columnBrD;
-            private global::System.Data.DataColumn columnBrDichte;
-            private global::System.Data.DataColumn columnBrL;
-            private global::System.Data.DataColumn columnBrLambda;
-            private global::System.Data.DataColumn columnBrTemperatur;
-            private global::System.Data.DataColumn columnHausID;
-            private global::System.Data.DataColumn columnHeizwertHolz;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKachel3BrennStoffmax;
-            private global::System.Data.DataColumn columnKachel3Leistung;
-            private global::System.Data.DataColumn columnKachel3NennHeizZeit;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnKernCp;
-            private global::System.Data.DataColumn columnKernDichte;
-            private global::System.Data.DataColumn columnKernLambda;
-            private global::System.Data.DataColumn columnMantelCp;
-            private global::System.Data.DataColumn columnMantelDichte;
-            private global::System.Data.DataColumn columnMantelLambda;
-            private global::System.Data.DataColumn columnNennheizzeit2;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStartZeit;
-            private global::System.Data.DataColumn columnTuereBr;
-            private global::System.Data.DataColumn columnTuereGlasBr;
-            private global::System.Data.DataColumn columnTuereGlasLg;
-            private global::System.Data.DataColumn columnTuereLg;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnZugVorgCp;
-            private global::System.Data.DataColumn columnZugVorgDichte;
-            private global::System.Data.DataColumn columnZugVorgLambda;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemKachelOfenDataTable() {
@@ -8982,14 +5317,6 @@ namespace DataUpdate {
                 this.TableName = table.TableName;
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9011,143 +5338,60 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemKachelOfenDataTable cln = ((TB_SystemKachelOfenDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemKachelOfenDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAbgasMassenStrom = base.Columns["AbgasMassenStrom"];
-                this.columnAussentempSim2 = base.Columns["AussentempSim2"];
-                this.columnBeschreibung = base.Columns["Beschreibung"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnBrA = base.Columns["BrA"];
-                this.columnBrAnteilKern = base.Columns["BrAnteilKern"];
-                this.columnBrB = base.Columns["BrB"];
-                this.columnBrCp = base.Columns["BrCp"];
-                this.columnBrD = base.Columns["BrD"];
-                this.columnBrDichte = base.Columns["BrDichte"];
-                this.columnBrL = base.Columns["BrL"];
-                this.columnBrLambda = base.Columns["BrLambda"];
-                this.columnBrTemperatur = base.Columns["BrTemperatur"];
-                this.columnHausID = base.Columns["HausID"];
-                this.columnHeizwertHolz = base.Columns["HeizwertHolz"];
                 this.columnID = base.Columns["ID"];
-                this.columnKachel3BrennStoffmax = base.Columns["Kachel3BrennStoffmax"];
-                this.columnKachel3Leistung = base.Columns["Kachel3Leistung"];
-                this.columnKachel3NennHeizZeit = base.Columns["Kachel3NennHeizZeit"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnKernCp = base.Columns["KernCp"];
-                this.columnKernDichte = base.Columns["KernDichte"];
-                this.columnKernLambda = base.Columns["KernLambda"];
-                this.columnMantelCp = base.Columns["MantelCp"];
-                this.columnMantelDichte = base.Columns["MantelDichte"];
-                this.columnMantelLambda = base.Columns["MantelLambda"];
-                this.columnNennheizzeit2 = base.Columns["Nennheizzeit2"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStartZeit = base.Columns["StartZeit"];
-                this.columnTuereBr = base.Columns["TuereBr"];
-                this.columnTuereGlasBr = base.Columns["TuereGlasBr"];
-                this.columnTuereGlasLg = base.Columns["TuereGlasLg"];
-                this.columnTuereLg = base.Columns["TuereLg"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnZugVorgCp = base.Columns["ZugVorgCp"];
-                this.columnZugVorgDichte = base.Columns["ZugVorgDichte"];
-                this.columnZugVorgLambda = base.Columns["ZugVorgLambda"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAbgasMassenStrom = new global::System.Data.DataColumn("AbgasMassenStrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAbgasMassenStrom);
-                this.columnAussentempSim2 = new global::System.Data.DataColumn("AussentempSim2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussentempSim2);
-                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeschreibung);
+                base.Columns.Add(new global::System.Data.DataColumn("AbgasMassenStrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussentempSim2", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBrA = new global::System.Data.DataColumn("BrA", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrA);
-                this.columnBrAnteilKern = new global::System.Data.DataColumn("BrAnteilKern", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrAnteilKern);
-                this.columnBrB = new global::System.Data.DataColumn("BrB", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrB);
-                this.columnBrCp = new global::System.Data.DataColumn("BrCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrCp);
-                this.columnBrD = new global::System.Data.DataColumn("BrD", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrD);
-                this.columnBrDichte = new global::System.Data.DataColumn("BrDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrDichte);
-                this.columnBrL = new global::System.Data.DataColumn("BrL", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrL);
-                this.columnBrLambda = new global::System.Data.DataColumn("BrLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrLambda);
-                this.columnBrTemperatur = new global::System.Data.DataColumn("BrTemperatur", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBrTemperatur);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
-                this.columnHeizwertHolz = new global::System.Data.DataColumn("HeizwertHolz", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHeizwertHolz);
+                base.Columns.Add(new global::System.Data.DataColumn("BrA", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrAnteilKern", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrB", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrD", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrL", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrLambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BrTemperatur", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HeizwertHolz", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKachel3BrennStoffmax = new global::System.Data.DataColumn("Kachel3BrennStoffmax", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachel3BrennStoffmax);
-                this.columnKachel3Leistung = new global::System.Data.DataColumn("Kachel3Leistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachel3Leistung);
-                this.columnKachel3NennHeizZeit = new global::System.Data.DataColumn("Kachel3NennHeizZeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachel3NennHeizZeit);
+                base.Columns.Add(new global::System.Data.DataColumn("Kachel3BrennStoffmax", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kachel3Leistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kachel3NennHeizZeit", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnKernCp = new global::System.Data.DataColumn("KernCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernCp);
-                this.columnKernDichte = new global::System.Data.DataColumn("KernDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernDichte);
-                this.columnKernLambda = new global::System.Data.DataColumn("KernLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernLambda);
-                this.columnMantelCp = new global::System.Data.DataColumn("MantelCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantelCp);
-                this.columnMantelDichte = new global::System.Data.DataColumn("MantelDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantelDichte);
-                this.columnMantelLambda = new global::System.Data.DataColumn("MantelLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMantelLambda);
-                this.columnNennheizzeit2 = new global::System.Data.DataColumn("Nennheizzeit2", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNennheizzeit2);
+                base.Columns.Add(new global::System.Data.DataColumn("KernCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernLambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantelCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantelDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MantelLambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Nennheizzeit2", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStartZeit = new global::System.Data.DataColumn("StartZeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStartZeit);
-                this.columnTuereBr = new global::System.Data.DataColumn("TuereBr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereBr);
-                this.columnTuereGlasBr = new global::System.Data.DataColumn("TuereGlasBr", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereGlasBr);
-                this.columnTuereGlasLg = new global::System.Data.DataColumn("TuereGlasLg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereGlasLg);
-                this.columnTuereLg = new global::System.Data.DataColumn("TuereLg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTuereLg);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnZugVorgCp = new global::System.Data.DataColumn("ZugVorgCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugVorgCp);
-                this.columnZugVorgDichte = new global::System.Data.DataColumn("ZugVorgDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugVorgDichte);
-                this.columnZugVorgLambda = new global::System.Data.DataColumn("ZugVorgLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugVorgLambda);
+                base.Columns.Add(new global::System.Data.DataColumn("StartZeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TuereBr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TuereGlasBr", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TuereGlasLg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TuereLg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugVorgCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugVorgDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugVorgLambda", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKachelOfenRow NewTB_SystemKachelOfenRow() {
-                return ((TB_SystemKachelOfenRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9174,28 +5418,10 @@ namespace DataUpdate {
         
         public partial class TB_SystemKachelZugDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnteilKern;
-            private global::System.Data.DataColumn columnAnteilMantel;
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKachelOfenID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnKernAnteil1;
-            private global::System.Data.DataColumn columnKernAnteil2;
-            private global::System.Data.DataColumn columnKernAnteil3;
-            private global::System.Data.DataColumn columnKernAnteil4;
-            private global::System.Data.DataColumn columnKernAnteil5;
-            private global::System.Data.DataColumn columnKernAnteil6;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnTypID;
-            private global::System.Data.DataColumn columnZugA;
-            private global::System.Data.DataColumn columnZugB;
-            private global::System.Data.DataColumn columnZugCp;
-            private global::System.Data.DataColumn columnZugD;
-            private global::System.Data.DataColumn columnZugDichte;
-            private global::System.Data.DataColumn columnZugL;
-            private global::System.Data.DataColumn columnZugLambda;
-            private global::System.Data.DataColumn columnZugLuftSpalt;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemKachelZugDataTable() {
@@ -9213,21 +5439,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKachelZugRow this[int index] {
-                get {
-                    return ((TB_SystemKachelZugRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemKachelZugRow FindByID(int ID) {
                 return ((TB_SystemKachelZugRow)(this.Rows.Find(new object[] {
                             ID})));
@@ -9239,98 +5450,45 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemKachelZugDataTable cln = ((TB_SystemKachelZugDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemKachelZugDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnteilKern = base.Columns["AnteilKern"];
-                this.columnAnteilMantel = base.Columns["AnteilMantel"];
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
-                this.columnKachelOfenID = base.Columns["KachelOfenID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnKernAnteil1 = base.Columns["KernAnteil1"];
-                this.columnKernAnteil2 = base.Columns["KernAnteil2"];
-                this.columnKernAnteil3 = base.Columns["KernAnteil3"];
-                this.columnKernAnteil4 = base.Columns["KernAnteil4"];
-                this.columnKernAnteil5 = base.Columns["KernAnteil5"];
-                this.columnKernAnteil6 = base.Columns["KernAnteil6"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnTypID = base.Columns["TypID"];
-                this.columnZugA = base.Columns["ZugA"];
-                this.columnZugB = base.Columns["ZugB"];
-                this.columnZugCp = base.Columns["ZugCp"];
-                this.columnZugD = base.Columns["ZugD"];
-                this.columnZugDichte = base.Columns["ZugDichte"];
-                this.columnZugL = base.Columns["ZugL"];
-                this.columnZugLambda = base.Columns["ZugLambda"];
-                this.columnZugLuftSpalt = base.Columns["ZugLuftSpalt"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnteilKern = new global::System.Data.DataColumn("AnteilKern", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnteilKern);
-                this.columnAnteilMantel = new global::System.Data.DataColumn("AnteilMantel", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnteilMantel);
+                base.Columns.Add(new global::System.Data.DataColumn("AnteilKern", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AnteilMantel", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKachelOfenID = new global::System.Data.DataColumn("KachelOfenID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKachelOfenID);
+                base.Columns.Add(new global::System.Data.DataColumn("KachelOfenID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnKernAnteil1 = new global::System.Data.DataColumn("KernAnteil1", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernAnteil1);
-                this.columnKernAnteil2 = new global::System.Data.DataColumn("KernAnteil2", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernAnteil2);
-                this.columnKernAnteil3 = new global::System.Data.DataColumn("KernAnteil3", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernAnteil3);
-                this.columnKernAnteil4 = new global::System.Data.DataColumn("KernAnteil4", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernAnteil4);
-                this.columnKernAnteil5 = new global::System.Data.DataColumn("KernAnteil5", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernAnteil5);
-                this.columnKernAnteil6 = new global::System.Data.DataColumn("KernAnteil6", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKernAnteil6);
+                base.Columns.Add(new global::System.Data.DataColumn("KernAnteil1", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernAnteil2", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernAnteil3", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernAnteil4", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernAnteil5", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KernAnteil6", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnTypID = new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTypID);
-                this.columnZugA = new global::System.Data.DataColumn("ZugA", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugA);
-                this.columnZugB = new global::System.Data.DataColumn("ZugB", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugB);
-                this.columnZugCp = new global::System.Data.DataColumn("ZugCp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugCp);
-                this.columnZugD = new global::System.Data.DataColumn("ZugD", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugD);
-                this.columnZugDichte = new global::System.Data.DataColumn("ZugDichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugDichte);
-                this.columnZugL = new global::System.Data.DataColumn("ZugL", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugL);
-                this.columnZugLambda = new global::System.Data.DataColumn("ZugLambda", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugLambda);
-                this.columnZugLuftSpalt = new global::System.Data.DataColumn("ZugLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZugLuftSpalt);
+                base.Columns.Add(new global::System.Data.DataColumn("TypID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugA", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugB", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugCp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugD", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugDichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugL", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugLambda", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ZugLuftSpalt", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKachelZugRow NewTB_SystemKachelZugRow() {
-                return ((TB_SystemKachelZugRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9382,21 +5540,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_ThermischesSystemRow this[int index] {
-                get {
-                    return ((TB_ThermischesSystemRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTB_ThermischesSystemRow(TB_ThermischesSystemRow row) {
                 this.Rows.Add(row);
             }
@@ -9404,18 +5547,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_ThermischesSystemDataTable cln = ((TB_ThermischesSystemDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_ThermischesSystemDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9477,13 +5608,9 @@ namespace DataUpdate {
         
         public partial class TB_NutzungLANLENOR3842DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnCheminee;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnGrundrissTypID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLueftungsanlage1h;
-            private global::System.Data.DataColumn columnLueftungsanlage24h;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9502,65 +5629,30 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3842Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3842Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3842DataTable cln = ((TB_NutzungLANLENOR3842DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3842DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnCheminee = base.Columns["Cheminee"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnGrundrissTypID = base.Columns["GrundrissTypID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLueftungsanlage1h = base.Columns["Lueftungsanlage1h"];
-                this.columnLueftungsanlage24h = base.Columns["Lueftungsanlage24h"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnCheminee = new global::System.Data.DataColumn("Cheminee", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCheminee);
+                base.Columns.Add(new global::System.Data.DataColumn("Cheminee", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnGrundrissTypID = new global::System.Data.DataColumn("GrundrissTypID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGrundrissTypID);
+                base.Columns.Add(new global::System.Data.DataColumn("GrundrissTypID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLueftungsanlage1h = new global::System.Data.DataColumn("Lueftungsanlage1h", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungsanlage1h);
-                this.columnLueftungsanlage24h = new global::System.Data.DataColumn("Lueftungsanlage24h", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLueftungsanlage24h);
+                base.Columns.Add(new global::System.Data.DataColumn("Lueftungsanlage1h", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Lueftungsanlage24h", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -9568,48 +5660,13 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3842Row NewTB_NutzungLANLENOR3842Row() {
-                return ((TB_NutzungLANLENOR3842Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungLANLENOR3842Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungLANLENOR3842Row);
-            }
-        }
-        
-        public partial class TB_NutzungLANLENOR3842Row : global::System.Data.DataRow {
-            
-            private TB_NutzungLANLENOR3842DataTable tableTB_NutzungLANLENOR3842;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3842Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungLANLENOR3842 = ((TB_NutzungLANLENOR3842DataTable)(this.Table));
-            }
         }
         
         public partial class TB_BeschattungGebaeudeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAchseX;
-            private global::System.Data.DataColumn columnAchseY;
-            private global::System.Data.DataColumn columnAchseZ;
-            private global::System.Data.DataColumn columnAzimut;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnBr;
-            private global::System.Data.DataColumn columnDurchlaessigkeit;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLg;
-            private global::System.Data.DataColumn columnNeigung;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9628,80 +5685,35 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungGebaeudeRow this[int index] {
-                get {
-                    return ((TB_BeschattungGebaeudeRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_BeschattungGebaeudeDataTable cln = ((TB_BeschattungGebaeudeDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_BeschattungGebaeudeDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAchseX = base.Columns["AchseX"];
-                this.columnAchseY = base.Columns["AchseY"];
-                this.columnAchseZ = base.Columns["AchseZ"];
-                this.columnAzimut = base.Columns["Azimut"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnBr = base.Columns["Br"];
-                this.columnDurchlaessigkeit = base.Columns["Durchlaessigkeit"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLg = base.Columns["Lg"];
-                this.columnNeigung = base.Columns["Neigung"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAchseX = new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseX);
-                this.columnAchseY = new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseY);
-                this.columnAchseZ = new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAchseZ);
-                this.columnAzimut = new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAzimut);
+                base.Columns.Add(new global::System.Data.DataColumn("AchseX", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseY", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AchseZ", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Azimut", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnBr = new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBr);
-                this.columnDurchlaessigkeit = new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDurchlaessigkeit);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("Br", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Durchlaessigkeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLg);
-                this.columnNeigung = new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNeigung);
+                base.Columns.Add(new global::System.Data.DataColumn("Lg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Neigung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -9709,67 +5721,13 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_BeschattungGebaeudeRow NewTB_BeschattungGebaeudeRow() {
-                return ((TB_BeschattungGebaeudeRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_BeschattungGebaeudeRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_BeschattungGebaeudeRow);
-            }
-        }
-        
-        public partial class TB_BeschattungGebaeudeRow : global::System.Data.DataRow {
-            
-            private TB_BeschattungGebaeudeDataTable tableTB_BeschattungGebaeude;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_BeschattungGebaeudeRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_BeschattungGebaeude = ((TB_BeschattungGebaeudeDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungMinergiePRaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroVerbrauchFuerq;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnKH;
-            private global::System.Data.DataColumn columnKN;
-            private global::System.Data.DataColumn columnKO;
-            private global::System.Data.DataColumn columnKS;
-            private global::System.Data.DataColumn columnKta;
-            private global::System.Data.DataColumn columnKW;
-            private global::System.Data.DataColumn columnRegelung;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnTH;
-            private global::System.Data.DataColumn columnTN;
-            private global::System.Data.DataColumn columnTO;
-            private global::System.Data.DataColumn columnTS;
-            private global::System.Data.DataColumn columnTta;
-            private global::System.Data.DataColumn columnTW;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergiePRaumDataTable() {
@@ -9787,189 +5745,65 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRaumRow this[int index] {
-                get {
-                    return ((TB_NutzungMinergiePRaumRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergiePRaumDataTable cln = ((TB_NutzungMinergiePRaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergiePRaumDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroVerbrauchFuerq = base.Columns["ElektroVerbrauchFuerq"];
                 this.columnID = base.Columns["ID"];
-                this.columnKH = base.Columns["KH"];
-                this.columnKN = base.Columns["KN"];
-                this.columnKO = base.Columns["KO"];
-                this.columnKS = base.Columns["KS"];
-                this.columnKta = base.Columns["Kta"];
-                this.columnKW = base.Columns["KW"];
-                this.columnRegelung = base.Columns["Regelung"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnTH = base.Columns["TH"];
-                this.columnTN = base.Columns["TN"];
-                this.columnTO = base.Columns["TO"];
-                this.columnTS = base.Columns["TS"];
-                this.columnTta = base.Columns["Tta"];
-                this.columnTW = base.Columns["TW"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroVerbrauchFuerq = new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroVerbrauchFuerq);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnKH = new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKH);
-                this.columnKN = new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKN);
-                this.columnKO = new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKO);
-                this.columnKS = new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKS);
-                this.columnKta = new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKta);
-                this.columnKW = new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKW);
-                this.columnRegelung = new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegelung);
+                base.Columns.Add(new global::System.Data.DataColumn("KH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Kta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("KW", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnTH = new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTH);
-                this.columnTN = new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTN);
-                this.columnTO = new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTO);
-                this.columnTS = new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTS);
-                this.columnTta = new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTta);
-                this.columnTW = new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTW);
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TH", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TN", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TO", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TS", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tta", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TW", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergiePRaumRow NewTB_NutzungMinergiePRaumRow() {
-                return ((TB_NutzungMinergiePRaumRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungMinergiePRaumRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungMinergiePRaumRow);
-            }
-        }
-        
-        public partial class TB_NutzungMinergiePRaumRow : global::System.Data.DataRow {
-            
-            private TB_NutzungMinergiePRaumDataTable tableTB_NutzungMinergiePRaum;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungMinergiePRaumRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungMinergiePRaum = ((TB_NutzungMinergiePRaumDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungMinergieRaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRegelung;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergieRaumDataTable() {
@@ -9987,165 +5821,53 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieRaumRow this[int index] {
-                get {
-                    return ((TB_NutzungMinergieRaumRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergieRaumDataTable cln = ((TB_NutzungMinergieRaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergieRaumDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
                 this.columnID = base.Columns["ID"];
-                this.columnRegelung = base.Columns["Regelung"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRegelung = new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegelung);
+                base.Columns.Add(new global::System.Data.DataColumn("Regelung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieRaumRow NewTB_NutzungMinergieRaumRow() {
-                return ((TB_NutzungMinergieRaumRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungMinergieRaumRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungMinergieRaumRow);
-            }
-        }
-        
-        public partial class TB_NutzungMinergieRaumRow : global::System.Data.DataRow {
-            
-            private TB_NutzungMinergieRaumDataTable tableTB_NutzungMinergieRaum;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungMinergieRaumRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungMinergieRaum = ((TB_NutzungMinergieRaumDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungLANLENOR3801RaumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroverbrauch;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnInnentemp;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnPersonenflaeche;
-            private global::System.Data.DataColumn columnPraesenzzeit;
-            private global::System.Data.DataColumn columnRedElektroverbrauch;
-            private global::System.Data.DataColumn columnRegulierung;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStda_0;
-            private global::System.Data.DataColumn columnStdAussenluftvolumenStrom;
-            private global::System.Data.DataColumn columnStdBez;
-            private global::System.Data.DataColumn columnStdC_EBF;
-            private global::System.Data.DataColumn columnStdElektroverbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdKbz;
-            private global::System.Data.DataColumn columnStdPersonenflaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroverbrauch;
-            private global::System.Data.DataColumn columnStdRegulierung;
-            private global::System.Data.DataColumn columnStdtau_0;
-            private global::System.Data.DataColumn columnStdWaermeabgabepers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columnSysLuftID;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnWaermeabgabepers;
-            private global::System.Data.DataColumn columnWWWaermebedarf;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR3801RaumDataTable() {
@@ -10163,172 +5885,61 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801RaumRow this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR3801RaumRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR3801RaumDataTable cln = ((TB_NutzungLANLENOR3801RaumDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR3801RaumDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroverbrauch = base.Columns["Elektroverbrauch"];
                 this.columnID = base.Columns["ID"];
-                this.columnInnentemp = base.Columns["Innentemp"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnPersonenflaeche = base.Columns["Personenflaeche"];
-                this.columnPraesenzzeit = base.Columns["Praesenzzeit"];
-                this.columnRedElektroverbrauch = base.Columns["RedElektroverbrauch"];
-                this.columnRegulierung = base.Columns["Regulierung"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStda_0 = base.Columns["Stda_0"];
-                this.columnStdAussenluftvolumenStrom = base.Columns["StdAussenluftvolumenStrom"];
-                this.columnStdBez = base.Columns["StdBez"];
-                this.columnStdC_EBF = base.Columns["StdC_EBF"];
-                this.columnStdElektroverbrauch = base.Columns["StdElektroverbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdKbz = base.Columns["StdKbz"];
-                this.columnStdPersonenflaeche = base.Columns["StdPersonenflaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroverbrauch = base.Columns["StdRedElektroverbrauch"];
-                this.columnStdRegulierung = base.Columns["StdRegulierung"];
-                this.columnStdtau_0 = base.Columns["Stdtau_0"];
-                this.columnStdWaermeabgabepers = base.Columns["StdWaermeabgabepers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columnSysLuftID = base.Columns["SysLuftID"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnWaermeabgabepers = base.Columns["Waermeabgabepers"];
-                this.columnWWWaermebedarf = base.Columns["WWWaermebedarf"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroverbrauch = new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroverbrauch);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnInnentemp = new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInnentemp);
+                base.Columns.Add(new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnPersonenflaeche = new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPersonenflaeche);
-                this.columnPraesenzzeit = new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzzeit);
-                this.columnRedElektroverbrauch = new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRedElektroverbrauch);
-                this.columnRegulierung = new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegulierung);
+                base.Columns.Add(new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Regulierung", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStda_0 = new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStda_0);
-                this.columnStdAussenluftvolumenStrom = new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftvolumenStrom);
-                this.columnStdBez = new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdBez);
-                this.columnStdC_EBF = new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdC_EBF);
-                this.columnStdElektroverbrauch = new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroverbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdKbz = new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdKbz);
-                this.columnStdPersonenflaeche = new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenflaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroverbrauch = new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroverbrauch);
-                this.columnStdRegulierung = new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRegulierung);
-                this.columnStdtau_0 = new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdtau_0);
-                this.columnStdWaermeabgabepers = new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabepers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columnSysLuftID = new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysLuftID);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnWaermeabgabepers = new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeabgabepers);
-                this.columnWWWaermebedarf = new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWWWaermebedarf);
+                base.Columns.Add(new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdKbz", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRegulierung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR3801RaumRow NewTB_NutzungLANLENOR3801RaumRow() {
-                return ((TB_NutzungLANLENOR3801RaumRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungLANLENOR3801RaumRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungLANLENOR3801RaumRow);
-            }
-        }
-        
-        public partial class TB_NutzungLANLENOR3801RaumRow : global::System.Data.DataRow {
-            
-            private TB_NutzungLANLENOR3801RaumDataTable tableTB_NutzungLANLENOR3801Raum;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR3801RaumRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungLANLENOR3801Raum = ((TB_NutzungLANLENOR3801RaumDataTable)(this.Table));
             }
         }
         
@@ -10442,21 +6053,6 @@ namespace DataUpdate {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_StandardNutzungRow this[int index] {
-                get {
-                    return ((TB_StandardNutzungRow)(this.Rows[index]));
-                }
-            }
         }
         
         public partial class TB_StandardNutzungRow : global::System.Data.DataRow {
@@ -10503,35 +6099,8 @@ namespace DataUpdate {
             
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_StandardNutzungMonatsProfilRow this[int index] {
-                get {
-                    return ((TB_StandardNutzungMonatsProfilRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_StandardNutzungMonatsProfilDataTable cln = ((TB_StandardNutzungMonatsProfilDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_StandardNutzungMonatsProfilDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10592,11 +6161,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_StandardNutzungMonatsProfilRow NewTB_StandardNutzungMonatsProfilRow() {
-                return ((TB_StandardNutzungMonatsProfilRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TB_StandardNutzungMonatsProfilRow(builder);
             }
@@ -10652,9 +6216,7 @@ namespace DataUpdate {
             private global::System.Data.DataColumn columnBez;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysHEID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_HeizungLANLENOR3804DataTable() {
@@ -10672,35 +6234,8 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizungLANLENOR3804Row this[int index] {
-                get {
-                    return ((TB_HeizungLANLENOR3804Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_HeizungLANLENOR3804DataTable cln = ((TB_HeizungLANLENOR3804DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_HeizungLANLENOR3804DataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10708,9 +6243,7 @@ namespace DataUpdate {
                 this.columnBez = base.Columns["Bez"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysHEID = base.Columns["SysHEID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10721,59 +6254,24 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSysHEID = new global::System.Data.DataColumn("SysHEID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysHEID);
+                base.Columns.Add(new global::System.Data.DataColumn("SysHEID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_HeizungLANLENOR3804Row NewTB_HeizungLANLENOR3804Row() {
-                return ((TB_HeizungLANLENOR3804Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_HeizungLANLENOR3804Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_HeizungLANLENOR3804Row);
-            }
-        }
-        
-        public partial class TB_HeizungLANLENOR3804Row : global::System.Data.DataRow {
-            
-            private TB_HeizungLANLENOR3804DataTable tableTB_HeizungLANLENOR3804;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_HeizungLANLENOR3804Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_HeizungLANLENOR3804 = ((TB_HeizungLANLENOR3804DataTable)(this.Table));
-            }
         }
         
         public partial class TB_LueftungLANLENOR3804DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAULOhneBelegung;
-            private global::System.Data.DataColumn columnAuskuehlungID;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnEinheitVolumenstromID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnInfiltration;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysLGID;
-            private global::System.Data.DataColumn columnVolumenABL;
-            private global::System.Data.DataColumn columnVolumenZUL;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_LueftungLANLENOR3804DataTable() {
@@ -10791,125 +6289,51 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_LueftungLANLENOR3804Row this[int index] {
-                get {
-                    return ((TB_LueftungLANLENOR3804Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_LueftungLANLENOR3804DataTable cln = ((TB_LueftungLANLENOR3804DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_LueftungLANLENOR3804DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAULOhneBelegung = base.Columns["AULOhneBelegung"];
-                this.columnAuskuehlungID = base.Columns["AuskuehlungID"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnEinheitVolumenstromID = base.Columns["EinheitVolumenstromID"];
                 this.columnID = base.Columns["ID"];
                 this.columnInfiltration = base.Columns["Infiltration"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysLGID = base.Columns["SysLGID"];
-                this.columnVolumenABL = base.Columns["VolumenABL"];
-                this.columnVolumenZUL = base.Columns["VolumenZUL"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAULOhneBelegung = new global::System.Data.DataColumn("AULOhneBelegung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAULOhneBelegung);
-                this.columnAuskuehlungID = new global::System.Data.DataColumn("AuskuehlungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAuskuehlungID);
+                base.Columns.Add(new global::System.Data.DataColumn("AULOhneBelegung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AuskuehlungID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnEinheitVolumenstromID = new global::System.Data.DataColumn("EinheitVolumenstromID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEinheitVolumenstromID);
+                base.Columns.Add(new global::System.Data.DataColumn("EinheitVolumenstromID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnInfiltration = new global::System.Data.DataColumn("Infiltration", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInfiltration);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSysLGID = new global::System.Data.DataColumn("SysLGID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysLGID);
-                this.columnVolumenABL = new global::System.Data.DataColumn("VolumenABL", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenABL);
-                this.columnVolumenZUL = new global::System.Data.DataColumn("VolumenZUL", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVolumenZUL);
+                base.Columns.Add(new global::System.Data.DataColumn("SysLGID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VolumenABL", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VolumenZUL", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_LueftungLANLENOR3804Row NewTB_LueftungLANLENOR3804Row() {
-                return ((TB_LueftungLANLENOR3804Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_LueftungLANLENOR3804Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_LueftungLANLENOR3804Row);
-            }
-        }
-        
-        public partial class TB_LueftungLANLENOR3804Row : global::System.Data.DataRow {
-            
-            private TB_LueftungLANLENOR3804DataTable tableTB_LueftungLANLENOR3804;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_LueftungLANLENOR3804Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_LueftungLANLENOR3804 = ((TB_LueftungLANLENOR3804DataTable)(this.Table));
             }
         }
         
         public partial class TB_KuehlungLANLENOR3804DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnFlaeche;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstEinheitProzent;
-            private global::System.Data.DataColumn columnIstNachtlueftung;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnLeistung;
-            private global::System.Data.DataColumn columnRaumID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSysKEID;
-            private global::System.Data.DataColumn columnTempDiff;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_KuehlungLANLENOR3804DataTable() {
@@ -10927,131 +6351,49 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_KuehlungLANLENOR3804Row this[int index] {
-                get {
-                    return ((TB_KuehlungLANLENOR3804Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_KuehlungLANLENOR3804DataTable cln = ((TB_KuehlungLANLENOR3804DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_KuehlungLANLENOR3804DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnBez = base.Columns["Bez"];
-                this.columnFlaeche = base.Columns["Flaeche"];
                 this.columnID = base.Columns["ID"];
-                this.columnIstEinheitProzent = base.Columns["IstEinheitProzent"];
-                this.columnIstNachtlueftung = base.Columns["IstNachtlueftung"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnLeistung = base.Columns["Leistung"];
-                this.columnRaumID = base.Columns["RaumID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSysKEID = base.Columns["SysKEID"];
-                this.columnTempDiff = base.Columns["TempDiff"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnFlaeche = new global::System.Data.DataColumn("Flaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFlaeche);
+                base.Columns.Add(new global::System.Data.DataColumn("Flaeche", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstEinheitProzent = new global::System.Data.DataColumn("IstEinheitProzent", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstEinheitProzent);
-                this.columnIstNachtlueftung = new global::System.Data.DataColumn("IstNachtlueftung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstNachtlueftung);
+                base.Columns.Add(new global::System.Data.DataColumn("IstEinheitProzent", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstNachtlueftung", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnLeistung = new global::System.Data.DataColumn("Leistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLeistung);
-                this.columnRaumID = new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRaumID);
+                base.Columns.Add(new global::System.Data.DataColumn("Leistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RaumID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSysKEID = new global::System.Data.DataColumn("SysKEID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysKEID);
-                this.columnTempDiff = new global::System.Data.DataColumn("TempDiff", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempDiff);
+                base.Columns.Add(new global::System.Data.DataColumn("SysKEID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempDiff", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_KuehlungLANLENOR3804Row NewTB_KuehlungLANLENOR3804Row() {
-                return ((TB_KuehlungLANLENOR3804Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_KuehlungLANLENOR3804Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_KuehlungLANLENOR3804Row);
-            }
-        }
-        
-        public partial class TB_KuehlungLANLENOR3804Row : global::System.Data.DataRow {
-            
-            private TB_KuehlungLANLENOR3804DataTable tableTB_KuehlungLANLENOR3804;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_KuehlungLANLENOR3804Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_KuehlungLANLENOR3804 = ((TB_KuehlungLANLENOR3804DataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemLueftungGeraetDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnAnlagenStandardID;
             private global::System.Data.DataColumn columnAnlagenTypID;
-            private global::System.Data.DataColumn columnBefeuchtungID;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnDruckverlustAbl;
-            private global::System.Data.DataColumn columnDruckverlustZul;
-            private global::System.Data.DataColumn columnEntfeuchtungID;
-            private global::System.Data.DataColumn columnFeuchteRueckgewinnung;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnSpezVentilatorLeistung;
-            private global::System.Data.DataColumn columnSysHEID;
-            private global::System.Data.DataColumn columnSysKEID;
-            private global::System.Data.DataColumn columnTempZuluft;
-            private global::System.Data.DataColumn columnVentilatorStufeID;
-            private global::System.Data.DataColumn columnWaermerueckgewinnungsgrad;
-            private global::System.Data.DataColumn columnWirkungsgradAbl;
-            private global::System.Data.DataColumn columnWirkungsgradZul;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_SystemLueftungGeraetDataTable() {
@@ -11069,133 +6411,50 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLueftungGeraetRow this[int index] {
-                get {
-                    return ((TB_SystemLueftungGeraetRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemLueftungGeraetDataTable cln = ((TB_SystemLueftungGeraetDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemLueftungGeraetDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnAnlagenStandardID = base.Columns["AnlagenStandardID"];
                 this.columnAnlagenTypID = base.Columns["AnlagenTypID"];
-                this.columnBefeuchtungID = base.Columns["BefeuchtungID"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnDruckverlustAbl = base.Columns["DruckverlustAbl"];
-                this.columnDruckverlustZul = base.Columns["DruckverlustZul"];
-                this.columnEntfeuchtungID = base.Columns["EntfeuchtungID"];
-                this.columnFeuchteRueckgewinnung = base.Columns["FeuchteRueckgewinnung"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnSpezVentilatorLeistung = base.Columns["SpezVentilatorLeistung"];
-                this.columnSysHEID = base.Columns["SysHEID"];
-                this.columnSysKEID = base.Columns["SysKEID"];
-                this.columnTempZuluft = base.Columns["TempZuluft"];
-                this.columnVentilatorStufeID = base.Columns["VentilatorStufeID"];
-                this.columnWaermerueckgewinnungsgrad = base.Columns["Waermerueckgewinnungsgrad"];
-                this.columnWirkungsgradAbl = base.Columns["WirkungsgradAbl"];
-                this.columnWirkungsgradZul = base.Columns["WirkungsgradZul"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnAnlagenStandardID = new global::System.Data.DataColumn("AnlagenStandardID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAnlagenStandardID);
+                base.Columns.Add(new global::System.Data.DataColumn("AnlagenStandardID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnAnlagenTypID = new global::System.Data.DataColumn("AnlagenTypID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAnlagenTypID);
-                this.columnBefeuchtungID = new global::System.Data.DataColumn("BefeuchtungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBefeuchtungID);
+                base.Columns.Add(new global::System.Data.DataColumn("BefeuchtungID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnDruckverlustAbl = new global::System.Data.DataColumn("DruckverlustAbl", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDruckverlustAbl);
-                this.columnDruckverlustZul = new global::System.Data.DataColumn("DruckverlustZul", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDruckverlustZul);
-                this.columnEntfeuchtungID = new global::System.Data.DataColumn("EntfeuchtungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEntfeuchtungID);
-                this.columnFeuchteRueckgewinnung = new global::System.Data.DataColumn("FeuchteRueckgewinnung", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFeuchteRueckgewinnung);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("DruckverlustAbl", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("DruckverlustZul", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("EntfeuchtungID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FeuchteRueckgewinnung", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnSpezVentilatorLeistung = new global::System.Data.DataColumn("SpezVentilatorLeistung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpezVentilatorLeistung);
-                this.columnSysHEID = new global::System.Data.DataColumn("SysHEID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysHEID);
-                this.columnSysKEID = new global::System.Data.DataColumn("SysKEID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysKEID);
-                this.columnTempZuluft = new global::System.Data.DataColumn("TempZuluft", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTempZuluft);
-                this.columnVentilatorStufeID = new global::System.Data.DataColumn("VentilatorStufeID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnVentilatorStufeID);
-                this.columnWaermerueckgewinnungsgrad = new global::System.Data.DataColumn("Waermerueckgewinnungsgrad", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermerueckgewinnungsgrad);
-                this.columnWirkungsgradAbl = new global::System.Data.DataColumn("WirkungsgradAbl", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWirkungsgradAbl);
-                this.columnWirkungsgradZul = new global::System.Data.DataColumn("WirkungsgradZul", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWirkungsgradZul);
+                base.Columns.Add(new global::System.Data.DataColumn("SpezVentilatorLeistung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysHEID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysKEID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempZuluft", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VentilatorStufeID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Waermerueckgewinnungsgrad", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WirkungsgradAbl", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WirkungsgradZul", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemLueftungGeraetRow NewTB_SystemLueftungGeraetRow() {
-                return ((TB_SystemLueftungGeraetRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemLueftungGeraetRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemLueftungGeraetRow);
-            }
-        }
-        
-        public partial class TB_SystemLueftungGeraetRow : global::System.Data.DataRow {
-            
-            private TB_SystemLueftungGeraetDataTable tableTB_SystemLueftungGeraet;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemLueftungGeraetRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemLueftungGeraet = ((TB_SystemLueftungGeraetDataTable)(this.Table));
             }
         }
         
@@ -11203,10 +6462,8 @@ namespace DataUpdate {
             
             private global::System.Data.DataColumn columnAnlagenTypID;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnNutzungsgrad;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11225,45 +6482,16 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKaelteErzeugungRow this[int index] {
-                get {
-                    return ((TB_SystemKaelteErzeugungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemKaelteErzeugungDataTable cln = ((TB_SystemKaelteErzeugungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemKaelteErzeugungDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAnlagenTypID = base.Columns["AnlagenTypID"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnNutzungsgrad = base.Columns["Nutzungsgrad"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
@@ -11273,14 +6501,12 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnAnlagenTypID);
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnNutzungsgrad = new global::System.Data.DataColumn("Nutzungsgrad", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNutzungsgrad);
+                base.Columns.Add(new global::System.Data.DataColumn("Nutzungsgrad", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -11288,42 +6514,14 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemKaelteErzeugungRow NewTB_SystemKaelteErzeugungRow() {
-                return ((TB_SystemKaelteErzeugungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemKaelteErzeugungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemKaelteErzeugungRow);
-            }
-        }
-        
-        public partial class TB_SystemKaelteErzeugungRow : global::System.Data.DataRow {
-            
-            private TB_SystemKaelteErzeugungDataTable tableTB_SystemKaelteErzeugung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemKaelteErzeugungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemKaelteErzeugung = ((TB_SystemKaelteErzeugungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_SystemHeizungErzeugungDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnAnlagenTypID;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnHausID;
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnKbz;
-            private global::System.Data.DataColumn columnNutzungsgrad;
             private global::System.Data.DataColumn columnReihenfolge;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11342,45 +6540,16 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizungErzeugungRow this[int index] {
-                get {
-                    return ((TB_SystemHeizungErzeugungRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_SystemHeizungErzeugungDataTable cln = ((TB_SystemHeizungErzeugungDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_SystemHeizungErzeugungDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAnlagenTypID = base.Columns["AnlagenTypID"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnHausID = base.Columns["HausID"];
                 this.columnID = base.Columns["ID"];
                 this.columnKbz = base.Columns["Kbz"];
-                this.columnNutzungsgrad = base.Columns["Nutzungsgrad"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
             }
             
@@ -11390,14 +6559,12 @@ namespace DataUpdate {
                 base.Columns.Add(this.columnAnlagenTypID);
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnHausID = new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHausID);
+                base.Columns.Add(new global::System.Data.DataColumn("HausID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnKbz = new global::System.Data.DataColumn("Kbz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz);
-                this.columnNutzungsgrad = new global::System.Data.DataColumn("Nutzungsgrad", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNutzungsgrad);
+                base.Columns.Add(new global::System.Data.DataColumn("Nutzungsgrad", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -11405,69 +6572,13 @@ namespace DataUpdate {
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_SystemHeizungErzeugungRow NewTB_SystemHeizungErzeugungRow() {
-                return ((TB_SystemHeizungErzeugungRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_SystemHeizungErzeugungRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_SystemHeizungErzeugungRow);
-            }
-        }
-        
-        public partial class TB_SystemHeizungErzeugungRow : global::System.Data.DataRow {
-            
-            private TB_SystemHeizungErzeugungDataTable tableTB_SystemHeizungErzeugung;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_SystemHeizungErzeugungRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_SystemHeizungErzeugung = ((TB_SystemHeizungErzeugungDataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungLANLENOR38012006DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftvolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroverbrauch;
-            private global::System.Data.DataColumn columnGewNeubau;
-            private global::System.Data.DataColumn columnGewUmbau;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnInnentemp;
-            private global::System.Data.DataColumn columnPersonenflaeche;
-            private global::System.Data.DataColumn columnPraesenzzeit;
-            private global::System.Data.DataColumn columnRedElektroverbrauch;
-            private global::System.Data.DataColumn columnRegulierungID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStda_0;
-            private global::System.Data.DataColumn columnStdAussenluftvolumenStrom;
-            private global::System.Data.DataColumn columnStdBez;
-            private global::System.Data.DataColumn columnStdC_EBF;
-            private global::System.Data.DataColumn columnStdElektroverbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenflaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroverbrauch;
-            private global::System.Data.DataColumn columnStdRegulierungID;
-            private global::System.Data.DataColumn columnStdtau_0;
-            private global::System.Data.DataColumn columnStdWaermeabgabepers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columnSysLuftID;
-            private global::System.Data.DataColumn columntau_0;
-            private global::System.Data.DataColumn columnWaermeabgabepers;
-            private global::System.Data.DataColumn columnWWWaermebedarf;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungLANLENOR38012006DataTable() {
@@ -11485,197 +6596,67 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR38012006Row this[int index] {
-                get {
-                    return ((TB_NutzungLANLENOR38012006Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungLANLENOR38012006DataTable cln = ((TB_NutzungLANLENOR38012006DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungLANLENOR38012006DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftvolumenstrom = base.Columns["Aussenluftvolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroverbrauch = base.Columns["Elektroverbrauch"];
-                this.columnGewNeubau = base.Columns["GewNeubau"];
-                this.columnGewUmbau = base.Columns["GewUmbau"];
                 this.columnID = base.Columns["ID"];
-                this.columnInnentemp = base.Columns["Innentemp"];
-                this.columnPersonenflaeche = base.Columns["Personenflaeche"];
-                this.columnPraesenzzeit = base.Columns["Praesenzzeit"];
-                this.columnRedElektroverbrauch = base.Columns["RedElektroverbrauch"];
-                this.columnRegulierungID = base.Columns["RegulierungID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStda_0 = base.Columns["Stda_0"];
-                this.columnStdAussenluftvolumenStrom = base.Columns["StdAussenluftvolumenStrom"];
-                this.columnStdBez = base.Columns["StdBez"];
-                this.columnStdC_EBF = base.Columns["StdC_EBF"];
-                this.columnStdElektroverbrauch = base.Columns["StdElektroverbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenflaeche = base.Columns["StdPersonenflaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroverbrauch = base.Columns["StdRedElektroverbrauch"];
-                this.columnStdRegulierungID = base.Columns["StdRegulierungID"];
-                this.columnStdtau_0 = base.Columns["Stdtau_0"];
-                this.columnStdWaermeabgabepers = base.Columns["StdWaermeabgabepers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columnSysLuftID = base.Columns["SysLuftID"];
-                this.columntau_0 = base.Columns["tau_0"];
-                this.columnWaermeabgabepers = base.Columns["Waermeabgabepers"];
-                this.columnWWWaermebedarf = base.Columns["WWWaermebedarf"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftvolumenstrom = new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftvolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Aussenluftvolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroverbrauch = new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroverbrauch);
-                this.columnGewNeubau = new global::System.Data.DataColumn("GewNeubau", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGewNeubau);
-                this.columnGewUmbau = new global::System.Data.DataColumn("GewUmbau", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGewUmbau);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Elektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GewNeubau", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GewUmbau", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnInnentemp = new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInnentemp);
-                this.columnPersonenflaeche = new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPersonenflaeche);
-                this.columnPraesenzzeit = new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPraesenzzeit);
-                this.columnRedElektroverbrauch = new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRedElektroverbrauch);
-                this.columnRegulierungID = new global::System.Data.DataColumn("RegulierungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegulierungID);
+                base.Columns.Add(new global::System.Data.DataColumn("Innentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Personenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Praesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("RegulierungID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStda_0 = new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStda_0);
-                this.columnStdAussenluftvolumenStrom = new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftvolumenStrom);
-                this.columnStdBez = new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdBez);
-                this.columnStdC_EBF = new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdC_EBF);
-                this.columnStdElektroverbrauch = new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroverbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenflaeche = new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenflaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroverbrauch = new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroverbrauch);
-                this.columnStdRegulierungID = new global::System.Data.DataColumn("StdRegulierungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRegulierungID);
-                this.columnStdtau_0 = new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdtau_0);
-                this.columnStdWaermeabgabepers = new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabepers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columnSysLuftID = new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSysLuftID);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
-                this.columnWaermeabgabepers = new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeabgabepers);
-                this.columnWWWaermebedarf = new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWWWaermebedarf);
+                base.Columns.Add(new global::System.Data.DataColumn("Stda_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftvolumenStrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdBez", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdC_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenflaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroverbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRegulierungID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Stdtau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SysLuftID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Waermeabgabepers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungLANLENOR38012006Row NewTB_NutzungLANLENOR38012006Row() {
-                return ((TB_NutzungLANLENOR38012006Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungLANLENOR38012006Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungLANLENOR38012006Row);
-            }
-        }
-        
-        public partial class TB_NutzungLANLENOR38012006Row : global::System.Data.DataRow {
-            
-            private TB_NutzungLANLENOR38012006DataTable tableTB_NutzungLANLENOR38012006;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungLANLENOR38012006Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungLANLENOR38012006 = ((TB_NutzungLANLENOR38012006DataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungMinergie2006DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnGewNeubau;
-            private global::System.Data.DataColumn columnGewUmbau;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRegelungID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergie2006DataTable() {
@@ -11693,159 +6674,54 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergie2006Row this[int index] {
-                get {
-                    return ((TB_NutzungMinergie2006Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergie2006DataTable cln = ((TB_NutzungMinergie2006DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergie2006DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnGewNeubau = base.Columns["GewNeubau"];
-                this.columnGewUmbau = base.Columns["GewUmbau"];
                 this.columnID = base.Columns["ID"];
-                this.columnRegelungID = base.Columns["RegelungID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnGewNeubau = new global::System.Data.DataColumn("GewNeubau", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGewNeubau);
-                this.columnGewUmbau = new global::System.Data.DataColumn("GewUmbau", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGewUmbau);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GewNeubau", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GewUmbau", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRegelungID = new global::System.Data.DataColumn("RegelungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegelungID);
+                base.Columns.Add(new global::System.Data.DataColumn("RegelungID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergie2006Row NewTB_NutzungMinergie2006Row() {
-                return ((TB_NutzungMinergie2006Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungMinergie2006Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungMinergie2006Row);
-            }
-        }
-        
-        public partial class TB_NutzungMinergie2006Row : global::System.Data.DataRow {
-            
-            private TB_NutzungMinergie2006DataTable tableTB_NutzungMinergie2006;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungMinergie2006Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungMinergie2006 = ((TB_NutzungMinergie2006DataTable)(this.Table));
-            }
         }
         
         public partial class TB_NutzungMinergieP2006DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columna_0;
-            private global::System.Data.DataColumn columnAussenluftVolumenstrom;
             private global::System.Data.DataColumn columnBez;
-            private global::System.Data.DataColumn columnC_EBF;
-            private global::System.Data.DataColumn columnElektroVerbrauchFuerq;
-            private global::System.Data.DataColumn columnGewNeubau;
-            private global::System.Data.DataColumn columnGewUmbau;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnRegelungID;
             private global::System.Data.DataColumn columnReihenfolge;
-            private global::System.Data.DataColumn columnStdAussenluftVolumenstrom;
-            private global::System.Data.DataColumn columnStdElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdGrenzwertBasis;
-            private global::System.Data.DataColumn columnStdGrenzwertSteigung;
-            private global::System.Data.DataColumn columnStdInnentemp;
-            private global::System.Data.DataColumn columnStdPersonenFlaeche;
-            private global::System.Data.DataColumn columnStdPraesenzzeit;
-            private global::System.Data.DataColumn columnStdRedElektroVerbrauch;
-            private global::System.Data.DataColumn columnStdWaermeabgabePers;
-            private global::System.Data.DataColumn columnStdWWWaermebedarf;
-            private global::System.Data.DataColumn columntau_0;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_NutzungMinergieP2006DataTable() {
@@ -11863,176 +6739,54 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieP2006Row this[int index] {
-                get {
-                    return ((TB_NutzungMinergieP2006Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_NutzungMinergieP2006DataTable cln = ((TB_NutzungMinergieP2006DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_NutzungMinergieP2006DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columna_0 = base.Columns["a_0"];
-                this.columnAussenluftVolumenstrom = base.Columns["AussenluftVolumenstrom"];
                 this.columnBez = base.Columns["Bez"];
-                this.columnC_EBF = base.Columns["C_EBF"];
-                this.columnElektroVerbrauchFuerq = base.Columns["ElektroVerbrauchFuerq"];
-                this.columnGewNeubau = base.Columns["GewNeubau"];
-                this.columnGewUmbau = base.Columns["GewUmbau"];
                 this.columnID = base.Columns["ID"];
-                this.columnRegelungID = base.Columns["RegelungID"];
                 this.columnReihenfolge = base.Columns["Reihenfolge"];
-                this.columnStdAussenluftVolumenstrom = base.Columns["StdAussenluftVolumenstrom"];
-                this.columnStdElektroVerbrauch = base.Columns["StdElektroVerbrauch"];
-                this.columnStdGrenzwertBasis = base.Columns["StdGrenzwertBasis"];
-                this.columnStdGrenzwertSteigung = base.Columns["StdGrenzwertSteigung"];
-                this.columnStdInnentemp = base.Columns["StdInnentemp"];
-                this.columnStdPersonenFlaeche = base.Columns["StdPersonenFlaeche"];
-                this.columnStdPraesenzzeit = base.Columns["StdPraesenzzeit"];
-                this.columnStdRedElektroVerbrauch = base.Columns["StdRedElektroVerbrauch"];
-                this.columnStdWaermeabgabePers = base.Columns["StdWaermeabgabePers"];
-                this.columnStdWWWaermebedarf = base.Columns["StdWWWaermebedarf"];
-                this.columntau_0 = base.Columns["tau_0"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columna_0 = new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columna_0);
-                this.columnAussenluftVolumenstrom = new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAussenluftVolumenstrom);
+                base.Columns.Add(new global::System.Data.DataColumn("a_0", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnBez = new global::System.Data.DataColumn("Bez", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBez);
-                this.columnC_EBF = new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnC_EBF);
-                this.columnElektroVerbrauchFuerq = new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnElektroVerbrauchFuerq);
-                this.columnGewNeubau = new global::System.Data.DataColumn("GewNeubau", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGewNeubau);
-                this.columnGewUmbau = new global::System.Data.DataColumn("GewUmbau", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGewUmbau);
+                base.Columns.Add(new global::System.Data.DataColumn("C_EBF", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ElektroVerbrauchFuerq", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GewNeubau", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GewUmbau", typeof(float), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRegelungID = new global::System.Data.DataColumn("RegelungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRegelungID);
+                base.Columns.Add(new global::System.Data.DataColumn("RegelungID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnReihenfolge = new global::System.Data.DataColumn("Reihenfolge", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReihenfolge);
-                this.columnStdAussenluftVolumenstrom = new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdAussenluftVolumenstrom);
-                this.columnStdElektroVerbrauch = new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdElektroVerbrauch);
-                this.columnStdGrenzwertBasis = new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertBasis);
-                this.columnStdGrenzwertSteigung = new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdGrenzwertSteigung);
-                this.columnStdInnentemp = new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdInnentemp);
-                this.columnStdPersonenFlaeche = new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPersonenFlaeche);
-                this.columnStdPraesenzzeit = new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdPraesenzzeit);
-                this.columnStdRedElektroVerbrauch = new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdRedElektroVerbrauch);
-                this.columnStdWaermeabgabePers = new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWaermeabgabePers);
-                this.columnStdWWWaermebedarf = new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStdWWWaermebedarf);
-                this.columntau_0 = new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columntau_0);
+                base.Columns.Add(new global::System.Data.DataColumn("StdAussenluftVolumenstrom", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertBasis", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdGrenzwertSteigung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdInnentemp", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPersonenFlaeche", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdPraesenzzeit", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRedElektroVerbrauch", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWaermeabgabePers", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StdWWWaermebedarf", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("tau_0", typeof(float), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_NutzungMinergieP2006Row NewTB_NutzungMinergieP2006Row() {
-                return ((TB_NutzungMinergieP2006Row)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TB_NutzungMinergieP2006Row(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(TB_NutzungMinergieP2006Row);
-            }
-        }
-        
-        public partial class TB_NutzungMinergieP2006Row : global::System.Data.DataRow {
-            
-            private TB_NutzungMinergieP2006DataTable tableTB_NutzungMinergieP2006;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TB_NutzungMinergieP2006Row(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTB_NutzungMinergieP2006 = ((TB_NutzungMinergieP2006DataTable)(this.Table));
-            }
         }
         
         public partial class TB_RaumLANLENOR3804DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnBauMasseID;
-            private global::System.Data.DataColumn columnBeleuchtungsRegelungID;
-            private global::System.Data.DataColumn columnBeleuchtungsstaerke;
-            private global::System.Data.DataColumn columnFensterFlProzAW1;
-            private global::System.Data.DataColumn columnFensterFlProzAW2;
-            private global::System.Data.DataColumn columnFeuchtequellen;
-            private global::System.Data.DataColumn columnFg;
-            private global::System.Data.DataColumn columnGWert;
-            private global::System.Data.DataColumn columnGWertGesamt;
-            private global::System.Data.DataColumn columnHatDach;
             private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnIstFensterAW1Prozent;
-            private global::System.Data.DataColumn columnIstFensterAW2Prozent;
-            private global::System.Data.DataColumn columnIstFensterlueftungMoeglichBeiBelegung;
-            private global::System.Data.DataColumn columnIstFensterlueftungMoeglichOhneBelegung;
-            private global::System.Data.DataColumn columnMaxKomfortTemperatur;
-            private global::System.Data.DataColumn columnMaxRelLuftfeuchte;
-            private global::System.Data.DataColumn columnMinKomfortTemperatur;
-            private global::System.Data.DataColumn columnMinRelLuftfeuchte;
-            private global::System.Data.DataColumn columnMitBauteile;
-            private global::System.Data.DataColumn columnNachtabsenkungSommer;
-            private global::System.Data.DataColumn columnNachtabsenkungWinter;
-            private global::System.Data.DataColumn columnOrientierungAW1ID;
-            private global::System.Data.DataColumn columnOrientierungAW2ID;
-            private global::System.Data.DataColumn columnTabsBelegungsdichte;
-            private global::System.Data.DataColumn columnTabsMaxVorlaufTempSommer;
-            private global::System.Data.DataColumn columnTabsMaxVorlaufTempWinter;
-            private global::System.Data.DataColumn columnTagsRegelungID;
             private global::System.Data.DataColumn columnUWertFenster;
-            private global::System.Data.DataColumn columnUWertOpak;
-            private global::System.Data.DataColumn columnWaermeKapazitaet;
-            private global::System.Data.DataColumn columnWaermelastAkzentbeleuchtung;
-            private global::System.Data.DataColumn columnWaermelastBeleuchtung;
-            private global::System.Data.DataColumn columnWaermelastGeraet;
-            private global::System.Data.DataColumn columnWaermelastID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_RaumLANLENOR3804DataTable() {
@@ -12050,21 +6804,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_RaumLANLENOR3804Row this[int index] {
-                get {
-                    return ((TB_RaumLANLENOR3804Row)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTB_RaumLANLENOR3804Row(TB_RaumLANLENOR3804Row row) {
                 this.Rows.Add(row);
             }
@@ -12075,128 +6814,50 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_RaumLANLENOR3804DataTable cln = ((TB_RaumLANLENOR3804DataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_RaumLANLENOR3804DataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnBauMasseID = base.Columns["BauMasseID"];
-                this.columnBeleuchtungsRegelungID = base.Columns["BeleuchtungsRegelungID"];
-                this.columnBeleuchtungsstaerke = base.Columns["Beleuchtungsstaerke"];
-                this.columnFensterFlProzAW1 = base.Columns["FensterFlProzAW1"];
-                this.columnFensterFlProzAW2 = base.Columns["FensterFlProzAW2"];
-                this.columnFeuchtequellen = base.Columns["Feuchtequellen"];
-                this.columnFg = base.Columns["Fg"];
-                this.columnGWert = base.Columns["GWert"];
-                this.columnGWertGesamt = base.Columns["GWertGesamt"];
-                this.columnHatDach = base.Columns["HatDach"];
                 this.columnID = base.Columns["ID"];
-                this.columnIstFensterAW1Prozent = base.Columns["IstFensterAW1Prozent"];
-                this.columnIstFensterAW2Prozent = base.Columns["IstFensterAW2Prozent"];
-                this.columnIstFensterlueftungMoeglichBeiBelegung = base.Columns["IstFensterlueftungMoeglichBeiBelegung"];
-                this.columnIstFensterlueftungMoeglichOhneBelegung = base.Columns["IstFensterlueftungMoeglichOhneBelegung"];
-                this.columnMaxKomfortTemperatur = base.Columns["MaxKomfortTemperatur"];
-                this.columnMaxRelLuftfeuchte = base.Columns["MaxRelLuftfeuchte"];
-                this.columnMinKomfortTemperatur = base.Columns["MinKomfortTemperatur"];
-                this.columnMinRelLuftfeuchte = base.Columns["MinRelLuftfeuchte"];
-                this.columnMitBauteile = base.Columns["MitBauteile"];
-                this.columnNachtabsenkungSommer = base.Columns["NachtabsenkungSommer"];
-                this.columnNachtabsenkungWinter = base.Columns["NachtabsenkungWinter"];
-                this.columnOrientierungAW1ID = base.Columns["OrientierungAW1ID"];
-                this.columnOrientierungAW2ID = base.Columns["OrientierungAW2ID"];
-                this.columnTabsBelegungsdichte = base.Columns["TabsBelegungsdichte"];
-                this.columnTabsMaxVorlaufTempSommer = base.Columns["TabsMaxVorlaufTempSommer"];
-                this.columnTabsMaxVorlaufTempWinter = base.Columns["TabsMaxVorlaufTempWinter"];
-                this.columnTagsRegelungID = base.Columns["TagsRegelungID"];
                 this.columnUWertFenster = base.Columns["UWertFenster"];
-                this.columnUWertOpak = base.Columns["UWertOpak"];
-                this.columnWaermeKapazitaet = base.Columns["WaermeKapazitaet"];
-                this.columnWaermelastAkzentbeleuchtung = base.Columns["WaermelastAkzentbeleuchtung"];
-                this.columnWaermelastBeleuchtung = base.Columns["WaermelastBeleuchtung"];
-                this.columnWaermelastGeraet = base.Columns["WaermelastGeraet"];
-                this.columnWaermelastID = base.Columns["WaermelastID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnBauMasseID = new global::System.Data.DataColumn("BauMasseID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBauMasseID);
-                this.columnBeleuchtungsRegelungID = new global::System.Data.DataColumn("BeleuchtungsRegelungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeleuchtungsRegelungID);
-                this.columnBeleuchtungsstaerke = new global::System.Data.DataColumn("Beleuchtungsstaerke", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBeleuchtungsstaerke);
-                this.columnFensterFlProzAW1 = new global::System.Data.DataColumn("FensterFlProzAW1", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFensterFlProzAW1);
-                this.columnFensterFlProzAW2 = new global::System.Data.DataColumn("FensterFlProzAW2", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFensterFlProzAW2);
-                this.columnFeuchtequellen = new global::System.Data.DataColumn("Feuchtequellen", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFeuchtequellen);
-                this.columnFg = new global::System.Data.DataColumn("Fg", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFg);
-                this.columnGWert = new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWert);
-                this.columnGWertGesamt = new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnGWertGesamt);
-                this.columnHatDach = new global::System.Data.DataColumn("HatDach", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnHatDach);
+                base.Columns.Add(new global::System.Data.DataColumn("BauMasseID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BeleuchtungsRegelungID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Beleuchtungsstaerke", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FensterFlProzAW1", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("FensterFlProzAW2", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Feuchtequellen", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Fg", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWert", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GWertGesamt", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("HatDach", typeof(bool), null, global::System.Data.MappingType.Element));
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnIstFensterAW1Prozent = new global::System.Data.DataColumn("IstFensterAW1Prozent", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstFensterAW1Prozent);
-                this.columnIstFensterAW2Prozent = new global::System.Data.DataColumn("IstFensterAW2Prozent", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstFensterAW2Prozent);
-                this.columnIstFensterlueftungMoeglichBeiBelegung = new global::System.Data.DataColumn("IstFensterlueftungMoeglichBeiBelegung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstFensterlueftungMoeglichBeiBelegung);
-                this.columnIstFensterlueftungMoeglichOhneBelegung = new global::System.Data.DataColumn("IstFensterlueftungMoeglichOhneBelegung", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnIstFensterlueftungMoeglichOhneBelegung);
-                this.columnMaxKomfortTemperatur = new global::System.Data.DataColumn("MaxKomfortTemperatur", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMaxKomfortTemperatur);
-                this.columnMaxRelLuftfeuchte = new global::System.Data.DataColumn("MaxRelLuftfeuchte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMaxRelLuftfeuchte);
-                this.columnMinKomfortTemperatur = new global::System.Data.DataColumn("MinKomfortTemperatur", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMinKomfortTemperatur);
-                this.columnMinRelLuftfeuchte = new global::System.Data.DataColumn("MinRelLuftfeuchte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMinRelLuftfeuchte);
-                this.columnMitBauteile = new global::System.Data.DataColumn("MitBauteile", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMitBauteile);
-                this.columnNachtabsenkungSommer = new global::System.Data.DataColumn("NachtabsenkungSommer", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNachtabsenkungSommer);
-                this.columnNachtabsenkungWinter = new global::System.Data.DataColumn("NachtabsenkungWinter", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNachtabsenkungWinter);
-                this.columnOrientierungAW1ID = new global::System.Data.DataColumn("OrientierungAW1ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOrientierungAW1ID);
-                this.columnOrientierungAW2ID = new global::System.Data.DataColumn("OrientierungAW2ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOrientierungAW2ID);
-                this.columnTabsBelegungsdichte = new global::System.Data.DataColumn("TabsBelegungsdichte", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTabsBelegungsdichte);
-                this.columnTabsMaxVorlaufTempSommer = new global::System.Data.DataColumn("TabsMaxVorlaufTempSommer", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTabsMaxVorlaufTempSommer);
-                this.columnTabsMaxVorlaufTempWinter = new global::System.Data.DataColumn("TabsMaxVorlaufTempWinter", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTabsMaxVorlaufTempWinter);
-                this.columnTagsRegelungID = new global::System.Data.DataColumn("TagsRegelungID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTagsRegelungID);
+                base.Columns.Add(new global::System.Data.DataColumn("IstFensterAW1Prozent", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstFensterAW2Prozent", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstFensterlueftungMoeglichBeiBelegung", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IstFensterlueftungMoeglichOhneBelegung", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MaxKomfortTemperatur", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MaxRelLuftfeuchte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MinKomfortTemperatur", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MinRelLuftfeuchte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MitBauteile", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NachtabsenkungSommer", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NachtabsenkungWinter", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("OrientierungAW1ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("OrientierungAW2ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TabsBelegungsdichte", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TabsMaxVorlaufTempSommer", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TabsMaxVorlaufTempWinter", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TagsRegelungID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnUWertFenster = new global::System.Data.DataColumn("UWertFenster", typeof(float), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUWertFenster);
-                this.columnUWertOpak = new global::System.Data.DataColumn("UWertOpak", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnUWertOpak);
-                this.columnWaermeKapazitaet = new global::System.Data.DataColumn("WaermeKapazitaet", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermeKapazitaet);
-                this.columnWaermelastAkzentbeleuchtung = new global::System.Data.DataColumn("WaermelastAkzentbeleuchtung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermelastAkzentbeleuchtung);
-                this.columnWaermelastBeleuchtung = new global::System.Data.DataColumn("WaermelastBeleuchtung", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermelastBeleuchtung);
-                this.columnWaermelastGeraet = new global::System.Data.DataColumn("WaermelastGeraet", typeof(float), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermelastGeraet);
-                this.columnWaermelastID = new global::System.Data.DataColumn("WaermelastID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWaermelastID);
+                base.Columns.Add(new global::System.Data.DataColumn("UWertOpak", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermeKapazitaet", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermelastAkzentbeleuchtung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermelastBeleuchtung", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermelastGeraet", typeof(float), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WaermelastID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -12353,21 +7014,6 @@ namespace DataUpdate {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TB_MeteoStationZusatzRow this[int index] {
-                get {
-                    return ((TB_MeteoStationZusatzRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTB_MeteoStationZusatzRow(TB_MeteoStationZusatzRow row) {
                 this.Rows.Add(row);
             }
@@ -12375,18 +7021,6 @@ namespace DataUpdate {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                TB_MeteoStationZusatzDataTable cln = ((TB_MeteoStationZusatzDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TB_MeteoStationZusatzDataTable();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

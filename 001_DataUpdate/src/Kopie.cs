@@ -1793,7 +1793,7 @@ namespace DataUpdate
 			{
 				if ( pVersion.EndsWith(".lanlenor") )
 				{
-					lProjAlt			= pVersion.Substring( 0, pVersion.Length-4) + ".b" + pVersionAlt;
+					lProjAlt			= pVersion.Substring( 0, pVersion.Length-9) + ".b" + pVersionAlt;
 					File.Delete( lProjAlt );
 					File.Move(pVersion, lProjAlt);
 					File.Copy( mAktuellesDBSchema + @"\Vorlage" + pVersionNeu +".LANLENOR", pVersion);

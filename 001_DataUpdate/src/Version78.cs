@@ -215,7 +215,7 @@ namespace DataUpdate
             Kopie.KopiertTabelle(ds78.TB_NutzungLANLENOR384201, ds79);
             Kopie.KopiertTabelle(ds78.TB_NutzungLANLENOR382, ds79);
             Kopie.KopiertTabelle(ds78.TB_NutzungLANLENOR3823, ds79);
-            Kopie.KopiertTabelle(ds78.TB_NutzungLANLENOR3804, ds79);
+            // TB_NutzungLANLENOR3804 has no table in version 79 (DsDB79, CmpDB79), so it is not copied.
             Kopie.KopiertTabelle(ds78.TB_NutzungLANLENOR3801, ds79);
             Kopie.KopiertTabelle(ds78.TB_NutzungMinergie, ds79);
             Kopie.KopiertTabelle(ds78.TB_NutzungMinergieP, ds79);

@@ -10,10 +10,9 @@ namespace DL
 		public int WochenFahrplanID;
 		public int JahresFahrplanID;
 		/// <summary>
-		/// Parsed from a day.month.year string, which depends on the current culture when the class
-		/// is created.
+		/// Default 31.12.1987.
 		/// </summary>
-		public DateTime EndDatum = DateTime.Parse("31.12.1987");
+		public DateTime EndDatum = new DateTime(1987, 12, 31);
 
 		public DLJahresFahrplanWochenFahrplan(UserDbProj pUserDbProj)
 			: base(pUserDbProj)

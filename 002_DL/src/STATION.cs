@@ -83,7 +83,7 @@ namespace DL
         /// <summary>
         /// Reportstartzeit
         /// </summary>
-        public DateTime ReportStartZeit = DateTime.Parse("13.07.1987");
+        public DateTime ReportStartZeit = new DateTime(1987, 7, 13);
 
         /// <summary>
         /// Windklasse bei Standart freier Lage.

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Threading;
 using DL.FirmaStammdaten;
 using Xunit;
 
@@ -214,6 +215,182 @@ namespace RENDAZO.Tests
             {
                 Assert.True(tabelle.Rows.Count >= 1, tabelle.TableName);
             }
+        }
+    }
+
+    // Importing from the library into a project through GL.Bibliothek, as the import dialogs
+    // call it (ImpKonstruktionen, ImpMeteostation): the project is a copy of the template, the
+    // library the working copy in the option folder (PfadeuNamen.Bibliothek).
+    public class BibliothekImportTests : IDisposable
+    {
+        private readonly string mOrdner;
+        private readonly string mProjektDatei;
+        private readonly GL.DO.Benutzer mBenutzer;
+        private GL.DO.Projekt mProjekt;
+        private readonly CultureInfo mKultur;
+
+        private class Seite : GL.DO.IPage
+        {
+            public GL.DO.IIcon Ausgewaehlt;
+            public void AddBaum(GL.DO.IIcon pIIcon) { }
+            public void Remove(GL.DO.IIcon pIIcon) { }
+            public void Update(GL.DO.IIcon pIIcon) { }
+            public void UpdateSchichtAendern(GL.DO.IIcon pAlt, GL.DO.IIcon pNeu) { }
+            public void Iconveraender(GL.DO.IIcon pIIcon) { }
+            public void BenutzerMeldung(string FehlerText) { }
+            public void BenutzerMeldung(string keywort, object[] pObjectArray) { }
+            public void Move(GL.DO.IMove pIMove, int Richtung) { }
+            public void IconSelect(GL.DO.IIcon pIIcon) { Ausgewaehlt = pIIcon; }
+        }
+
+        public BibliothekImportTests()
+        {
+            string basis = AppDomain.CurrentDomain.BaseDirectory;
+            string vorlage = Path.Combine(basis, "ProjVorlagen", "Vorlage.lanlenor");
+            string bibliothek = Path.Combine(basis, "Stammdaten", "Stammdaten.mdb");
+            Assert.True(File.Exists(vorlage), "template not built: " + vorlage);
+            Assert.True(File.Exists(bibliothek), "library not built: " + bibliothek);
+            mOrdner = Path.Combine(Path.GetTempPath(), "BibliothekImportTests_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(mOrdner);
+            mProjektDatei = mOrdner + "Test.lanlenor";
+            File.Copy(vorlage, mProjektDatei);
+            // the working copy of the library, as Starter makes it
+            File.Copy(bibliothek, mOrdner + "Stammdaten.mdb");
+            File.WriteAllText(mOrdner + "ObroTix.opt", "[IDEA]\r\nLanguage=deutsch\r\n[End File]\r\n");
+            string programm = basis.EndsWith(Path.DirectorySeparatorChar.ToString()) ? basis : basis + Path.DirectorySeparatorChar;
+            GL.PfadName.PfadeuNamen pfade = new GL.PfadName.PfadeuNamen(
+                new DirectoryInfo(programm), new DirectoryInfo(mOrdner), new DirectoryInfo(mOrdner), "ObroTix.ini");
+            mBenutzer = new GL.DO.Benutzer(pfade);
+            // as Starter: the language file first (the type names come from it)
+            GL.Sprache.clsSprache.SprachDBLaden(pfade.XmlDatei);
+            // the program's home culture: DL parses its date defaults ("13.07.1987") with it
+            mKultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-CH");
+            mProjekt = Oeffne();
+        }
+
+        private GL.DO.Projekt Oeffne()
+        {
+            GL.DO.Projekt projekt;
+            Assert.True(GL.DO.Projekt.OeffneProjekt(out projekt, mProjektDatei, mBenutzer));
+            projekt.LadeGeschaeftslogik();
+            return projekt;
+        }
+
+        public void Dispose()
+        {
+            try { mProjekt.Dispose(new Seite()); } catch (Exception) { }
+            try { Directory.Delete(mOrdner, true); } catch (Exception) { }
+            Thread.CurrentThread.CurrentCulture = mKultur;
+        }
+
+        [Fact]
+        public void WandBodenTypMitAufbauUndSchichtenImportieren()
+        {
+            GL.Bibliothek.WandBodenTypImp bibliothek = new GL.Bibliothek.WandBodenTypImp(mProjekt);
+            DataTable typen = bibliothek.GibDataSet().Tables["TB_WandBodenTyp"];
+            Assert.True(typen.Rows.Count >= 2);
+            DstWandBodenTyp.TB_WandBodenTypRow row = (DstWandBodenTyp.TB_WandBodenTypRow)typen.Rows[0];
+            int schichten = 0;
+            foreach (DstWandBodenTyp.TB_AufbauRow aufbau in row.GetTB_AufbauRows()) schichten += aufbau.GetTB_SchichtRows().Length;
+            Assert.True(schichten >= 2);
+
+            int vorher = mProjekt.wandBodenTypen.Count;
+            Seite seite = new Seite();
+            bibliothek.DatenImportieren(mProjekt.wandBodenTypen, row, seite);
+
+            Assert.Equal(vorher + 1, mProjekt.wandBodenTypen.Count);
+            GL.DO.WandBodenTyp neu = mProjekt.wandBodenTypen[vorher];
+            Assert.Same(neu, seite.Ausgewaehlt);
+            Assert.Equal(row.Bez_deutsch, neu.Bez);
+            Assert.Equal(row.UWert, neu.UWert);
+            Assert.Equal(row.GetTB_AufbauRows().Length, neu.aufbauten.Count);
+            Assert.Equal(schichten, neu.aufbauten[0].schichten.Count);
+
+            // still there after the project file is opened again
+            mProjekt.Dispose(new Seite());
+            mProjekt = Oeffne();
+            Assert.Equal(vorher + 1, mProjekt.wandBodenTypen.Count);
+            GL.DO.WandBodenTyp gelesen = mProjekt.wandBodenTypen[vorher];
+            Assert.Equal(row.Bez_deutsch, gelesen.Bez);
+            Assert.Equal(schichten, gelesen.aufbauten[0].schichten.Count);
+            Assert.Equal(row.GetTB_AufbauRows()[0].GetTB_SchichtRows()[0].Bez_deutsch, gelesen.aufbauten[0].schichten[0].Bez);
+        }
+
+        [Fact]
+        public void MeteoStationMitMonatenImportieren()
+        {
+            GL.Bibliothek.MeteoStationImp bibliothek = new GL.Bibliothek.MeteoStationImp(mProjekt);
+            DataTable stationen = bibliothek.GibDataSet().Tables["TB_MeteoStation"];
+            Assert.True(stationen.Rows.Count >= 2);
+            DstMeteoStation.TB_MeteoStationRow row = (DstMeteoStation.TB_MeteoStationRow)stationen.Rows[1];
+            DstMeteoStation.TB_MeteoMonateRow juli = null;
+            foreach (DstMeteoStation.TB_MeteoMonateRow m in row.GetChildRows("TB_MeteoStationTB_MeteoMonate")) if (m.Monat == 6) juli = m;
+
+            int vorher = mProjekt.meteostationen.Count;
+            bibliothek.DatenImportieren(mProjekt.meteostationen, row, new Seite());
+
+            Assert.Equal(vorher + 1, mProjekt.meteostationen.Count);
+            GL.DO.MeteoStation neu = mProjekt.meteostationen[vorher];
+            Assert.Equal(row.Bez_deutsch, neu.Bez);
+            Assert.Equal(row.KlimaDateiDOE2, neu.KlimaDateiDOE2);
+            Assert.Equal(row.NormAuslegungsTemp, neu.NormAuslegungsTemp);
+            Assert.Equal(juli.taMittel, neu.monate[6].taMittel);
+            Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Stammdaten", neu.KlimaDateiDOE2 + ".dat")));
+
+            mProjekt.Dispose(new Seite());
+            mProjekt = Oeffne();
+            GL.DO.MeteoStation gelesen = mProjekt.meteostationen[vorher];
+            Assert.Equal(row.KlimaDateiDOE2, gelesen.KlimaDateiDOE2);
+            Assert.Equal(juli.GS, gelesen.monate[6].GS);
+        }
+
+        private void Alle(GL.Bibliothek.IBibliothek pBib, string pTabelle, GL.DO.IIcon pIcon, System.Collections.Generic.List<string> pFehler)
+        {
+            DataTable t = pBib.GibDataSet().Tables[pTabelle];
+            if (t.Rows.Count < 2) pFehler.Add(pTabelle + ": rows " + t.Rows.Count);
+            foreach (DataRow r in t.Rows)
+            {
+                try { pBib.DatenImportieren(pIcon, r, new Seite()); }
+                catch (Exception e) { pFehler.Add(pTabelle + " ID " + r["ID"] + ": " + e.GetType().Name + " " + e.Message + " " + e.StackTrace.Split('\n')[0]); }
+            }
+        }
+
+        // every library the import dialogs and register buttons offer: at least two items, each
+        // imports through its GL.Bibliothek class into the list the dialog passes
+        [Fact]
+        public void JedeBibliothekImportiertJedenEintrag()
+        {
+            var f = new System.Collections.Generic.List<string>();
+            GL.DO.Projekt p = mProjekt;
+            Alle(new GL.Bibliothek.WandBodenTypImp(p), "TB_WandBodenTyp", p.wandBodenTypen, f);
+            Alle(new GL.Bibliothek.FensterTuereTypImp(p), "TB_FensterTuereTyp", p.fensterTuereTypen, f);
+            Alle(new GL.Bibliothek.TagesfahrplanImp(p), "TB_Tagesfahrplan", p.GetFahrplaene.GetTagesFahrplaene, f);
+            Alle(new GL.Bibliothek.RaumTypImp(p), "TB_RaumTyp", p.raumtypen, f);
+            Alle(new GL.Bibliothek.BereichTypImp(p), "TB_BereichTyp", p.bereichtypen, f);
+            Alle(new GL.Bibliothek.WaermeBrkTypImp(p), "TB_WaermebrkTyp", p.waermebrkTypen, f);
+            Alle(new GL.Bibliothek.MeteoStationImp(p), "TB_MeteoStation", p.meteostationen, f);
+            Alle(new GL.Bibliothek.StandardNutzungImp(p), "TB_StandardNutzung", p, f);
+            if (p.wandBodenTypen.Count > 0)
+                Alle(new GL.Bibliothek.BaustoffStammImp(p), "TB_BaustoffStamm", p.wandBodenTypen[0].aufbauten[0], f);
+            GL.DO.Haus haus = null;
+            try { haus = GL.DO.Haus.neu(p.haeuser, new Seite()); } catch (Exception e) { f.Add("Haus.neu: " + e.Message); }
+            if (haus != null)
+            {
+                Alle(new GL.Bibliothek.SystemBeleuchtungImp(p), "TB_SystemBeleuchtung", haus.GetSysteme.GetSystemBeleuchtungen, f);
+                var n = haus.Nutzungen;
+                Alle(new GL.Bibliothek.NutzungLANLENOR3801Imp(p), "TB_NutzungLANLENOR3801", n.GetNutzungListeLANLENOR3801, f);
+                Alle(new GL.Bibliothek.NutzungLANLENOR3801RaumImp(p), "TB_NutzungLANLENOR3801", n.GetNutzungListeLANLENOR3801Raum, f);
+                Alle(new GL.Bibliothek.NutzungLANLENOR38012006Imp(p), "TB_NutzungLANLENOR38012006", n.GetNutzungListeLANLENOR38012006, f);
+                Alle(new GL.Bibliothek.NutzungMinergieImp(p), "TB_NutzungMinergie", n.GetNutzungListeMinergie, f);
+                Alle(new GL.Bibliothek.NutzungMinergieRaumImp(p), "TB_NutzungMinergie", n.GetNutzungListeMinergieRaum, f);
+                Alle(new GL.Bibliothek.NutzungMinergie2006Imp(p), "TB_NutzungMinergie2006", n.GetNutzungListeMinergie2006, f);
+                Alle(new GL.Bibliothek.NutzungMinergiePImp(p), "TB_NutzungMinergieP", n.GetNutzungListeMinergieP, f);
+                Alle(new GL.Bibliothek.NutzungMinergiePRaumImp(p), "TB_NutzungMinergieP", n.GetNutzungListeMinergiePRaum, f);
+                Alle(new GL.Bibliothek.NutzungMinergieP2006Imp(p), "TB_NutzungMinergieP2006", n.GetNutzungListeMinergieP2006, f);
+                Alle(new GL.Bibliothek.NutzungLANLENOR3822Imp(p), "TB_NutzungLANLENOR382", n.GetNutzungListeLANLENOR3822d, f);
+            }
+            Assert.True(f.Count == 0, string.Join("\n", f));
         }
     }
 }

@@ -209,6 +209,140 @@ namespace RENDAZO.Tests
             Assert.Equal(new[] { "W2/2" }, Seiten(1001));
         }
 
+        // Each record class added for 003_GL writes every column through X_I / X_U and reads it
+        // back through X_S with the same value and type.
+        [Fact]
+        public void NeueDatensaetzeSchreibenUndLesen()
+        {
+            Abluft ab = new Abluft(mDb) { RaBrID = 4, Kbz = "AB", Bez = "Abluft", Volumenstrom = 33.5f };
+            ab.Insert();
+            Assert.Equal(33.5f, Abluft.Select(4, mDb).Single().Volumenstrom);
+            Fortluft fo = new Fortluft(mDb) { RaumID = 4, Kbz = "FO", Bez = "Fortluft", Volumenstrom = 12f };
+            fo.Insert();
+            Assert.Equal(12f, Fortluft.Select(4, mDb).Single().Volumenstrom);
+
+            SystemZuluft sz = new SystemZuluft(mDb) { HausID = 1, Kbz = "SZ", Bez = "Zuluftanlage", Temperatur = 18.5f };
+            sz.Insert();
+            sz.Temperatur = 19f;
+            sz.Updata();
+            Assert.Equal(19f, SystemZuluft.Select(1, mDb).Single().Temperatur);
+
+            SystemKachelOfen ko = new SystemKachelOfen(mDb) { HausID = 1, Bez = "Kachelofen", Beschreibung = "Grundofen", TypID = 2, BrCp = 0.9f, MantelDichte = 1800f, AussentempSim2 = -8, NennheizZeit2 = 12 };
+            ko.Insert();
+            SystemKachelOfen ko2 = SystemKachelOfen.Select(1, mDb).Single();
+            Assert.Equal(ko.ID, ko2.ID);
+            Assert.Equal("Grundofen", ko2.Beschreibung);
+            Assert.Equal(2, ko2.TypID);
+            Assert.Equal(0.9f, ko2.BrCp);
+            Assert.Equal(1800f, ko2.MantelDichte);
+            Assert.Equal(-8f, ko2.AussentempSim2);
+            Assert.Equal(12f, ko2.NennheizZeit2);
+            ko2.Delete();
+            Assert.Empty(SystemKachelOfen.Select(1, mDb));
+
+            SystemLANLENOR3823Lueftung sl = new SystemLANLENOR3823Lueftung(mDb) { HausID = 1, Bez = "Lueftung", Beschreibung = "Nachtauskuehlung", FrischluftWechsel = 0.7f, LueftungStrategie = 3 };
+            sl.Insert();
+            SystemLANLENOR3823Lueftung sl2 = SystemLANLENOR3823Lueftung.Select(1, mDb).Single();
+            Assert.Equal("Nachtauskuehlung", sl2.Beschreibung);
+            Assert.Equal(0.7f, sl2.FrischluftWechsel);
+            Assert.Equal(3, sl2.LueftungStrategie);
+            Assert.Equal(0, sl2.LueftungJahresprofilID);
+
+            HeizungLANLENOR3804 he = new HeizungLANLENOR3804(mDb) { RaumID = 1, Bez = "Heizung", SysHEID = 5 };
+            he.Insert();
+            HeizungLANLENOR3804 he2 = HeizungLANLENOR3804.Select(1, mDb).Single();
+            Assert.Equal(5, he2.SysHEID);
+            Assert.Equal(1, he2.RaumID);
+
+            KühlungLANLENOR3804 ku = new KühlungLANLENOR3804(mDb) { RaumID = 1, Bez = "Kuehlung", TempDiff = 4f, Leistung = 30f, Fläche = 12.5f, IstNachtlüftung = true };
+            ku.IstEinheitFläche = true;
+            ku.Insert();
+            KühlungLANLENOR3804 ku2 = KühlungLANLENOR3804.Select(1, mDb).Single();
+            Assert.Equal(0, ku2.SysKEID);
+            Assert.Equal(4f, ku2.TempDiff);
+            Assert.Equal(30f, ku2.Leistung);
+            Assert.Equal(12.5f, ku2.Fläche);
+            Assert.False(ku2.IstEinheitProzent);
+            Assert.True(ku2.IstEinheitFläche);
+            Assert.True(ku2.IstNachtlüftung);
+
+            DLWandBoden wand = DLWandBoden.neu("W", 4, Aussen, 5, mDb, 2.6f);
+            DLWaermebrk wb = new DLWaermebrk(mDb) { WaBoID = wand.ID, WbrtypID = 7, Bez = "WB1", Anzahl = 2, Lg = 3.5f };
+            DLWaermebrk wb2 = new DLWaermebrk(mDb) { WaBoID = wand.ID, WbrtypID = 7, Bez = "WB2" };
+            wb.Insert();
+            wb2.Insert();
+            wb2.MoveUP();
+            DLWaermebrk[] wbs = DLWaermebrk.Select(wand.ID, mDb);
+            Assert.Equal(new[] { "WB2", "WB1" }, wbs.Select(w => w.Bez).ToArray());
+            Assert.Equal(7, wbs[1].WbrtypID);
+            Assert.Equal(2, wbs[1].Anzahl);
+            Assert.Equal(3.5f, wbs[1].Lg);
+
+            DLBeschattungGebaeude bg = new DLBeschattungGebaeude(mDb) { HausID = 1, Bez = "Nachbarhaus", Lg = 10f, Br = 8f, Durchlaessigkeit = 0.2f };
+            bg.KS.Azimut = 45f;
+            bg.KS.Ursprung.z = 3f;
+            bg.Insert();
+            DLBeschattungGebaeude bg2 = DLBeschattungGebaeude.Select(1, mDb).Single();
+            Assert.Equal(10f, bg2.Lg);
+            Assert.Equal(0.2f, bg2.Durchlaessigkeit);
+            Assert.Equal(45f, bg2.KS.Azimut);
+            Assert.Equal(3f, bg2.KS.Ursprung.z);
+            DLBeschattungGebaeude kopie = (DLBeschattungGebaeude)bg2.Clone();
+            kopie.KS.Azimut = 90f;
+            Assert.Equal(45f, bg2.KS.Azimut);
+
+            DLNutzung allgemein = new DLNutzung("Minergie", mDb) { HausID = 1 };
+            allgemein.Insert();
+            NutzungMinergie nm = new NutzungMinergie(mDb) { StdBez = "Buero", StdInnentemp = 21f, Regulierung = 0.9f, AussenluftVolumenstrom = 0.7f };
+            nm.nutzung = allgemein;
+            nm.Insert();
+            NutzungMinergieLade nml = NutzungMinergieLade.Select(1, mDb).Single();
+            Assert.Equal(allgemein.ID, nml.mAllgemein.ID);
+            Assert.Equal("Minergie", nml.mAllgemein.Bez);
+            Assert.Equal(nm.ID, nml.mSpeziell.ID);
+            Assert.Equal("Buero", nml.mSpeziell.StdBez);
+            Assert.Equal(21f, nml.mSpeziell.StdInnentemp);
+            Assert.Equal(0.9f, nml.mSpeziell.Regulierung);
+            Assert.Equal(0.7f, nml.mSpeziell.AussenluftVolumenstrom);
+
+            DLNutzung allgemein2 = new DLNutzung("382", mDb) { HausID = 1 };
+            allgemein2.Insert();
+            DLNutzungLANLENOR382 n382 = new DLNutzungLANLENOR382(mDb) { Bez = "382", TagesProfilSommerGeraet = 6, SpezGeraeteLeistung = 7f, TaetigkeitID = 2, BelegungsDichte = 14f, SpezGueltigID = 2 };
+            n382.nutzung = allgemein2;
+            n382.Insert();
+            DLNutzungLANLENOR382Lade n382l = DLNutzungLANLENOR382Lade.Select(1, mDb).Single();
+            Assert.Equal(allgemein2.ID, n382l.mSpeziell.ID);
+            Assert.Equal(6, n382l.mSpeziell.TagesProfilSommerGeraet);
+            Assert.Equal(0, n382l.mSpeziell.TagesProfilHerbstPersonen);
+            Assert.Equal(7f, n382l.mSpeziell.SpezGeraeteLeistung);
+            Assert.Equal(2, n382l.mSpeziell.TaetigkeitID);
+            Assert.Equal(14f, n382l.mSpeziell.BelegungsDichte);
+            Assert.Equal(2, n382l.mSpeziell.SpezGueltigID);
+            n382l.mSpeziell.Delete();
+            Assert.Empty(DLNutzungLANLENOR382Lade.Select(1, mDb));
+        }
+
+        // The default dates of new records do not depend on the culture the program runs under
+        // (Mono with LANG=C runs under the invariant culture), and stored dates come back.
+        [Fact]
+        public void StandardDatenUnabhaengigVonDerKultur()
+        {
+            System.Globalization.CultureInfo vorher = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+                Assert.Equal(new DateTime(1987, 7, 13), new MeteoStation(mDb).ReportStartZeit);
+                DLJahresFahrplanWochenFahrplan jw = new DLJahresFahrplanWochenFahrplan(mDb) { Bez = "JW", WochenFahrplanID = 1, JahresFahrplanID = 1 };
+                Assert.Equal(new DateTime(1987, 12, 31), jw.EndDatum);
+                jw.Insert();
+                Assert.Equal(new DateTime(1987, 12, 31), DLJahresFahrplanWochenFahrplan.Select(mDb).Single(j => j.ID == jw.ID).EndDatum);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = vorher;
+            }
+        }
+
         private string[] MinergieRaeume(int pHausID)
         {
             return NutzungMinergieRaumLade.Select(pHausID, mDb).Select(n => n.mAllgemein.Bez).ToArray();

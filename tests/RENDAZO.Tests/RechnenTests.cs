@@ -166,7 +166,21 @@ namespace RENDAZO.Tests
 
         #region 005_lanlenor3804
 
+        private static T Erstes<T>(System.Collections.IEnumerable pListe)
+        {
+            foreach (object o in pListe)
+            {
+                if (o is T) return (T)o;
+            }
+            throw new InvalidOperationException("no " + typeof(T).Name);
+        }
+
         private Haus NeuesHausMitRaum(Projekt projekt, bool mitMeteo)
+        {
+            return NeuesHausMitRaum(projekt, mitMeteo, false);
+        }
+
+        private Haus NeuesHausMitRaum(Projekt projekt, bool mitMeteo, bool mitLüftungsgerät)
         {
             if (mitMeteo)
             {
@@ -235,9 +249,37 @@ namespace RENDAZO.Tests
             heizung.Update(mSeite);
             KühlungLANLENOR3804.neu(raum.GetTechnikRaum.GetKühlungenLANLENOR3804, mSeite).Update(mSeite);
             LüftungLANLENOR3804 lüftung = LüftungLANLENOR3804.neu(raum.GetTechnikRaum.GetLüftungenLANLENOR3804, mSeite);
-            lüftung.VolumenOhneBelegung = -300;
-            lüftung.VolumenZUL = -300;
-            lüftung.VolumenABL = -300;
+            if (mitLüftungsgerät)
+            {
+                // a plain ventilation unit with heat recovery, as AssistentNeuSystemLüftungsGerät
+                // makes it with its first choices
+                SystemLüftungsGerät gerät = SystemLüftungsGerät.neu(haus.GetSysteme.GetSystemLueftungen.GetSystemeLüftungGerät, mSeite);
+                gerät.GetAnlagenTyp = Erstes<SystemLüftungsGerätAnlagenTyp>(projekt.GetAnlagenTypen);
+                gerät.GetAnlagenStandard = Erstes<SystemLüftungsGerätAnlagenStandard>(projekt.GetAnlagenStandards);
+                gerät.GetVentilatorStufePW = Erstes<VentilatorStufe>(projekt.GetVentilatorStufen);
+                gerät.DruckverlustAbl = gerät.GetAnlagenTyp.DRVVentilatorABL(gerät.GetAnlagenStandard);
+                gerät.DruckverlustZul = gerät.GetAnlagenTyp.DRVVentilatorZUL(gerät.GetAnlagenStandard);
+                gerät.WirkungsgradAbl = (int)gerät.GetAnlagenTyp.WirkungsgragVentilatorABL(gerät.GetAnlagenStandard);
+                gerät.WirkungsgradZul = (int)gerät.GetAnlagenTyp.WirkungsgragVentilatorZUL(gerät.GetAnlagenStandard);
+                gerät.Wärmerückgewinnungsgrad = gerät.GetAnlagenTyp.Wärmerückgewinnungsgrad(gerät.GetAnlagenStandard);
+                gerät.FeuchteRückgewinnung = gerät.GetAnlagenTyp.FeuchteRückgewinnung(gerät.GetAnlagenStandard);
+                gerät.GetBefeuchtung = Erstes<Befeuchtung>(projekt.GetBefeuchtungen);
+                gerät.GetEntfeuchtung = Erstes<Entfeuchtung>(projekt.GetEntfeuchtungen);
+                gerät.Update(mSeite);
+
+                lüftung.GetSystemLüftungsGerät = gerät;
+                lüftung.Infiltration = nutzung.Infiltration;
+                lüftung.VolumenZUL = nutzung.AussenluftvolumenstromProPerson;
+                lüftung.VolumenABL = nutzung.AussenluftvolumenstromProPerson;
+                lüftung.GetEinheitVolumenstrom = Erstes<EinheitVolumenstromM3M2h>(projekt.GetEinheitenVolumenstrom);
+                lüftung.VolumenOhneBelegung = 0;
+            }
+            else
+            {
+                lüftung.VolumenOhneBelegung = -300;
+                lüftung.VolumenZUL = -300;
+                lüftung.VolumenABL = -300;
+            }
             lüftung.GetLüftungOhneBelegung = projekt.GetAuskühlungen.GetElement(1);
             lüftung.Update(mSeite);
             return haus;
@@ -279,20 +321,65 @@ namespace RENDAZO.Tests
             Assert.True((float)räume.Rows[1]["dgcRaumheizungLeistungPW"] > 0, "Leistung " + räume.Rows[1]["dgcRaumheizungLeistungPW"]);
             Assert.True((float)räume.Rows[1]["dgcRaumheizungNutzenergiePW"] > 0, "Energie " + räume.Rows[1]["dgcRaumheizungNutzenergiePW"]);
 
+            // the house's heat generator: its row and the sum row 0 over the summed columns
+            DataTable heizung = resultate.Tables["PlanungswertHeizung"];
+            Assert.Equal(2, heizung.Rows.Count);
+            Assert.Equal(20f, (float)heizung.Rows[1]["dgcFlaeche"]);
+            Assert.True((float)heizung.Rows[1]["dgcThermischeLeistung"] > 0);
+            Assert.Equal((float)heizung.Rows[1]["dgcThermischeLeistung"], (float)heizung.Rows[0]["dgcThermischeLeistung"]);
+            Assert.Equal((float)heizung.Rows[1]["dgcEndenergie"], (float)heizung.Rows[0]["dgcEndenergie"]);
+            Assert.Equal(DBNull.Value, heizung.Rows[0]["dgcFlaeche"]);
+
             DataTable thermisch = resultate.Tables["PlanungswertGebäudeThermisch"];
             Assert.Equal(8, thermisch.Rows.Count);
-            // room heating: energy and power over the room's area
-            Assert.True((float)thermisch.Rows[0]["dgcEnergie"] > 0, "Gebäude " + thermisch.Rows[0]["dgcEnergie"]);
+            // room heating (row 0): power in kW over the room's area; the yearly energy of the
+            // small office is below the table's 0.1 MWh
+            float leistung = (float)thermisch.Rows[0]["dgcLeistung"];
+            Assert.True(leistung > 0, "Gebäude " + string.Join(" ", thermisch.Rows[0].ItemArray));
+            Assert.Equal((float)Math.Round((float)räume.Rows[1]["dgcRaumheizungLeistungPW"] / 1000, 1), leistung);
             Assert.Equal(20f, (float)thermisch.Rows[0]["dgcFläche"]);
             Assert.Equal(7, resultate.Tables["PlanungswertGebäudeElektrisch"].Rows.Count);
 
             Assert.Equal(2, resultate.Tables["LANLENOR3804Raum"].Rows.Count);
-            Assert.Equal(3, resultate.Tables["LANLENOR3804Gebäude"].Rows.Count);
+            DataTable gebäude3804 = resultate.Tables["LANLENOR3804Gebäude"];
+            Assert.Equal(3, gebäude3804.Rows.Count);
+            // the total row carries the verdict the cover page prints
+            Assert.IsType<bool>(gebäude3804.Rows[2]["dgcIstProjektwertOK"]);
             Assert.Equal(2, resultate.Tables["LANLENOR3821Raum"].Rows.Count);
             Assert.Equal(6, resultate.Tables["LANLENOR3821Gebäude"].Rows.Count);
             Assert.Equal(3, resultate.Tables["MinergieGebäude"].Rows.Count);
 
             Assert.DoesNotContain("  Büro:", Protokoll(projekt, haus));
+        }
+
+        [Fact]
+        public void HausMitLüftungsgerät()
+        {
+            Projekt projekt = OeffneVorlage();
+            Haus haus = NeuesHausMitRaum(projekt, true, true);
+
+            lanlenor3804.Manager manager = new lanlenor3804.Manager();
+            Assert.True(manager.Projektwerte(haus, true, true, true, false), Protokoll(projekt, haus));
+
+            foreach (string name in new string[] { "PlanungswertLüftung", "LANLENOR3804Lüftung", "MinergieLüftung" })
+            {
+                DataTable lüftung = manager.Resultate.Tables[name];
+                // sum row and the unit
+                Assert.Equal(2, lüftung.Rows.Count);
+                Assert.Equal(true, lüftung.Rows[0]["dgcIstSummeMinergie"]);
+                Assert.Equal(20f, (float)lüftung.Rows[1]["dgcFlaeche"]);
+                Assert.True((float)lüftung.Rows[1]["dgcZuluft"] > 0, name + " " + string.Join(" ", lüftung.Rows[1].ItemArray));
+                if (name != "LANLENOR3804Lüftung")
+                {
+                    // the summed column (the 380/4 writers leave it empty)
+                    Assert.Equal(lüftung.Rows[1]["dgcThWirksamerVolumenstrom"], lüftung.Rows[0]["dgcThWirksamerVolumenstrom"]);
+                }
+            }
+            DataTable l3804 = manager.Resultate.Tables["LANLENOR3804Lüftung"];
+            Assert.IsType<bool>(l3804.Rows[1]["dgcIstSteuerungOK"]);
+            Assert.IsType<float>(l3804.Rows[1]["dgcSpezVentilatorleistungGW"]);
+            Assert.IsType<float>(l3804.Rows[1]["dgcSpezVentilatorEnergieZW"]);
+            Assert.True((float)manager.Resultate.Tables["PlanungswertRaum"].Rows[1]["dgcZuluft"] > 0);
         }
 
         [Fact]

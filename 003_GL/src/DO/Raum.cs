@@ -1141,7 +1141,7 @@ namespace GL.DO
                 mreihe["meinObjekt"]                = mraum;
                 mreihe["dgcKbz"]                    = mraum.Kbz;
                 mreihe["dgcBez"]                    = mraum.Bez;
-                mreihe["dgcRaBrTyp"]                = mraum.raumTyp.BezListe;
+                mreihe["dgcRaBrTyp"]                = mraum.raumTyp;
                 mreihe["dgcAnzahlPersonen"]         = mraum.AnzahlPersonen;
                 mreihe["dgcTaetigkeit"]             = (mraum.GetTaetigkeit == null ? s_kein : mraum.GetTaetigkeit.Bez );
                 mreihe["dgcSystemLANLENOR3823Lueftung"]  = (mraum.GetSetSystemLANLENOR3823Lueftung == null ? s_kein : mraum.GetSetSystemLANLENOR3823Lueftung.Bez);

@@ -30,5 +30,10 @@ namespace GL.SA
             }
             return null;
         }
+
+        public BauMasse GetBauMassen(BauMassenRefetenzID pID)
+        {
+            return GetBauMassen((int)pID);
+        }
     }
 }

@@ -32,5 +32,10 @@ namespace GL.SA
             }
             return null;
         }    
+
+        public BeleuchtungsRegelung GetBeleuchtungsRegelung(BeleuchtungsRegelungReferenzID pID)
+        {
+            return GetBeleuchtungsRegelung((int)pID);
+        }
 	}
 }

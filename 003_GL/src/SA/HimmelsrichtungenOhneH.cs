@@ -36,6 +36,11 @@ namespace GL.SA
 			return null;
 		}
 
+		public GL.DO.Himmelsrichtung GetHimmelsrichtung(GL.DO.OrientierungsID ID)
+		{
+			return GetHimmelsrichtung((int)ID);
+		}
+
         ///<versionshinweis>von analyse.klasdiag.</versionshinweis>
 		public GL.DO.Himmelsrichtung GetSueden
 		{

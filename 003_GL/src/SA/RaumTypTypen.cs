@@ -38,6 +38,11 @@ namespace GL.SA
             return null;
         }
 
+        public RaumTypTyp GetRaumTypTyp(RaumTypTypID pID)
+        {
+            return GetRaumTypTyp((int)pID);
+        }
+
         /// <summary>
         /// Returns -1 when the value is not in the list.
         /// </summary>

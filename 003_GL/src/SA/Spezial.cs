@@ -67,6 +67,11 @@ public class EinheitenVolumenstrom : CollectionBase
 		// Null for an unknown ID.
 		return null;
 	}
+
+	public EinheitVolumenstrom GetElement(EinheitVolumenstromID pID)
+	{
+		return GetElement((int)pID);
+	}
 }
 
 /// <summary>

@@ -43,5 +43,10 @@ namespace GL.SA
             return null;
         }
 
+        public Taetigkeit GetTaetigkeit(ReferenzTaetigkeitID ID)
+        {
+            return GetTaetigkeit((int)ID);
+        }
+
     }
 }

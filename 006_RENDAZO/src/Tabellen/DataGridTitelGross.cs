@@ -46,6 +46,29 @@ namespace RENDAZO.Tabellen
 		
 		#region Protected Methods
 		/// <summary>
+		/// Mono's DataGrid answers the first row of an empty list (position change) before it has
+		/// made its rows and fails in GetCellBounds; the rows are made first here.
+		/// </summary>
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			base.OnDataSourceChanged(e);
+			MethodInfo lGridHandler = typeof(DataGrid).GetMethod("OnListManagerPositionChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+			if (ListManager == null || lGridHandler == null || typeof(DataGrid).GetField("rows", BindingFlags.NonPublic | BindingFlags.Instance) == null) return;
+			EventHandler lGrid = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, lGridHandler);
+			ListManager.PositionChanged -= new EventHandler(ZeilenVorPosition);
+			ListManager.PositionChanged -= lGrid;
+			ListManager.PositionChanged += new EventHandler(ZeilenVorPosition);
+			ListManager.PositionChanged += lGrid;
+		}
+
+		private void ZeilenVorPosition(object sender, EventArgs e)
+		{
+			Array lRows = (Array)typeof(DataGrid).GetField("rows", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+			if (lRows == null || lRows.Length < ((CurrencyManager)sender).Count)
+				typeof(DataGrid).GetMethod("RecreateDataGridRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, new object[] { true });
+		}
+
+		/// <summary>
 		/// The height is set again before every layout, because the base grid may recompute its
 		/// header size.
 		/// </summary>
@@ -65,6 +88,8 @@ namespace RENDAZO.Tabellen
                 // The field is looked up through reflection on the base DataGrid type; if it
                 // cannot be found, lFieldInfo is null and the exception goes to the catch.
                 FieldInfo lFieldInfo = lDataGrid.GetType().GetField("headerFontHeight", BindingFlags.NonPublic | BindingFlags.Instance);
+                // Mono's DataGrid has no such field: there the header keeps the grid's own height.
+                if (lFieldInfo == null) return;
                 Int32 lValue = (Int32)lFieldInfo.GetValue(this);
 
                 // A negative value leaves the header height as the grid set it.

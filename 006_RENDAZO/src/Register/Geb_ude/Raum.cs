@@ -422,7 +422,7 @@ namespace RENDAZO.Register.Gebäude
 			mSpalteLüftungEinheit1														= CreateDataGridComboBoxColumn("dgcEinheit3", dgrLüftung, 10, new BedingungMitLüftung());
 			ts2.GridColumnStyles.Add(mSpalteLüftungEinheit1);
 			ts2.GridColumnStyles.Add(CreateDataGridTextBoxColumn		("dgcInfiltration", Einheiten.m3_m2h, dgrLüftung));
-			ts2.GridColumnStyles.Add(CreateDataGridComboBoxColumnAuskühlung		("", dgrLüftung, 80));
+			ts2.GridColumnStyles.Add(CreateDataGridComboBoxColumnAuskühlung		("dgcArtLüftungOhneBelegung", dgrLüftung, 80));
 			#endregion Lüftung
 
 			#region Kälte Heizung

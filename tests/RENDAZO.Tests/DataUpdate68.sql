@@ -1,0 +1,624 @@
+-- A project file of schema version 68 for DataUpdateTests (a generated file: the tables and columns of the
+-- CmpDB68 adapters, the saved query Version, the ID-1 rows of that version and a project with a house and a room).
+PRAGMA foreign_keys = OFF;
+BEGIN;
+CREATE TABLE [TB_Abluft] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [RaumID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Volumenstrom] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Adresse] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [FaxNummer] TEXT DEFAULT '',
+  [Firma1] TEXT DEFAULT '',
+  [Firma2] TEXT DEFAULT '',
+  [Mail] TEXT DEFAULT '',
+  [NameVorname] TEXT DEFAULT '',
+  [PLZOrt] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [StrasseundNr] TEXT DEFAULT '',
+  [TelNummer] TEXT DEFAULT ''
+);
+CREATE TABLE [TB_Aufbau] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Flaechenanteil] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [WaBoTypID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_Beleuchtung] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [AnzahlLeistung] SINGLE DEFAULT 0,
+  [AnzahloderLeistung] BIT DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [Praesenzmelder] BIT DEFAULT 0,
+  [RaBrID] INTEGER DEFAULT 0,
+  [RaumbelastungsgradID] INTEGER DEFAULT 0,
+  [SysBelID] INTEGER DEFAULT 0,
+  [Tageslichtregelung] BIT DEFAULT 0
+);
+CREATE TABLE [TB_Bereich] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [BrTypID] INTEGER DEFAULT 0,
+  [HausID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_BereichTyp] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [bWert] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [trWinter] SINGLE DEFAULT 0,
+  [TypID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_BeschattungProjekt] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [AchseX] SINGLE DEFAULT 0,
+  [AchseY] SINGLE DEFAULT 0,
+  [AchseZ] SINGLE DEFAULT 0,
+  [Azimut] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Br] SINGLE DEFAULT 0,
+  [Durchlaessigkeit] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Lg] SINGLE DEFAULT 0,
+  [Neigung] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_EinheitBereich] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT ''
+);
+CREATE TABLE [TB_EinheitRaum] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT ''
+);
+CREATE TABLE [TB_Etage] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [HausID] INTEGER DEFAULT 0,
+  [Hh] SINGLE DEFAULT 0,
+  [Hhuboden] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [LichteHh] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_FensterTuere] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [AchseX] SINGLE DEFAULT 0,
+  [AchseY] SINGLE DEFAULT 0,
+  [AchseZ] SINGLE DEFAULT 0,
+  [Anzahl] INTEGER DEFAULT 0,
+  [Azimut] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Br] SINGLE DEFAULT 0,
+  [Flaechenabzug] BIT DEFAULT 0,
+  [FTTypID] INTEGER DEFAULT 0,
+  [HKID1] INTEGER DEFAULT 0,
+  [HKID2] INTEGER DEFAULT 0,
+  [Horizont] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Lg] SINGLE DEFAULT 0,
+  [Neigung] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Seitenblende] SINGLE DEFAULT 0,
+  [Ueberhang] SINGLE DEFAULT 0,
+  [WaBoID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_FensterTuereTyp] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Fr] SINGLE DEFAULT 0,
+  [GWert] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [TypID] INTEGER DEFAULT 0,
+  [UWert] SINGLE DEFAULT 0,
+  [WbrTypID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_Fortluft] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [RaumID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Volumenstrom] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Geraet] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [RaumID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [WaermeLastLatent] SINGLE DEFAULT 0,
+  [WaermeLastSensibel] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Haus] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Abschirmung] INTEGER DEFAULT 0,
+  [Achsex] SINGLE DEFAULT 0,
+  [Achsey] SINGLE DEFAULT 0,
+  [Achsez] SINGLE DEFAULT 0,
+  [ArtBauvorhaben] INTEGER DEFAULT 0,
+  [Azimut] SINGLE DEFAULT 0,
+  [Beschreibung] TEXT DEFAULT '',
+  [Bez] TEXT DEFAULT '',
+  [Erstellt] TEXT DEFAULT '',
+  [Geaendert] TEXT DEFAULT '',
+  [HimmelsRichtung] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Luftdurchlaessigkeit] SINGLE DEFAULT 0,
+  [Neigung] SINGLE DEFAULT 0,
+  [ProjID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [VorgEtHh] SINGLE DEFAULT 0,
+  [VorgEtLichteHh] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Heizkoerper] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Anzahl] INTEGER DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Hh] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Lg] SINGLE DEFAULT 0,
+  [RaBrID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [SysHGID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_JahresFahrplan] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_MeteoMonat] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [GE] SINGLE DEFAULT 0,
+  [GH] SINGLE DEFAULT 0,
+  [GN] SINGLE DEFAULT 0,
+  [GS] SINGLE DEFAULT 0,
+  [GW] SINGLE DEFAULT 0,
+  [Monat] INTEGER DEFAULT 0,
+  [MTID] INTEGER DEFAULT 0,
+  [taMittel] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_MeteoStation] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Beschreibung] TEXT DEFAULT '',
+  [Bez] TEXT DEFAULT '',
+  [Hoehe] SINGLE DEFAULT 0,
+  [HTTMax] SINGLE DEFAULT 0,
+  [HTTMin] SINGLE DEFAULT 0,
+  [HWindRichtung] INTEGER DEFAULT 0,
+  [HWindStaerke] SINGLE DEFAULT 0,
+  [JahresMittelwert] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [KlimaDateiDOE2] TEXT DEFAULT '',
+  [NormAuslegungsTemp] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [STTMax] SINGLE DEFAULT 0,
+  [STTMin] SINGLE DEFAULT 0,
+  [SWindRichtung] INTEGER DEFAULT 0,
+  [SWindStaerke] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Nutzung] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [EinheitID] INTEGER DEFAULT 0,
+  [HausID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_NutzungLANLENOR3801] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [a_0] SINGLE DEFAULT 0,
+  [Aussenluftvolumenstrom] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [C_EBF] SINGLE DEFAULT 0,
+  [Elektroverbrauch] SINGLE DEFAULT 0,
+  [Innentemp] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Personenflaeche] SINGLE DEFAULT 0,
+  [Praesenzzeit] SINGLE DEFAULT 0,
+  [RedElektroverbrauch] SINGLE DEFAULT 0,
+  [Regulierung] SINGLE DEFAULT 0,
+  [Stda_0] SINGLE DEFAULT 0,
+  [StdAussenluftvolumenStrom] SINGLE DEFAULT 0,
+  [StdBez] TEXT DEFAULT '',
+  [StdC_EBF] SINGLE DEFAULT 0,
+  [StdElektroverbrauch] SINGLE DEFAULT 0,
+  [StdGrenzwertBasis] SINGLE DEFAULT 0,
+  [StdGrenzwertSteigung] SINGLE DEFAULT 0,
+  [StdInnentemp] SINGLE DEFAULT 0,
+  [StdKbz] TEXT DEFAULT '',
+  [StdPersonenflaeche] SINGLE DEFAULT 0,
+  [StdPraesenzzeit] SINGLE DEFAULT 0,
+  [StdRedElektroverbrauch] SINGLE DEFAULT 0,
+  [StdRegulierung] SINGLE DEFAULT 0,
+  [Stdtau_0] SINGLE DEFAULT 0,
+  [StdWaermeabgabepers] SINGLE DEFAULT 0,
+  [StdWWWaermebedarf] SINGLE DEFAULT 0,
+  [SysLuftID] INTEGER DEFAULT 0,
+  [tau_0] SINGLE DEFAULT 0,
+  [Waermeabgabepers] SINGLE DEFAULT 0,
+  [WWWaermebedarf] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_NutzungLANLENOR3804] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Akzentbeleuchtung] SINGLE DEFAULT 0,
+  [Begruendung] TEXT DEFAULT '',
+  [Beleuchtungsstaerke] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [FensterBoden] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Nutzungsstunden] SINGLE DEFAULT 0,
+  [Raumindex] SINGLE DEFAULT 0,
+  [Standardnutzung] BIT DEFAULT 0
+);
+CREATE TABLE [TB_NutzungLANLENOR382] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [BelegungsDichte] SINGLE DEFAULT 0,
+  [BeleuchtungFahrplanID] INTEGER DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [GeraeteFahrplanID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [PersonenFahrplanID] INTEGER DEFAULT 0,
+  [SpezBeleuchtungsLeistung] SINGLE DEFAULT 0,
+  [SpezGeraeteLeistung] SINGLE DEFAULT 0,
+  [SpezGueltig] BIT DEFAULT 0,
+  [TaetigkeitID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_NutzungLANLENOR384201] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT ''
+);
+CREATE TABLE [TB_NutzungMinergieP] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [a_0] SINGLE DEFAULT 0,
+  [AussenluftVolumenstrom] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [C_EBF] SINGLE DEFAULT 0,
+  [ElektroVerbrauchFuerq] SINGLE DEFAULT 0,
+  [KH] SINGLE DEFAULT 0,
+  [KN] SINGLE DEFAULT 0,
+  [KO] SINGLE DEFAULT 0,
+  [KS] SINGLE DEFAULT 0,
+  [Kta] SINGLE DEFAULT 0,
+  [KW] SINGLE DEFAULT 0,
+  [Regelung] INTEGER DEFAULT 0,
+  [StdAussenluftVolumenstrom] SINGLE DEFAULT 0,
+  [StdElektroVerbrauch] SINGLE DEFAULT 0,
+  [StdGrenzwertBasis] SINGLE DEFAULT 0,
+  [StdGrenzwertSteigung] SINGLE DEFAULT 0,
+  [StdInnentemp] SINGLE DEFAULT 0,
+  [StdPersonenFlaeche] SINGLE DEFAULT 0,
+  [StdPraesenzzeit] SINGLE DEFAULT 0,
+  [StdRedElektroVerbrauch] SINGLE DEFAULT 0,
+  [StdWaermeabgabePers] SINGLE DEFAULT 0,
+  [StdWWWaermebedarf] SINGLE DEFAULT 0,
+  [tau_0] SINGLE DEFAULT 0,
+  [TH] SINGLE DEFAULT 0,
+  [TN] SINGLE DEFAULT 0,
+  [TO] SINGLE DEFAULT 0,
+  [TS] SINGLE DEFAULT 0,
+  [Tta] SINGLE DEFAULT 0,
+  [TW] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Projekt] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Beschreibung] TEXT DEFAULT '',
+  [BeschreibungStandort] TEXT DEFAULT '',
+  [Bez] TEXT DEFAULT '',
+  [Breitengrad] SINGLE DEFAULT 0,
+  [Erstellt] TEXT DEFAULT '',
+  [HoeheStandort] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Laengengrad] SINGLE DEFAULT 0,
+  [MeteoID] INTEGER DEFAULT 0,
+  [ZeitZone] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_Raum] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [AnzahlPersonen] SINGLE DEFAULT 0,
+  [EtgID] INTEGER DEFAULT 0,
+  [GrundwasserKorr] SINGLE DEFAULT 0,
+  [HoeheUeberBoden] SINGLE DEFAULT 0,
+  [Masse] INTEGER DEFAULT 0,
+  [RaTypID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [TaetigkeitID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_RaumTyp] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [MinLuftWechsel] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [trSommer] SINGLE DEFAULT 0,
+  [trWinter] SINGLE DEFAULT 0,
+  [TypID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_RollladenKasten] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Hh] SINGLE DEFAULT 0,
+  [UWert] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Schicht] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [AbfID] INTEGER DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Cp] SINGLE DEFAULT 0,
+  [Dichte] SINGLE DEFAULT 0,
+  [Dicke] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Lambda] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Ueberwacht] TEXT DEFAULT ''
+);
+CREATE TABLE [TB_Sektor] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Achsex] SINGLE DEFAULT 0,
+  [Achsey] SINGLE DEFAULT 0,
+  [Achsez] SINGLE DEFAULT 0,
+  [Azimut] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Br] SINGLE DEFAULT 0,
+  [Hh] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Lg] SINGLE DEFAULT 0,
+  [LichteHh] SINGLE DEFAULT 0,
+  [Neigung] SINGLE DEFAULT 0,
+  [RaBrID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_SystemBeleuchtung] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Beschreibung] TEXT DEFAULT '',
+  [Bez] TEXT DEFAULT '',
+  [HausID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Standbyleistung] SINGLE DEFAULT 0,
+  [Systemleistung] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_SystemHeizgruppe] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [HausID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [TempRuecklauf] SINGLE DEFAULT 0,
+  [TempVorlauf] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_SystemLANLENOR3801Lueftung] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Aussenluftvolumenstrom] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Druckdiff] SINGLE DEFAULT 0,
+  [Fortluftvolumenstrom] SINGLE DEFAULT 0,
+  [HausID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Laufzeit] SINGLE DEFAULT 0,
+  [Leckageexp] SINGLE DEFAULT 0,
+  [Leckagekoeffizient] SINGLE DEFAULT 0,
+  [Luftbeistillstand] SINGLE DEFAULT 0,
+  [Luftwechselrate] SINGLE DEFAULT 0,
+  [Natuerlichbelueftet] BIT DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Temprueckgewinnung] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_SystemZuluft] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [HausID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Temperatur] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_TagesFahrplan] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Std1] SINGLE DEFAULT 0,
+  [Std10] SINGLE DEFAULT 0,
+  [Std11] SINGLE DEFAULT 0,
+  [Std12] SINGLE DEFAULT 0,
+  [Std13] SINGLE DEFAULT 0,
+  [Std14] SINGLE DEFAULT 0,
+  [Std15] SINGLE DEFAULT 0,
+  [Std16] SINGLE DEFAULT 0,
+  [Std17] SINGLE DEFAULT 0,
+  [Std18] SINGLE DEFAULT 0,
+  [Std19] SINGLE DEFAULT 0,
+  [Std2] SINGLE DEFAULT 0,
+  [Std20] SINGLE DEFAULT 0,
+  [Std21] SINGLE DEFAULT 0,
+  [Std22] SINGLE DEFAULT 0,
+  [Std23] SINGLE DEFAULT 0,
+  [Std24] SINGLE DEFAULT 0,
+  [Std3] SINGLE DEFAULT 0,
+  [Std4] SINGLE DEFAULT 0,
+  [Std5] SINGLE DEFAULT 0,
+  [Std6] SINGLE DEFAULT 0,
+  [Std7] SINGLE DEFAULT 0,
+  [Std8] SINGLE DEFAULT 0,
+  [Std9] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_Transparent] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Beschreibung] TEXT DEFAULT '',
+  [GlassTypeBeschreibung] TEXT DEFAULT '',
+  [GlassTypeCode] INTEGER DEFAULT 0,
+  [GWert] SINGLE DEFAULT 0,
+  [GWertGesamt] SINGLE DEFAULT 0,
+  [Hh] SINGLE DEFAULT 0,
+  [Lg] SINGLE DEFAULT 0,
+  [RahmenBreite] SINGLE DEFAULT 0,
+  [Spalten] INTEGER DEFAULT 0,
+  [StorenArt] INTEGER DEFAULT 0,
+  [UWertRahmen] SINGLE DEFAULT 0,
+  [UWertTransparent] SINGLE DEFAULT 0,
+  [WbrTypID] INTEGER DEFAULT 0,
+  [Zeilen] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_WaermeBrk] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Anzahl] INTEGER DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [LgStk] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [WaBoID] INTEGER DEFAULT 0,
+  [WbrTypID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_WaermeBrkTyp] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Beschreibung] TEXT DEFAULT '',
+  [Bez] TEXT DEFAULT '',
+  [ChiPsi] SINGLE DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [TypID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_WandBoden] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [AchseX] SINGLE DEFAULT 0,
+  [AchseY] SINGLE DEFAULT 0,
+  [AchseZ] SINGLE DEFAULT 0,
+  [Anzahl] INTEGER DEFAULT 0,
+  [Azimut] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [BodenUmfang] SINGLE DEFAULT 0,
+  [Br] SINGLE DEFAULT 0,
+  [BWert] SINGLE DEFAULT 0,
+  [Himmelsrichtung] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Lg] SINGLE DEFAULT 0,
+  [Neigung] SINGLE DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Reihenfolge2] INTEGER DEFAULT 0,
+  [Sek1ID] INTEGER DEFAULT 0,
+  [Sek2ID] INTEGER DEFAULT 0,
+  [SysHGID1] INTEGER DEFAULT 0,
+  [SysHGID2] INTEGER DEFAULT 0,
+  [TiefeImBoden] SINGLE DEFAULT 0,
+  [WaBoTypID] INTEGER DEFAULT 0,
+  [Witterungsfaktor] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_WandBodenTyp] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Alphaa] SINGLE DEFAULT 0,
+  [Alphai] SINGLE DEFAULT 0,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [TypID] INTEGER DEFAULT 0,
+  [UWert] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_WandbodenOeffnung] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [IstZuluft] BIT DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Volumenstrom] SINGLE DEFAULT 0
+);
+CREATE TABLE [TB_WandbodenOeffnungSeite] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [RaumID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [Seite] INTEGER DEFAULT 0,
+  [WaBoOefID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_WochenFahrplan] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [DiID] INTEGER DEFAULT 0,
+  [DoID] INTEGER DEFAULT 0,
+  [FrID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [MiID] INTEGER DEFAULT 0,
+  [MoID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [SaID] INTEGER DEFAULT 0,
+  [SoID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TB_Zuluft] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT '',
+  [RaumID] INTEGER DEFAULT 0,
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [SysZuluftID] INTEGER DEFAULT 0,
+  [Volumenstrom] SINGLE DEFAULT 0
+);
+CREATE TABLE [TZ_BereichEinheit] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [BereichID] INTEGER DEFAULT 0,
+  [EinheitBereichID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TZ_Einheit] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [HausID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TZ_JahresFahrplanWochenFahrplan] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [EndDatum] TEXT DEFAULT '',
+  [JahresFahrplanID] INTEGER DEFAULT 0,
+  [Kbz] TEXT DEFAULT '',
+  [Reihenfolge] INTEGER DEFAULT 0,
+  [WochenFahrplanID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TZ_RaBr] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [Bez] TEXT DEFAULT '',
+  [Kbz] TEXT DEFAULT ''
+);
+CREATE TABLE [TZ_RaumEinheit] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [EinheitRaumID] INTEGER DEFAULT 0,
+  [RaumID] INTEGER DEFAULT 0
+);
+CREATE TABLE [TZ_RefAdresse] (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  [AdrID] INTEGER DEFAULT 0,
+  [ParTypID] INTEGER DEFAULT 0
+);
+CREATE TABLE MSysQueries (Name TEXT PRIMARY KEY COLLATE NOCASE, SQL TEXT);
+INSERT INTO MSysQueries (Name, SQL) VALUES ('Version', 'SELECT 68 AS MaxvonNr');
+-- the rows with ID 1 that stand for "no value" in version 68
+INSERT INTO [TB_MeteoStation] (ID) VALUES (1);
+INSERT INTO [TB_WaermeBrkTyp] (ID) VALUES (1);
+INSERT INTO [TB_SystemZuluft] (ID) VALUES (1);
+INSERT INTO [TB_Heizkoerper] (ID) VALUES (1);
+INSERT INTO [TB_JahresFahrplan] (ID) VALUES (1);
+INSERT INTO [TB_Sektor] (ID) VALUES (1);
+INSERT INTO [TB_SystemBeleuchtung] (ID) VALUES (1);
+INSERT INTO [TB_SystemHeizgruppe] (ID) VALUES (1);
+INSERT INTO [TB_SystemLANLENOR3801Lueftung] (ID) VALUES (1);
+INSERT INTO [TB_TagesFahrplan] (ID) VALUES (1);
+INSERT INTO [TB_EinheitRaum] (ID) VALUES (1);
+INSERT INTO [TB_EinheitBereich] (ID) VALUES (1);
+INSERT INTO [TZ_Einheit] (ID) VALUES (1);
+INSERT INTO [TB_Raum] (ID) VALUES (1);
+-- a project with a house, a floor and a room (references to 1 mean "none")
+INSERT INTO [TB_Projekt] (ID, [Kbz], [Bez], [Beschreibung], [Erstellt], [Breitengrad], [MeteoID]) VALUES (1, 'P68', 'Projekt 68', 'aus Version 68', '03.04.2001', 47.5, 1);
+INSERT INTO [TB_Haus] (ID, [ProjID], [Kbz], [Bez], [Erstellt], [Geaendert]) VALUES (2, 1, 'H1', 'Haus 68', '03.04.2001', '03.04.2001');
+INSERT INTO [TB_Etage] (ID, [HausID], [Kbz], [Bez], [Hh]) VALUES (2, 2, 'EG', 'Erdgeschoss', 2.8);
+INSERT INTO [TZ_RaBr] (ID, [Kbz], [Bez]) VALUES (2, 'R1', 'Raum 68');
+INSERT INTO [TB_RaumTyp] (ID, [Kbz], [Bez], [TypID], [trWinter], [trSommer], [MinLuftWechsel], [Reihenfolge]) VALUES (2, 'BU', 'Buero', 1, 20, 26, 0.3, 1);
+INSERT INTO [TB_Raum] (ID, [EtgID], [RaTypID], [AnzahlPersonen], [Reihenfolge]) VALUES (2, 2, 2, 3, 1);
+-- the lighting of the room and the lighting system of the house it refers to
+INSERT INTO [TB_SystemBeleuchtung] (ID, [HausID], [Kbz], [Bez], [Systemleistung]) VALUES (3, 2, 'B1', 'Beleuchtung Haus', 10);
+INSERT INTO [TB_Beleuchtung] (ID, [RaBrID], [SysBelID], [Kbz], [Bez], [AnzahlLeistung]) VALUES (2, 2, 3, 'L1', 'Leuchten', 4);
+COMMIT;

@@ -1,0 +1,138 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using GL.DO;
+using GL.PfadName;
+using Xunit;
+
+namespace RENDAZO.Tests
+{
+    // 003_GL as the program joins it: a copy of the project template is opened with
+    // Projekt.OeffneProjekt and LadeGeschaeftslogik, and the tree callbacks go to 006's IPageBaum
+    // (the TreeView of the main window, under Xvfb), as Hauptform.LadeProjekt hands it in. A
+    // house, a floor and rooms are made with neu(...), renamed, copied and pasted, moved and
+    // deleted; the file opened again holds every change.
+    public class GLTests : IDisposable
+    {
+        private readonly string mOrdner;
+        private readonly string mDatei;
+        private readonly Benutzer mBenutzer;
+        private Hauptform mHauptform;
+
+        public GLTests()
+        {
+            mOrdner = Path.Combine(Path.GetTempPath(), "GLTests_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(mOrdner);
+            DirectoryInfo programm = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
+            PfadeuNamen pfade = new PfadeuNamen(programm, programm, new DirectoryInfo(mOrdner), "LANLENOR3804.ini");
+            // the options file and the language file as Starter prepares them
+            new IdeaNetAPIFile.clsBaueopt(new FileInfo(pfade.OptPfad.FullName + "ObroTix.opt"), pfade.ProgrammPfad, pfade.ProgrammPfad);
+            mBenutzer = new Benutzer(pfade);
+            GL.Sprache.clsSprache.SprachDBLaden(pfade.XmlDatei);
+
+            string vorlage = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ProjVorlagen", "Vorlage.lanlenor");
+            Assert.True(File.Exists(vorlage), "template not built: " + vorlage);
+            mDatei = Path.Combine(mOrdner, "Projekt.lanlenor");
+            File.Copy(vorlage, mDatei);
+        }
+
+        public void Dispose()
+        {
+            try { if (mHauptform != null) mHauptform.Visible = false; } catch (Exception) { }
+            try { Directory.Delete(mOrdner, true); } catch (Exception) { }
+        }
+
+        private Projekt Oeffne()
+        {
+            Projekt projekt;
+            Assert.True(Projekt.OeffneProjekt(out projekt, mDatei, mBenutzer));
+            projekt.LadeGeschaeftslogik();
+            return projekt;
+        }
+
+        private static string[] Namen(Etage pEtage)
+        {
+            string[] rtn = new string[pEtage.raeume.Count];
+            for (int i = 0; i < rtn.Length; i++) rtn[i] = pEtage.raeume[i].Bez;
+            return rtn;
+        }
+
+        [Fact]
+        public void HausEtageRaumNeuUmbenennenKopierenVerschiebenLoeschen()
+        {
+            // The main window owns the TreeView and the IPageBaum on it (no project to load).
+            mHauptform = new Hauptform(null, mBenutzer);
+            IPage seite = mHauptform.IPageBaum;
+            IPageBaum baum = (IPageBaum)seite;
+
+            Projekt projekt = Oeffne();
+            projekt.SichtbarBaum(seite);
+            Assert.NotNull(baum.GetKnoten(projekt));
+            Assert.Equal(0, projekt.haeuser.Count);
+
+            // new house, floor and rooms
+            Haus haus = Haus.neu(projekt.haeuser, seite);
+            Assert.NotNull(baum.GetKnoten(haus));
+            Etage etage = Etage.neu(haus.gebaeude.etagen, seite);
+            if (projekt.raumtypen.Count == 0)
+                RaumTyp.neu(projekt.raumtypen, projekt.GetRaumTypTypen.GetRaumTypTyp(RaumTypTypID.Nutzung), seite);
+            int raumtypen = projekt.raumtypen.Count;
+            Raum raum1 = Raum.neu(etage, projekt.raumtypen[0], seite);
+            Raum raum2 = Raum.neu(etage, projekt.raumtypen[0], seite);
+            Assert.Equal(2, etage.raeume.Count);
+
+            // rename: the tree node follows
+            haus.Bez = "Haus A";
+            haus.Update(seite);
+            Assert.Equal("Haus A", baum.GetKnoten(haus).Text);
+            raum1.Bez = "Buero";
+            raum1.Update(seite);
+            etage.Bez = "EG";
+            etage.Update(seite);
+
+            // copy a room and paste it onto its floor: it comes last, named after the original
+            ((IKopierLoeschbar)raum1).copy();
+            Assert.True(((IEinfuegpos)etage).KannEinfuegen());
+            ((IEinfuegpos)etage).paste(seite);
+            Assert.Equal(3, etage.raeume.Count);
+            Raum kopie = etage.raeume[2];
+            Assert.NotSame(raum1, kopie);
+            Assert.EndsWith("Buero", kopie.Bez);
+
+            // move: the copy goes one place towards the front (MoveDown passes -1)
+            int vorher = ((IMove)kopie).Index;
+            ((IMove)kopie).MoveDown(seite);
+            Assert.Equal(vorher - 1, ((IMove)kopie).Index);
+            Assert.Same(kopie, etage.raeume[1]);
+
+            // delete the second room
+            ((IKopierLoeschbar)raum2).Delete(seite);
+            Assert.Equal(2, etage.raeume.Count);
+            string[] raeume = Namen(etage);
+
+            // copy the house: a second house with its floor and rooms, shown in the tree
+            ((IKopierLoeschbar)haus).copy();
+            ((IEinfuegpos)haus).paste(seite);
+            Assert.Equal(2, projekt.haeuser.Count);
+            Haus hausKopie = projekt.haeuser[1];
+            Assert.NotNull(baum.GetKnoten(hausKopie));
+            Assert.Equal(1, hausKopie.gebaeude.etagen.Count);
+            Assert.Equal(raeume, Namen(hausKopie.gebaeude.etagen[0]));
+            // and delete it again: gone from the tree
+            ((IKopierLoeschbar)hausKopie).Delete(seite);
+            Assert.Null(baum.GetKnoten(hausKopie));
+            Assert.Equal(1, projekt.haeuser.Count);
+
+            // the file opened again holds every change
+            Projekt wieder = Oeffne();
+            Assert.Equal(1, wieder.haeuser.Count);
+            Haus hausWieder = wieder.haeuser[0];
+            Assert.Equal("Haus A", hausWieder.Bez);
+            Assert.Equal(1, hausWieder.gebaeude.etagen.Count);
+            Assert.Equal("EG", hausWieder.gebaeude.etagen[0].Bez);
+            Assert.Equal(raeume, Namen(hausWieder.gebaeude.etagen[0]));
+            Assert.Equal("Buero", raeume[0]);
+            Assert.Equal(raumtypen, wieder.raumtypen.Count);
+        }
+    }
+}
