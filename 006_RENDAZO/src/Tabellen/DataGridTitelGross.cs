@@ -53,12 +53,14 @@ namespace RENDAZO.Tabellen
 		{
 			base.OnDataSourceChanged(e);
 			MethodInfo lGridHandler = typeof(DataGrid).GetMethod("OnListManagerPositionChanged", BindingFlags.NonPublic | BindingFlags.Instance);
-			if (ListManager == null || lGridHandler == null || typeof(DataGrid).GetField("rows", BindingFlags.NonPublic | BindingFlags.Instance) == null) return;
+			FieldInfo lListManager = typeof(DataGrid).GetField("list_manager", BindingFlags.NonPublic | BindingFlags.Instance);
+			if (lGridHandler == null || lListManager == null || lListManager.GetValue(this) == null) return;
+			CurrencyManager lCM = (CurrencyManager)lListManager.GetValue(this);
 			EventHandler lGrid = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, lGridHandler);
-			ListManager.PositionChanged -= new EventHandler(ZeilenVorPosition);
-			ListManager.PositionChanged -= lGrid;
-			ListManager.PositionChanged += new EventHandler(ZeilenVorPosition);
-			ListManager.PositionChanged += lGrid;
+			lCM.PositionChanged -= new EventHandler(ZeilenVorPosition);
+			lCM.PositionChanged -= lGrid;
+			lCM.PositionChanged += new EventHandler(ZeilenVorPosition);
+			lCM.PositionChanged += lGrid;
 		}
 
 		private void ZeilenVorPosition(object sender, EventArgs e)
