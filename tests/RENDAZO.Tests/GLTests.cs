@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using GL.DO;
@@ -18,6 +19,8 @@ namespace RENDAZO.Tests
         private readonly string mDatei;
         private readonly Benutzer mBenutzer;
         private Hauptform mHauptform;
+        private Timer mWegklicker;
+        private readonly List<string> mMeldungen = new List<string>();
 
         public GLTests()
         {
@@ -38,7 +41,9 @@ namespace RENDAZO.Tests
 
         public void Dispose()
         {
-            try { if (mHauptform != null) mHauptform.Visible = false; } catch (Exception) { }
+            try { if (mWegklicker != null) mWegklicker.Stop(); } catch (Exception) { }
+            // closed here on the test thread, not left to the finalizer (as "Datei, Beenden" does)
+            try { if (mHauptform != null) mHauptform.Dispose(); } catch (Exception) { }
             try { Directory.Delete(mOrdner, true); } catch (Exception) { }
         }
 
@@ -48,6 +53,13 @@ namespace RENDAZO.Tests
             Assert.True(Projekt.OeffneProjekt(out projekt, mDatei, mBenutzer));
             projekt.LadeGeschaeftslogik();
             return projekt;
+        }
+
+        private static List<Form> OffeneFormen()
+        {
+            List<Form> rtn = new List<Form>();
+            foreach (Form f in Application.OpenForms) rtn.Add(f);
+            return rtn;
         }
 
         private static string[] Namen(Etage pEtage)
@@ -60,6 +72,24 @@ namespace RENDAZO.Tests
         [Fact]
         public void HausEtageRaumNeuUmbenennenKopierenVerschiebenLoeschen()
         {
+            // Message boxes (without a licence the main window says that printing is not possible)
+            // are modal; a timer on this thread, which runs inside their message loop, confirms
+            // them and notes their captions.
+            mWegklicker = new Timer();
+            mWegklicker.Interval = 200;
+            mWegklicker.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OffeneFormen()))
+                {
+                    if (f.Modal && !(f is Hauptform))
+                    {
+                        mMeldungen.Add(f.Text);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+            mWegklicker.Start();
+
             // The main window owns the TreeView and the IPageBaum on it (no project to load).
             mHauptform = new Hauptform(null, mBenutzer);
             IPage seite = mHauptform.IPageBaum;
@@ -133,6 +163,8 @@ namespace RENDAZO.Tests
             Assert.Equal(raeume, Namen(hausWieder.gebaeude.etagen[0]));
             Assert.Equal("Buero", raeume[0]);
             Assert.Equal(raumtypen, wieder.raumtypen.Count);
+            // the only message on the way is the licence note of the main window
+            Assert.True(mMeldungen.Count <= 1, string.Join(" | ", mMeldungen.ToArray()));
         }
     }
 }
