@@ -81,7 +81,8 @@ namespace RENDAZO.Tests
             {
                 foreach (Form f in new List<Form>(OffeneFormen()))
                 {
-                    if (f.Modal && !(f is Hauptform))
+                    // only boxes of this thread (StartTests runs its own main window beside)
+                    if (f.Modal && !(f is Hauptform) && !f.InvokeRequired)
                     {
                         mMeldungen.Add(f.Text);
                         f.DialogResult = DialogResult.OK;

@@ -46,19 +46,19 @@ namespace RENDAZO.Tests
         public void LeeresProjektLaedt()
         {
             Projekt projekt = Lade("ProjVorlagen", "Vorlage.lanlenor");
-            Assert.Equal(0, projekt.haeuser.Count);
+            Assert.Empty(projekt.haeuser);
         }
 
         [Fact]
         public void BeispielprojektLaedtMitHausEtageUndRaum()
         {
             Projekt projekt = Lade("Beispiele", "Beispiel.lanlenor");
-            Assert.Equal(1, projekt.haeuser.Count);
+            Assert.Single(projekt.haeuser);
             foreach (Haus haus in projekt.haeuser)
             {
-                Assert.Equal(1, haus.gebaeude.etagen.Count);
+                Assert.Single(haus.gebaeude.etagen);
                 foreach (Etage etage in haus.gebaeude.etagen)
-                    Assert.Equal(1, etage.raeume.Count);
+                    Assert.Single(etage.raeume);
             }
         }
     }
