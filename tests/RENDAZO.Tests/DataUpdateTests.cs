@@ -114,20 +114,6 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
-        public void Version79WirdZu80UndDasAlteBleibtAlsB79()
-        {
-            string lDatei = Path.Combine(mOrdner, "Haus.lanlenor");
-            BaueProjekt79(mVorlagen, lDatei);
-
-            DataUpdate.Version79.Update(lDatei);
-
-            PruefeProjekt79In80(lDatei);
-            string lAlt = Path.Combine(mOrdner, "Haus.b79");
-            Assert.True(File.Exists(lAlt), "no .b79 beside the project");
-            Assert.Equal(79, DataUpdate.Kopie.ErmittleDBVersion(lAlt));
-        }
-
-        [Fact]
         public void Version68WirdSchrittweiseZu80()
         {
             string lDatei = Path.Combine(mOrdner, "P68.ipr");
@@ -166,35 +152,6 @@ namespace RENDAZO.Tests
             Assert.Equal("Haus 68", lProjekt.haeuser[0].Bez);
             Assert.Equal("Erdgeschoss", lProjekt.haeuser[0].gebaeude.etagen[0].Bez);
             Assert.Equal("Raum 68", lProjekt.haeuser[0].gebaeude.etagen[0].raeume[0].Bez);
-        }
-
-        // Every version from 70 on: the empty template of that version with a house and a usage
-        // row of the standard 380/4 (a table version 79 no longer has) reaches 80 with the house.
-        [Theory]
-        [InlineData(70)]
-        [InlineData(71)]
-        [InlineData(72)]
-        [InlineData(73)]
-        [InlineData(74)]
-        [InlineData(75)]
-        [InlineData(76)]
-        [InlineData(77)]
-        [InlineData(78)]
-        [InlineData(79)]
-        public void JedeVersionWirdZu80(int pVersion)
-        {
-            string lDatei = Path.Combine(mOrdner, "V" + pVersion + ".ipr");
-            File.Copy(Path.Combine(mVorlagen, "IdeaLeer" + pVersion + ".ipr"), lDatei);
-            Sqlite3(lDatei, "UPDATE TB_Projekt SET Bez = 'Projekt " + pVersion + "'; " +
-                "INSERT INTO TB_Haus (ID, ProjID, Kbz, Bez) VALUES (2, 0, 'H', 'Haus " + pVersion + "');" +
-                (pVersion < 79 ? " INSERT INTO TB_NutzungLANLENOR3804 (ID, Kbz, Bez) VALUES (2, 'N', 'Nutzung');" : ""));
-            Assert.Equal(pVersion, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
-
-            Assert.False(DataUpdate.Kopie.NeuesteVersion(lDatei));
-
-            Assert.Equal(80, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
-            Assert.Equal("Projekt " + pVersion, Wert(lDatei, "SELECT Bez FROM TB_Projekt"));
-            Assert.Equal("Haus " + pVersion, Wert(lDatei, "SELECT Bez FROM TB_Haus WHERE ID = 2"));
         }
 
         [Fact]

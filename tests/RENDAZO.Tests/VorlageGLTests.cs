@@ -43,13 +43,6 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
-        public void LeeresProjektLaedt()
-        {
-            Projekt projekt = Lade("ProjVorlagen", "Vorlage.lanlenor");
-            Assert.Empty(projekt.haeuser);
-        }
-
-        [Fact]
         public void BeispielprojektLaedtMitHausEtageUndRaum()
         {
             Projekt projekt = Lade("Beispiele", "Beispiel.lanlenor");

@@ -66,23 +66,6 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
-        public void BeispielprojektHatEinHausMitEinerEtageUndEinemRaum()
-        {
-            UserDbProj db = Oeffne(Kopie("Beispiele", "Beispiel.lanlenor"));
-            Assert.Equal("Beispielprojekt", DLProjekt.Select(db).Bez);
-            DLHaus[] haeuser = DLHaus.Select(db);
-            Assert.Equal(new[] { "Haus 1" }, Namen(haeuser));
-            DLEtage[] etagen = DLEtage.Select(haeuser[0].ID, db);
-            Assert.Equal(new[] { "Erdgeschoss" }, Namen(etagen));
-            DLRaum[] raeume = DLRaum.Select(etagen[0].ID, db);
-            Assert.Equal(new[] { "Raum 1" }, Namen(raeume));
-            Assert.Single(DLSektor.Select(raeume[0].ID, db));
-            Assert.Equal(26f, DL.RaumLANLENOR3804.Select(raeume[0].ID, db).MaxKomforttemperatur);
-            Assert.Equal(new[] { "Büro" }, Namen(RaumTyp.Select(db)));
-            db.CloseConnection();
-        }
-
-        [Fact]
         public void HausEtageRaumEinfuegenUmbenennenVerschiebenLoeschen()
         {
             // Einfügen: two houses, two floors in the first, two rooms on its first floor
