@@ -221,6 +221,22 @@ namespace RENDAZO.Tests
     // Importing from the library into a project through GL.Bibliothek, as the import dialogs
     // call it (ImpKonstruktionen, ImpMeteostation): the project is a copy of the template, the
     // library the working copy in the option folder (PfadeuNamen.Bibliothek).
+    // GL's callbacks into the program's tree; the tests have no tree, so they go nowhere
+    // (the selected icon is kept).
+    internal class Seite : GL.DO.IPage
+    {
+        public GL.DO.IIcon Ausgewaehlt;
+        public void AddBaum(GL.DO.IIcon pIIcon) { }
+        public void Remove(GL.DO.IIcon pIIcon) { }
+        public void Update(GL.DO.IIcon pIIcon) { }
+        public void UpdateSchichtAendern(GL.DO.IIcon pAlt, GL.DO.IIcon pNeu) { }
+        public void Iconveraender(GL.DO.IIcon pIIcon) { }
+        public void BenutzerMeldung(string FehlerText) { }
+        public void BenutzerMeldung(string keywort, params object[] pObjectArray) { }
+        public void Move(GL.DO.IMove pIMove, int Richtung) { }
+        public void IconSelect(GL.DO.IIcon pIIcon) { Ausgewaehlt = pIIcon; }
+    }
+
     public class BibliothekImportTests : IDisposable
     {
         private readonly string mOrdner;
@@ -228,20 +244,6 @@ namespace RENDAZO.Tests
         private readonly GL.DO.Benutzer mBenutzer;
         private GL.DO.Projekt mProjekt;
         private readonly CultureInfo mKultur;
-
-        private class Seite : GL.DO.IPage
-        {
-            public GL.DO.IIcon Ausgewaehlt;
-            public void AddBaum(GL.DO.IIcon pIIcon) { }
-            public void Remove(GL.DO.IIcon pIIcon) { }
-            public void Update(GL.DO.IIcon pIIcon) { }
-            public void UpdateSchichtAendern(GL.DO.IIcon pAlt, GL.DO.IIcon pNeu) { }
-            public void Iconveraender(GL.DO.IIcon pIIcon) { }
-            public void BenutzerMeldung(string FehlerText) { }
-            public void BenutzerMeldung(string keywort, object[] pObjectArray) { }
-            public void Move(GL.DO.IMove pIMove, int Richtung) { }
-            public void IconSelect(GL.DO.IIcon pIIcon) { Ausgewaehlt = pIIcon; }
-        }
 
         public BibliothekImportTests()
         {

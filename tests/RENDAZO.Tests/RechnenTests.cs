@@ -402,19 +402,5 @@ namespace RENDAZO.Tests
         }
 
         #endregion
-
-        // the tree of the program is not there; GL's callbacks go nowhere
-        private class Seite : IPage
-        {
-            public void AddBaum(IIcon pIIcon) { }
-            public void Remove(IIcon pIIcon) { }
-            public void Update(IIcon pIIcon) { }
-            public void UpdateSchichtAendern(IIcon pAlt, IIcon pNeu) { }
-            public void Iconveraender(IIcon pIIcon) { }
-            public void BenutzerMeldung(string FehlerText) { }
-            public void BenutzerMeldung(string keywort, params object[] pObjectArray) { }
-            public void Move(IMove pIMove, int Richtung) { }
-            public void IconSelect(IIcon pIIcon) { }
-        }
     }
 }
