@@ -113,8 +113,7 @@ namespace lanlenor3804
         }
         private void button1_Click(object sender, System.EventArgs e)
         {
-            // Dispose closes and releases the form.
-            this.Dispose();
+            this.Close();
         }
 	}
 }

@@ -137,12 +137,11 @@ namespace RENDAZO.Formen
 		}
 
 		/// <summary>
-		/// Calls Dispose instead of Close, so the form is released as soon as the button is
-		/// clicked.
+		/// Closes the form.
 		/// </summary>
 		private void btnSchliessen_Click(object sender, System.EventArgs e)
 		{
-			Dispose();
+			Close();
 		}
 
 		#region Datagridsonstiges

@@ -265,7 +265,7 @@ namespace RENDAZO.Formen
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			Dispose();
+			Close();
 		}
 
 		/// <summary>
@@ -294,7 +294,7 @@ namespace RENDAZO.Formen
 					Hauptform.GetInstanz.SelecttreeNode(lHaus.GetResultatknoten);
 				}
                 this.Cursor = Cursors.Default;
-                Dispose();
+                Close();
 			}
 			catch (Exception ex) 
 			{

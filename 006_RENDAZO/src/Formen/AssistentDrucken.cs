@@ -329,10 +329,7 @@ namespace RENDAZO.Formen
             bool lBereitzumDrucken = (mPrintDoc.PrinterSettings.IsValid && AuswahlGetroffen());
             if (lBereitzumDrucken)
             {
-                // The form is disposed before printing starts, so the selection is read from
-                // disposed controls on the next line; reordering would leave the wizard open
-                // during preview.
-                Dispose();
+                Close();
                 mDruckManager.Drucken((GL.DO.Haus)cboHaus.SelectedItem, chbDruckeRaumEingabeDaten.Checked, chbDruckeOpakeKonstruktionen.Checked, chblDruckeBerechungswerte.Checked, pIstVorschau);
             }
         }
@@ -349,7 +346,7 @@ namespace RENDAZO.Formen
 
 		private void btnSchliessen_Click(object sender, System.EventArgs e)
 		{
-			Dispose();
+			Close();
 		}
 
         private void btnNeuBerechnen_Click(object sender, System.EventArgs e)

@@ -269,9 +269,7 @@ namespace RENDAZO.Formen
     //..............................................................
     private void Schliessen()
     {
-      // Disposed before the next step is opened, so this dialog is gone while the next wizard
-      // dialog runs modally.
-      this.Dispose();
+      this.Close();
       if (mIstAssistent)
       {
         AssistentNeuHaus1 lFNeu = new AssistentNeuHaus1(mProjekt);

@@ -153,15 +153,13 @@ namespace RENDAZO.Formen
 		{
 			ErstelleEtagen();
 
-			this.Dispose();
+			this.Close();
 		}
 
 		private void btnWeiter_Click(object sender, System.EventArgs e)
 		{
 			ErstelleEtagen();
-			// The wizard is closed before the room wizard opens, so only one of them is shown at a
-			// time.
-			this.Dispose();
+			this.Close();
 
 			// The room wizard always starts on the first floor, which may be an older floor rather
 			// than one just created.
@@ -175,7 +173,7 @@ namespace RENDAZO.Formen
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			this.Dispose();
+			this.Close();
 
 		}
 	}

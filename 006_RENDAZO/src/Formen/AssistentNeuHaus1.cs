@@ -452,7 +452,7 @@ namespace RENDAZO.Formen
 		{
 			if (ErstelleHaus() != null)
 			{
-				Dispose();
+				Close();
 			}
 
 		}
@@ -463,9 +463,7 @@ namespace RENDAZO.Formen
 
 			if (mHaus != null)
 			{
-				// The form is disposed first, so the storey dialog opens on its own with the main
-				// form as owner.
-				Dispose();
+				Close();
 				AssistentNeuEtage AssNeuOG = new AssistentNeuEtage(mHaus);
 				AssNeuOG.Owner = Hauptform.GetInstanz;
 				AssNeuOG.ShowDialog();
@@ -485,7 +483,7 @@ namespace RENDAZO.Formen
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			Dispose();
+			Close();
 		}
 
 		private void cboMeteoStation_SelectedIndexChanged(object sender, System.EventArgs e)

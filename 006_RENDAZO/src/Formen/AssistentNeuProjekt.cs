@@ -204,13 +204,13 @@ namespace RENDAZO.Formen
 		{
 			this.SpeichereProjekt();
 			
-			base.Dispose();
+			Close();
 		}
 
 		private void btnWeiter_Click(object sender, System.EventArgs e)
 		{
 			SpeichereProjekt();		
-			base.Dispose();
+			Close();
 
 			// Assistent zum Anlegen eines Hauses aufrufen
 			Form FNH = new AssistentNeuHaus1(mProjekt);
@@ -221,7 +221,7 @@ namespace RENDAZO.Formen
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			base.Dispose();
+			Close();
 		}
 
 		private void btnAdressen_Click(object sender, System.EventArgs e)

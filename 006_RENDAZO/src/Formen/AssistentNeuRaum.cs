@@ -995,12 +995,12 @@ namespace RENDAZO.Formen
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
 			// The form closes only when a room was actually created.
-			if(ErstelleRaum()) base.Dispose();	
+			if(ErstelleRaum()) Close();	
 		}
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			base.Dispose();
+			Close();
 		}
 
 		private void btnWeiter_Click(object sender, System.EventArgs e)

@@ -598,8 +598,8 @@ namespace RENDAZO.Formen
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			// Closing through Dispose discards every change made in the charts and fields.
-			this.Dispose ();
+			// Closing discards every change made in the charts and fields.
+			this.Close();
 		}
 
 		private void btnOK_Click(object sender, System.EventArgs e)
@@ -628,7 +628,7 @@ namespace RENDAZO.Formen
 				mStandardNutzung.WOPerson.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
 				mStandardNutzung.WOGerät.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
 				mStandardNutzung.Update(RENDAZO.Hauptform.GetInstanz.IPageBaum);
-				this.Dispose ();
+				this.Close();
 			}
 			else
 			{

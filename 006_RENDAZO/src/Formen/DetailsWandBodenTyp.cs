@@ -800,11 +800,9 @@ namespace RENDAZO.Formen
 
 		private void btnSchliessen_Click(object sender, EventArgs e)
 		{
-			// Control values must be written to the model and Update called before Dispose,
-			// because the form and its controls are gone afterwards.
 			WerteZuweisen();
 			mWandBodenTyp.Update(Hauptform.GetInstanz.IPageBaum);
-			this.Dispose();
+			this.Close();
 		}
 		#region Eventhandler Tabellen
 		private void toolBar1_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)

@@ -346,7 +346,7 @@ namespace RENDAZO.Formen
 			}
 			finally
 			{
-				this.Dispose(true);
+				this.Close();
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace RENDAZO.Formen
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			this.Dispose(true);
+			this.Close();
 		}
 	}
 }

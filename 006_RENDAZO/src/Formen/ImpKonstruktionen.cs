@@ -602,15 +602,15 @@ namespace RENDAZO.Formen
             }
             finally
             {
-                // Runs in finally, so the dialog is disposed after OK even when the import throws;
+                // Runs in finally, so the dialog is closed after OK even when the import throws;
                 // GetAusgewählterWandBodenTyp stays readable because it is a plain field.
-                this.Dispose(true);
+                this.Close();
             }
         }
 
         private void btnAbbrechen_Click(object sender, System.EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
         #endregion
 

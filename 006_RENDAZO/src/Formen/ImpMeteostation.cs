@@ -248,13 +248,13 @@ namespace RENDAZO.Formen
 			{
 				// The form is closed whether the import succeeded or failed, so rows after a
 				// failing one are not imported.
-				this.Dispose(true);
+				this.Close();
 			}
 		}
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			base.Dispose();		
+			Close();		
 		}
 
 	}

@@ -191,7 +191,7 @@ namespace RENDAZO.Formen
 			{
 				// The dialog is closed even if an import fails part way; rows imported before the
 				// failure stay in the project.
-				Dispose(true);
+				Close();
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace RENDAZO.Formen
 		}
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
-			base.Dispose();
+			Close();
 		}
 	}
 }

@@ -491,8 +491,7 @@ namespace RENDAZO.Formen
 		/// </summary>
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
-			// Disposing the form also closes it.
-			this.Dispose(true);
+			this.Close();
 		}
 
 

@@ -160,8 +160,8 @@ namespace RENDAZO.Formen
 				// Each item is a FileInfo, so the full path is stored.
 				mGewaelteVorlage = ((System.IO.FileInfo)listBox1.SelectedItem).FullName;
 			}
-			// The choice stays in a field, so GewaelteVorlage can still be read after Dispose.
-			Dispose();
+			// The choice stays in a field, so GewaelteVorlage can still be read after Close.
+			Close();
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ namespace RENDAZO.Formen
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
 		{
 			// Closes the form and leaves mGewaelteVorlage empty.
-			Dispose();
+			Close();
 		}
 		#endregion
 	}

@@ -145,7 +145,7 @@ namespace RENDAZO.HinweisBoxen
 
         private void buttonOK_Click(Object sender, EventArgs e)
         {
-            Dispose(true);
+            Close();
         }
 
         private void buttonDetails_Click(object sender, EventArgs e)
