@@ -655,9 +655,6 @@ namespace DL.FirmaStammdaten {
             private global::System.Data.DataColumn columnTypID;
             private global::System.Data.DataColumn columnUWert;
             private global::System.Data.DataColumn columnKbz_italienisch;
-            private global::System.Data.DataColumn columnBezArt_deutsch;
-            private global::System.Data.DataColumn columnBezArt_franzoesisch;
-            private global::System.Data.DataColumn columnBezArt_italienisch;
 
             public event TB_WandBodenTypRowChangeEventHandler TB_WandBodenTypRowChanging;
             public event TB_WandBodenTypRowChangeEventHandler TB_WandBodenTypRowChanged;
@@ -806,27 +803,6 @@ namespace DL.FirmaStammdaten {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn BezArt_deutschColumn {
-                get {
-                    return this.columnBezArt_deutsch;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn BezArt_franzoesischColumn {
-                get {
-                    return this.columnBezArt_franzoesisch;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn BezArt_italienischColumn {
-                get {
-                    return this.columnBezArt_italienisch;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -879,9 +855,6 @@ namespace DL.FirmaStammdaten {
                 this.columnTypID = base.Columns["TypID"];
                 this.columnUWert = base.Columns["UWert"];
                 this.columnKbz_italienisch = base.Columns["Kbz_italienisch"];
-                this.columnBezArt_deutsch = base.Columns["BezArt_deutsch"];
-                this.columnBezArt_franzoesisch = base.Columns["BezArt_franzoesisch"];
-                this.columnBezArt_italienisch = base.Columns["BezArt_italienisch"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -924,12 +897,6 @@ namespace DL.FirmaStammdaten {
                 base.Columns.Add(this.columnUWert);
                 this.columnKbz_italienisch = new global::System.Data.DataColumn("Kbz_italienisch", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKbz_italienisch);
-                this.columnBezArt_deutsch = new global::System.Data.DataColumn("BezArt_deutsch", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBezArt_deutsch);
-                this.columnBezArt_franzoesisch = new global::System.Data.DataColumn("BezArt_franzoesisch", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBezArt_franzoesisch);
-                this.columnBezArt_italienisch = new global::System.Data.DataColumn("BezArt_italienisch", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBezArt_italienisch);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -1280,51 +1247,6 @@ namespace DL.FirmaStammdaten {
                 }
                 set {
                     this[this.tableTB_WandBodenTyp.Kbz_italienischColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BezArt_deutsch {
-                get {
-                    try {
-                        return ((string)(this[this.tableTB_WandBodenTyp.BezArt_deutschColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BezArt_deutsch\' in table \'TB_WandBodenTyp\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTB_WandBodenTyp.BezArt_deutschColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BezArt_franzoesisch {
-                get {
-                    try {
-                        return ((string)(this[this.tableTB_WandBodenTyp.BezArt_franzoesischColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BezArt_franzoesisch\' in table \'TB_WandBodenTyp\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTB_WandBodenTyp.BezArt_franzoesischColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string BezArt_italienisch {
-                get {
-                    try {
-                        return ((string)(this[this.tableTB_WandBodenTyp.BezArt_italienischColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BezArt_italienisch\' in table \'TB_WandBodenTyp\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableTB_WandBodenTyp.BezArt_italienischColumn] = value;
                 }
             }
 
