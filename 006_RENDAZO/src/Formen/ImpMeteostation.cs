@@ -155,7 +155,7 @@ namespace RENDAZO.Formen
 					vEintragVorhanden = false;
 					foreach(GL.DO.MeteoStation mMete in mMeteos)
 					{
-						if(row[vBez].ToString() == mMete.Beschreibung)
+						if(row[vBez].ToString() == mMete.Bez)
 						{
 							vEintragVorhanden = true;
 							break;
