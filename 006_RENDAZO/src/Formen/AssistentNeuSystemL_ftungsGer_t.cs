@@ -363,7 +363,7 @@ namespace RENDAZO.Formen
 				DialogResult aResultat =RENDAZO.HinweisBoxen.FrageBox.Frage("AnlagenNrMussEindeutigseinAnlageNrVorschlagen");
 				if(aResultat == DialogResult.Yes)
 				{
-					this.txtAnlagenNr.Text = mHaus.GetSysteme.GetSystemLueftungen.GetSystemeLüftungGerät.PrüfeKbz(Benutzeroberfläche.Text("AnlagenNrKA0", Hauptform.GetInstanz.Benutzer.sprache));
+					this.txtAnlagenNr.Text = mHaus.GetSysteme.GetSystemLueftungen.GetSystemeLüftungGerät.PrüfeKbz(Benutzeroberfläche.Text("AnlagenNrLA0", Hauptform.GetInstanz.Benutzer.sprache));
 				}
 				// Returns false even when the user accepts the suggested number. The field is only
 				// refilled, and the user has to press OK again so the new number is checked before
@@ -401,6 +401,7 @@ namespace RENDAZO.Formen
 			// ---
             mNeueLüftung = GL.DO.SystemLüftungsGerät.neu(mHaus.GetSysteme.GetSystemLueftungen.GetSystemeLüftungGerät, Hauptform.GetInstanz.IPageBaum);
 			// ---
+			mNeueLüftung.Kbz                     = txtAnlagenNr.Text;
 			mNeueLüftung.Bez                     = txtBezeichnung.Text;
 			mNeueLüftung.GetAnlagenTyp           = (GL.DO.SystemLüftungsGerätAnlagenTyp)      cboAnlagenTyp.SelectedItem;
 			mNeueLüftung.GetAnlagenStandard      = (GL.DO.SystemLüftungsGerätAnlagenStandard) cboAnlagenStandard.SelectedItem;
