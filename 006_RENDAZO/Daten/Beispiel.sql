@@ -2,7 +2,7 @@
 -- sector and its LANLENOR 380/4 room record, as GL.DO.Raum.neu creates them), values as the DL
 -- records start with.
 BEGIN;
-UPDATE [TB_Projekt] SET [Kbz] = 'Beispiel', [Bez] = 'Beispielprojekt', [Beschreibung] = 'Ein Haus mit einem Geschoss und einem Raum' WHERE ID = 0;
+UPDATE [TB_Projekt] SET [Kbz] = 'Beispiel', [Bez] = 'Beispielprojekt', [Beschreibung] = 'Ein Haus mit einem Geschoss und einem Raum', [BerLANLENOR3804] = 1 WHERE ID = 0;
 -- room type and sector IDs are thermal systems (1 and 2 are the outside climate and "no neighbour")
 INSERT INTO [TB_ThermischesSystem] (ID) VALUES (3);
 INSERT INTO [TB_ThermischesSystem] (ID) VALUES (4);

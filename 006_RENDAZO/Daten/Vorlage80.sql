@@ -1699,7 +1699,7 @@ INSERT INTO MSysQueries (Name, SQL) VALUES ('RaumTyp_OrderDelete', 'WITH p(p0) A
 INSERT INTO MSysQueries (Name, SQL) VALUES ('RaumTyp_S', 'SELECT [TB_RaumTyp].[ID] AS [ID], [TB_RaumTyp].[Kbz] AS [Kbz], [TB_RaumTyp].[Bez] AS [Bez], [TB_RaumTyp].[BezeichnungLANLENORNutzung] AS [BezeichnungLANLENORNutzung], [TB_RaumTyp].[TypID] AS [TypID], [TB_RaumTyp].[trWinter] AS [trWinter], [TB_RaumTyp].[trSommer] AS [trSommer], [TB_RaumTyp].[MinLuftWechsel] AS [MinLuftWechsel], [TB_RaumTyp].[Reihenfolge] AS [Reihenfolge] FROM [TB_RaumTyp] ORDER BY [TB_RaumTyp].Reihenfolge, [TB_RaumTyp].ID');
 INSERT INTO MSysQueries (Name, SQL) VALUES ('RaumTyp_U', 'WITH p(p0, p1, p2, p3, p4, p5, p6, p7) AS (SELECT ?, ?, ?, ?, ?, ?, ?, ?) UPDATE [TB_RaumTyp] SET [Kbz] = (SELECT p1 FROM p), [Bez] = (SELECT p2 FROM p), [BezeichnungLANLENORNutzung] = (SELECT p3 FROM p), [TypID] = (SELECT p4 FROM p), [trWinter] = (SELECT p5 FROM p), [trSommer] = (SELECT p6 FROM p), [MinLuftWechsel] = (SELECT p7 FROM p) WHERE ID = (SELECT p0 FROM p)');
 INSERT INTO MSysQueries (Name, SQL) VALUES ('RefAdresse_D', 'DELETE FROM [TZ_RefAdresse] WHERE ID = ?');
-INSERT INTO MSysQueries (Name, SQL) VALUES ('RefAdresse_I', 'INSERT INTO [TZ_RefAdresse] ([ParTypID], [AdrID]) VALUES (?, ?)');
+INSERT INTO MSysQueries (Name, SQL) VALUES ('RefAdresse_I', 'INSERT INTO [TZ_RefAdresse] ([AdrID], [ParTypID]) VALUES (?, ?)');
 INSERT INTO MSysQueries (Name, SQL) VALUES ('RefAdresse_L', 'SELECT MAX(ID) AS [MaxvonID] FROM [TZ_RefAdresse]');
 INSERT INTO MSysQueries (Name, SQL) VALUES ('RefAdresse_S', 'SELECT [TZ_RefAdresse].[ID] AS [ID], [TZ_RefAdresse].[AdrID] AS [AdrID], [TZ_RefAdresse].[ParTypID] AS [ParTypID] FROM [TZ_RefAdresse] WHERE [TZ_RefAdresse].[ParTypID] = ? ORDER BY [TZ_RefAdresse].ID');
 INSERT INTO MSysQueries (Name, SQL) VALUES ('RollladenKasten_D', 'DELETE FROM [TB_RollladenKasten] WHERE ID = ?');
@@ -1952,8 +1952,8 @@ INSERT INTO MSysQueries (Name, SQL) VALUES ('WandBodenSek2Aendern7', 'WITH p(p0,
 INSERT INTO MSysQueries (Name, SQL) VALUES ('WandBodenSek2Aendern8', 'WITH p(p0) AS (SELECT ?) UPDATE [TB_WandBoden] SET Reihenfolge = CASE WHEN TS1ID = (SELECT TS2ID FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)) AND Reihenfolge > (SELECT Reihenfolge2 FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)) AND (SELECT Reihenfolge2 FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)) >= 0 THEN Reihenfolge - 1 ELSE Reihenfolge END, Reihenfolge2 = CASE WHEN TS2ID = (SELECT TS2ID FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)) AND Reihenfolge2 > (SELECT Reihenfolge2 FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)) AND (SELECT Reihenfolge2 FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)) >= 0 THEN Reihenfolge2 - 1 ELSE Reihenfolge2 END WHERE ID <> (SELECT p0 FROM p) AND (TS1ID = (SELECT TS2ID FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)) OR TS2ID = (SELECT TS2ID FROM [TB_WandBoden] WHERE ID = (SELECT p0 FROM p)))');
 
 -- rows a new project starts with (the project row has ID 0, as the 79->80 migration sets it)
-INSERT INTO [TB_Projekt] (ID, [Kbz], [Bez], [Beschreibung], [BeschreibungStandort], [Erstellt], [Geaendert], [Breitengrad], [Laengengrad], [ZeitZone])
-  VALUES (0, 'Projekt', '', '', '', '', '', 0, 0, 0);
+INSERT INTO [TB_Projekt] (ID, [Kbz], [Bez], [Beschreibung], [BeschreibungStandort], [Erstellt], [Geaendert], [Breitengrad], [Laengengrad], [ZeitZone], [BerLANLENOR3804])
+  VALUES (0, 'Projekt', '', '', '', '', '', 0, 0, 0, 1);
 -- thermal systems 1 (outside climate, GL.DO.AussenKlima) and 2 (no neighbour, GL.DO.KeinNachbar)
 INSERT INTO [TB_ThermischesSystem] (ID) VALUES (1);
 INSERT INTO [TB_ThermischesSystem] (ID) VALUES (2);
