@@ -68,10 +68,10 @@ namespace RENDAZO.Tests
             // SysZuluftID 0 is stored as "no unit" and read back as 0.
             Assert.Equal(0, gelesen[0].SysZuluftID);
 
-            // Order1..3: up and down by one place.
-            ((IDLOrder)c).MoveUP();
+            // Order1..3: one place earlier (MoveDown) and later (MoveUP), as GL's IMoveImp moves it.
+            ((IDLOrder)c).MoveDown();
             Assert.Equal(new[] { "Zuluft 1", "Zuluft 3", "Zuluft 2" }, Bez(Zuluft.Select(raum, mDb)));
-            ((IDLOrder)a).MoveDown();
+            ((IDLOrder)a).MoveUP();
             Assert.Equal(new[] { "Zuluft 3", "Zuluft 1", "Zuluft 2" }, Bez(Zuluft.Select(raum, mDb)));
 
             // X_U
@@ -86,7 +86,7 @@ namespace RENDAZO.Tests
             // afterwards still works on neighbours.
             a.Delete();
             Assert.Equal(new[] { "Zuluft 3", "Zuluft 2" }, Bez(Zuluft.Select(raum, mDb)));
-            ((IDLOrder)b).MoveUP();
+            ((IDLOrder)b).MoveDown();
             Assert.Equal(new[] { "Zuluft 2", "Zuluft 3" }, Bez(Zuluft.Select(raum, mDb)));
             Assert.Equal(new[] { "anderer Raum" }, Bez(Zuluft.Select(raum + 1, mDb)));
 
@@ -160,10 +160,11 @@ namespace RENDAZO.Tests
             Assert.Equal(30f, g1.KS.Azimut);
             Assert.Equal(1.5f, g1.KS.Ursprung.x);
 
-            // Moving a side up swaps it with its neighbour, whichever side that one is.
-            w3.OrderSek2(1);
+            // Moving a side one place earlier (-1) or later (1) swaps it with its neighbour,
+            // whichever side that one is.
+            w3.OrderSek2(-1);
             Assert.Equal(new[] { "W1/1", "W3/2", "W2/1" }, Seiten(1000));
-            w1.OrderSek1(-1);
+            w1.OrderSek1(1);
             Assert.Equal(new[] { "W3/2", "W1/1", "W2/1" }, Seiten(1000));
 
             // Side 1 of W2 moves to another zone: the gap closes, it goes to the end there.
@@ -271,7 +272,7 @@ namespace RENDAZO.Tests
             DLWaermebrk wb2 = new DLWaermebrk(mDb) { WaBoID = wand.ID, WbrtypID = 7, Bez = "WB2" };
             wb.Insert();
             wb2.Insert();
-            wb2.MoveUP();
+            wb2.MoveDown();
             DLWaermebrk[] wbs = DLWaermebrk.Select(wand.ID, mDb);
             Assert.Equal(new[] { "WB2", "WB1" }, wbs.Select(w => w.Bez).ToArray());
             Assert.Equal(7, wbs[1].WbrtypID);
@@ -368,10 +369,10 @@ namespace RENDAZO.Tests
             NutzungMinergieRaum n3 = NeueMinergieRaumNutzung(haus, "N3");
             Assert.Equal(new[] { "N1", "N2", "N3" }, MinergieRaeume(haus));
 
-            ((IDLOrder)n3).MoveUP();
+            ((IDLOrder)n3).MoveDown();
             Assert.Equal(new[] { "N1", "N3", "N2" }, MinergieRaeume(haus));
-            ((IDLOrder)n2).MoveUP();
-            ((IDLOrder)n2).MoveUP();
+            ((IDLOrder)n2).MoveDown();
+            ((IDLOrder)n2).MoveDown();
             Assert.Equal(new[] { "N2", "N1", "N3" }, MinergieRaeume(haus));
         }
     }

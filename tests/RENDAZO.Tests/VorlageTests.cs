@@ -112,12 +112,13 @@ namespace RENDAZO.Tests
             Assert.Equal(new[] { "Etage 1 neu", "Etage 2" }, Namen(DLEtage.Select(hausA.ID, db)));
             Assert.Equal(new[] { "Raum 1 neu", "Raum 2" }, Namen(DLRaum.Select(etage1.ID, db)));
 
-            // Verschieben: B up, floor 2 up, room 1 down; the first item up / last item down stay
-            ((IDLOrder)DLHaus.Select(db).First(h => h.ID == hausB.ID)).MoveUP();
-            ((IDLOrder)DLHaus.Select(db).First(h => h.ID == hausB.ID)).MoveUP();
-            ((IDLOrder)DLEtage.Select(hausA.ID, db).First(e => e.ID == etage2.ID)).MoveUP();
-            ((IDLOrder)DLRaum.Select(etage1.ID, db).First(r => r.ID == raum1.ID)).MoveDown();
-            ((IDLOrder)DLRaum.Select(etage1.ID, db).First(r => r.ID == raum1.ID)).MoveDown();
+            // Verschieben: B and floor 2 one place earlier (MoveDown), room 1 later (MoveUP); the
+            // first item earlier / last item later stay
+            ((IDLOrder)DLHaus.Select(db).First(h => h.ID == hausB.ID)).MoveDown();
+            ((IDLOrder)DLHaus.Select(db).First(h => h.ID == hausB.ID)).MoveDown();
+            ((IDLOrder)DLEtage.Select(hausA.ID, db).First(e => e.ID == etage2.ID)).MoveDown();
+            ((IDLOrder)DLRaum.Select(etage1.ID, db).First(r => r.ID == raum1.ID)).MoveUP();
+            ((IDLOrder)DLRaum.Select(etage1.ID, db).First(r => r.ID == raum1.ID)).MoveUP();
             db.CloseConnection();
 
             db = Oeffne();
@@ -136,13 +137,13 @@ namespace RENDAZO.Tests
             Assert.Equal(new[] { "Etage 1 neu" }, Namen(DLEtage.Select(hausA.ID, db)));
             Assert.Equal(new[] { "Raum 1 neu" }, Namen(DLRaum.Select(etage1.ID, db)));
 
-            // a delete closes the gap: two floors more, the middle one deleted, the last moves up
+            // a delete closes the gap: two floors more, the middle one deleted, the last moves to the front
             DLEtage etage3 = new DLEtage(db) { HausID = hausA.ID, Kbz = "E3", Bez = "Etage 3", EtHh = 3f, LichteHh = 2.6f };
             etage3.Insert();
             DLEtage etage4 = new DLEtage(db) { HausID = hausA.ID, Kbz = "E4", Bez = "Etage 4", EtHh = 3f, LichteHh = 2.6f };
             etage4.Insert();
             etage3.Delete();
-            ((IDLOrder)etage4).MoveUP();
+            ((IDLOrder)etage4).MoveDown();
             db.CloseConnection();
 
             db = Oeffne();
