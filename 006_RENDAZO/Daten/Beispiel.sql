@@ -1,7 +1,8 @@
 -- Example project: run after Vorlage80.sql. What the wizards write for one house (AssistentNeuHaus1,
 -- with the meteo station "Mittelland Nord" imported from the library), one floor (AssistentNeuEtage)
 -- and one room (AssistentNeuRaum, ErstelleRaum, with the standard usage 1.1 imported from the
--- library and no systems); only the names the wizards take from the language file are plain text.
+-- library and no systems). Where the wizards name a row by a text key (NeueEtage, neuBezSektor ...),
+-- the row has a plain German name here.
 -- The address rows are not here: the program writes them when it opens the project.
 BEGIN;
 UPDATE [TB_Projekt] SET [Kbz] = 'Beispiel', [Bez] = 'Beispielprojekt', [Beschreibung] = 'Ein Haus mit einem Geschoss und einem Raum', [BerLANLENOR3804] = 1 WHERE ID = 0;
