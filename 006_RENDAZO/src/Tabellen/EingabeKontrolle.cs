@@ -6,7 +6,8 @@ namespace RENDAZO.Tabellen
 {
     /// <summary>
     /// Shared input checks for text boxes and grid cells. A rejected grid value is put back to the
-    /// current cell value and the user gets a notice.
+    /// current cell value and the user gets a notice. A rejected text box entry is undone edit by
+    /// edit (Mono keeps each edit apart) back to the text the box had after its last check.
     /// </summary>
     public class EingabeKontrolle
     {
@@ -25,7 +26,7 @@ namespace RENDAZO.Tabellen
             if (Text.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Darf nicht leer sein.");
-                Text.Undo();
+                while (Text.CanUndo) Text.Undo();
             }
             try
             {
@@ -34,14 +35,16 @@ namespace RENDAZO.Tabellen
             catch
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Es dürfen nur ganze Zahlen eingegeben werden.");
-                Text.Undo();
+                while (Text.CanUndo) Text.Undo();
             }
+            Text.ClearUndo();
         }
 
         public static void KontrolleSingle(object sender, System.EventArgs e)
         {
             TextBox Text = (TextBox)sender;
             IstSinglewert(Text);
+            Text.ClearUndo();
         }
 
         public static void KontrolleBezeichnung(object sender, System.EventArgs e)
@@ -53,13 +56,14 @@ namespace RENDAZO.Tabellen
             if (Text.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Darf nicht leer sein.");
-                Text.Undo();
+                while (Text.CanUndo) Text.Undo();
             }
             else if (Text.TextLength > MaximaleBezeichnungsLänge)
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Eingabe darf nicht mehr als 50 Zeichen lang sein.");
-                Text.Undo();
+                while (Text.CanUndo) Text.Undo();
             }
+            Text.ClearUndo();
         }
 
         public static void KontrolleKurzbezeichnung(object sender, System.EventArgs e)
@@ -70,8 +74,9 @@ namespace RENDAZO.Tabellen
             if (Text.Text.Length > MaximaleBezeichnungsLänge)
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Eingabe darf nicht mehr als 6 Zeichen lang sein.");
-                Text.Undo();
+                while (Text.CanUndo) Text.Undo();
             }
+            Text.ClearUndo();
         }
 
         public static void KontrolleAnlageNr(object sender, System.EventArgs e)
@@ -81,13 +86,14 @@ namespace RENDAZO.Tabellen
             if (Text.Text.Length > MaximaleBezeichnungsLänge)
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Eingabe darf nicht mehr als 6 Zeichen lang sein.");
-                Text.Undo();
+                while (Text.CanUndo) Text.Undo();
             }
             if (Text.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Das Eingabefeld darf nicht leer sein.");
-                Text.Undo();
+                while (Text.CanUndo) Text.Undo();
             }
+            Text.ClearUndo();
         }
 
         public static void Wert0bis100(object sender, System.EventArgs e)
@@ -100,10 +106,10 @@ namespace RENDAZO.Tabellen
                 if (wert < 0 | wert > 100)
                 {
                     RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Zahl muss zwischen 0 und 100 liegen.");
-                    Text.Undo();
+                    while (Text.CanUndo) Text.Undo();
                 }
             }
-
+            Text.ClearUndo();
         }
 
         public static bool Kurzbezeichnung(DataColumnChangeEventArgs e)
@@ -376,7 +382,7 @@ namespace RENDAZO.Tabellen
             if (pTextBox.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Darf nicht leer sein.");
-                pTextBox.Undo();
+                while (pTextBox.CanUndo) pTextBox.Undo();
                 return false;
             }
 
@@ -388,7 +394,7 @@ namespace RENDAZO.Tabellen
             catch
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Es dürfen nur Zahlen eingegeben werden.");
-                pTextBox.Undo();
+                while (pTextBox.CanUndo) pTextBox.Undo();
                 return false;
             }
         }
