@@ -228,7 +228,7 @@ namespace RENDAZO.Formen
 		/// <summary>
 		/// Fills the house list and then preselects a house: first the house of the node selected
 		/// in the tree, then a house found above that node, and otherwise the house used in the
-		/// previous run.
+		/// previous run if this project holds it.
 		/// </summary>
 		private void InitializeData()
 		{
@@ -244,10 +244,10 @@ namespace RENDAZO.Formen
 					cboHaus.SelectedItem = (GL.DO.Haus) lTreeNode.Tag;
 				else if (((GL.DO.IParent) lTreeNode.Tag).Find(typeof(GL.DO.Haus)) != null) 
 					cboHaus.SelectedItem = (GL.DO.Haus) ((GL.DO.IParent) lTreeNode.Tag).Find(typeof(GL.DO.Haus));
-				else if (sHaus != null) 
+				else if (((System.Collections.IList) mProjekt.haeuser).Contains(sHaus)) 
 					cboHaus.SelectedItem = sHaus;
 			}
-			else if (sHaus != null)
+			else if (((System.Collections.IList) mProjekt.haeuser).Contains(sHaus))
 				cboHaus.SelectedItem = sHaus;
 		}
 		
