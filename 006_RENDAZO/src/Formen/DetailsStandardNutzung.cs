@@ -488,7 +488,7 @@ namespace RENDAZO.Formen
 					pProfile.Werte[balkennr] += Schrittweite * schritte;
 				}
 			}
-			this.Refresh();
+			pib.Refresh();
 		}
 
 		/// <summary>
