@@ -656,7 +656,9 @@ namespace RENDAZO.Formen
 			mDiagrammGleichzeitigkeit.Werte = LadeMonatsProfil(lStandardNutzung.GetStdMonatsProfil);
 			txtArbeitstage.Text= lStandardNutzung.WOStdPerson.AnzahlArbeitstage.ToString();
 			txtStandby.Text = lStandardNutzung.WOStdGerät.Standby.ToString();
-			this.Refresh();
+			mDiagrammArbeitsTagesP.PibDiagramm.Refresh();
+			mDiagrammArbeitsTagesG.PibDiagramm.Refresh();
+			mDiagrammGleichzeitigkeit.PibDiagramm.Refresh();
 		}
 
 		private void DetailsStandardNutzung_Load(object sender, System.EventArgs e)
