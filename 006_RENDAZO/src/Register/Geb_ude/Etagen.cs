@@ -95,7 +95,6 @@ namespace RENDAZO.Register.Gebäude
             // Clearing first lets repeated calls replace the style instead of adding a second one
             // with the same MappingName.
             dataGrid1.TableStyles.Clear();
-            dataGrid1.TableStyles.Add(ts1);
             // The style follows the current table's name, so it stays bound whatever name the
             // Etagen table carries.
             ts1.MappingName = mDVw.Table.TableName;
@@ -116,6 +115,9 @@ namespace RENDAZO.Register.Gebäude
             ts1.GridColumnStyles.Add(CreateDataGridTextBoxColumn ("dgcAnzahl","",dataGrid1,10));
             // The room count is shown in a grey column.
             ts1.GridColumnStyles.Add(CreateDataGridTextBoxColumnGrau ("dgcAnzahlRäume","",dataGrid1,10,HorizontalAlignment.Center));
+            // Added last: Mono's grid lays out the columns a style has when it is added, and not
+            // again for columns added later.
+            dataGrid1.TableStyles.Add(ts1);
 		}
 
 		//	Ladeicon		wird immer aufgerufen wenn auf einem beliebigen Icon geklickt wird
