@@ -186,9 +186,9 @@ namespace RENDAZO.Register.Gebäude
 					if (res ==DialogResult.Yes)
 					{
 						((IKopierLoeschbar)lDataRowView["dgcObjekt"]).Delete( Hauptform.GetInstanz.IPageBaum );
-						// The data object is deleted before the grid row. If Delete throws, the
-						// row stays and the error is shown.
-						lDw.Table.Rows.Remove( lDataRowView.Row );
+						// The data object is deleted before the table is reloaded. If Delete throws,
+						// the row stays and the error is shown.
+						LadeTabelle( Hauptform.GetInstanz.GetProjekt.haeuser );
 					}
 				}
 				catch (Exception ex)

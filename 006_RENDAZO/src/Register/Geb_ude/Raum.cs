@@ -453,6 +453,10 @@ namespace RENDAZO.Register.Gebäude
 			{
 				dgrKonstruktionen.TableStyles[mDVw.Table.TableName].GridColumnStyles.Add(mSpalteMitBauteile);
 			}
+			// Mono's grid lays out a style's columns only when the style is added, so it is added anew.
+			DataGridTableStyle lTableStyle = dgrKonstruktionen.TableStyles[mDVw.Table.TableName];
+			dgrKonstruktionen.TableStyles.Remove(lTableStyle);
+			dgrKonstruktionen.TableStyles.Add(lTableStyle);
 		}
 		#endregion Datagridformate
 
@@ -550,8 +554,12 @@ namespace RENDAZO.Register.Gebäude
 					switch(dialogresult)
 					{
 						case DialogResult.Yes:
+							// The floor is taken first: deleting a room clears its floor.
+							GL.DO.Etage etage = ((GL.DO.Raum)row["dgcObjekt"]).etage;
 							((IKopierLoeschbar) row["dgcObjekt"]).Delete(Hauptform.GetInstanz.IPageBaum);
-							data.Table.Rows.Remove(row.Row);
+							sBaueAnsicht = false;
+							LadeTabelle(etage);
+							sBaueAnsicht = true;
 							break;
 						case DialogResult.No:
 							break;
