@@ -209,8 +209,8 @@ namespace RENDAZO.Register
 
         #region  (private) Hilfsfunktion CopyDown
         /// <summary>
-        /// The source row is the one under edit, or the first row when the current cell is in row
-        /// 0. Its value in the current column is written into every later row of the view. Example:
+        /// The source row is the current row. Its value in the current column is written into every
+        /// later row of the view. Example:
         /// with source row 2 of rows 0 to 4, rows 3 and 4 are filled, and rows 0 and 1 stay
         /// unchanged because kopierWert is still null there.
         /// </summary>
@@ -232,7 +232,7 @@ namespace RENDAZO.Register
 
                 foreach (DataRowView dvrw in ((DataRowView)(this.BindingContext[mDVw].Current)).DataView)
                 {
-                    if (dvrw.IsEdit || istErsteZeile)
+                    if (dvrw.Row == ((DataRowView)(this.BindingContext[mDVw].Current)).Row || istErsteZeile)
                     {
                         //In CopyDown wird immer in der aktuellen Zeile der Kopierwert gesucht.
                         //Wird die Zeile editiert, muss der aktuelle EditWert ( aus der Tabelle und nicht aus dem Dataset)	                     
