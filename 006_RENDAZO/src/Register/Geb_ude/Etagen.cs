@@ -145,8 +145,10 @@ namespace RENDAZO.Register.Gebäude
                     DialogResult dlgr = FrageBox.Frage("WirklichLöschen");
                     if (dlgr == DialogResult.Yes)
                     {
+                        // The floors are taken first, and the table is reloaded as paste and Up/Down do.
+                        SA.GebaeudeEtagen mEtagen = ((DO.Etage) drv["dgcObjekt"]).etagen;
                         ((DO.IKopierLoeschbar) drv["dgcObjekt"]).Delete(Hauptform.GetInstanz.IPageBaum);
-                        mDVTemp.Table.Rows.Remove(drv.Row);
+                        this.LadeTabelle(mEtagen);
                     }
                 }
                 catch (Exception exc)
