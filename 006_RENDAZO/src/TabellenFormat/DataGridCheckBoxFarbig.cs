@@ -253,6 +253,8 @@ namespace RENDAZO.TabellenFormat
 				Brush  foreBrush  , 
 				bool  alignToRight  )
 		{
+			// Mono's grid still paints the rows of a table that was just emptied; they are skipped.
+			if (rowNum >= source.Count) return;
 			if (((SolidBrush)backBrush).Color == SystemColors.ActiveCaption)
 			{
 				base.Paint(g, bounds, source, rowNum, mSolidBrushAuswahl,

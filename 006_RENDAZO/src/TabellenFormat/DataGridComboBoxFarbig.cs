@@ -296,6 +296,8 @@ namespace RENDAZO.TabellenFormat
 
         protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
         {
+            // Mono's grid still paints the rows of a table that was just emptied; they are skipped.
+            if (rowNum >= source.Count) return;
             string str = GetColumnValueAtRow(source, rowNum).ToString();
             Rectangle textRect = bounds;
 

@@ -114,6 +114,8 @@ namespace RENDAZO.TabellenFormat
         /// </summary>
 		protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
 		{
+			// Mono's grid still paints the rows of a table that was just emptied; they are skipped.
+			if (rowNum >= source.Count) return;
 			if ((((SolidBrush)backBrush)).Color ==System.Drawing.SystemColors.ActiveCaption)
 			{
 				base.Paint(g, bounds, source, rowNum, backBrush, foreBrush, alignToRight);

@@ -149,6 +149,8 @@ namespace RENDAZO.TabellenFormat
             bool alignToRight)
         {
 
+            // Mono's grid still paints the rows of a table that was just emptied; they are skipped.
+            if (rowNum >= source.Count) return;
             //die erste Zeile ist die Summenzeile
             if (rowNum == 0)
             {
