@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using GL.DO;
+using GL.PfadName;
+using Xunit;
+
+namespace RENDAZO.Tests
+{
+    // The grids of 006's registers under Mono's DataGrid, as the main window joins them: a register
+    // is shown on a form (under Xvfb) and filled with LadeTabelle from a project made through GL
+    // from the template, with the standard usages imported from the library.
+    public class RegisterGridTests : IDisposable
+    {
+        private readonly string mOrdner;
+        private readonly string mDatei;
+        private readonly Benutzer mBenutzer;
+        private Hauptform mHauptform;
+        private Form mForm;
+        private Timer mWegklicker;
+        private DialogResult mAntwort = DialogResult.OK;
+
+        public RegisterGridTests()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-CH");
+            mOrdner = Path.Combine(Path.GetTempPath(), "RegisterGridTests_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(mOrdner);
+            string programm = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            PfadeuNamen pfade = new PfadeuNamen(new DirectoryInfo(programm), new DirectoryInfo(programm), new DirectoryInfo(mOrdner), "LANLENOR3804.ini");
+            new IdeaNetAPIFile.clsBaueopt(new FileInfo(pfade.OptPfad.FullName + "ObroTix.opt"), pfade.ProgrammPfad, pfade.ProgrammPfad);
+            // the working copy of the library, as the program keeps it beside the options
+            File.Copy(programm + "Stammdaten/Stammdaten.mdb", mOrdner + "Stammdaten.mdb");
+            mBenutzer = new Benutzer(pfade);
+            GL.Sprache.clsSprache.SprachDBLaden(pfade.XmlDatei);
+            mDatei = mOrdner + "Projekt.lanlenor";
+            File.Copy(programm + "ProjVorlagen/Vorlage.lanlenor", mDatei);
+
+            // the licence note of the main window (and a question, with mAntwort) is answered by a
+            // timer inside its message loop
+            mWegklicker = new Timer();
+            mWegklicker.Interval = 200;
+            mWegklicker.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OffeneFormen()))
+                    if (f.Modal && !(f is Hauptform) && !f.InvokeRequired) f.DialogResult = mAntwort;
+            };
+            mWegklicker.Start();
+            mHauptform = new Hauptform(null, mBenutzer);
+        }
+
+        public void Dispose()
+        {
+            try { mWegklicker.Stop(); } catch (Exception) { }
+            try { if (mForm != null) mForm.Dispose(); } catch (Exception) { }
+            try { if (mHauptform != null) mHauptform.Dispose(); } catch (Exception) { }
+            try { Directory.Delete(mOrdner, true); } catch (Exception) { }
+        }
+
+        private static List<Form> OffeneFormen()
+        {
+            List<Form> rtn = new List<Form>();
+            foreach (Form f in Application.OpenForms) rtn.Add(f);
+            return rtn;
+        }
+
+        private Projekt Oeffne()
+        {
+            Projekt projekt;
+            Assert.True(Projekt.OeffneProjekt(out projekt, mDatei, mBenutzer));
+            projekt.LadeGeschaeftslogik();
+            return projekt;
+        }
+
+        /// <summary>A house with a floor of four rooms, and the library's standard usages.</summary>
+        private Etage NeuesHaus(Projekt pProjekt)
+        {
+            IPage seite = mHauptform.IPageBaum;
+            GL.Bibliothek.StandardNutzungImp bibliothek = new GL.Bibliothek.StandardNutzungImp(pProjekt);
+            foreach (DataRow row in bibliothek.GibDataSet().Tables["TB_StandardNutzung"].Rows)
+                bibliothek.DatenImportieren(pProjekt, row, seite);
+            Haus haus = Haus.neu(pProjekt.haeuser, seite);
+            Etage etage = Etage.neu(haus.gebaeude.etagen, seite);
+            Etage.neu(haus.gebaeude.etagen, seite);
+            if (pProjekt.raumtypen.Count == 0)
+                RaumTyp.neu(pProjekt.raumtypen, pProjekt.GetRaumTypTypen.GetRaumTypTyp(RaumTypTypID.Nutzung), seite);
+            for (int i = 0; i < 4; i++)
+            {
+                // with the heating, cooling and ventilation entries the room wizard gives every room
+                Raum raum = Raum.neu(etage, pProjekt.raumtypen[0], seite);
+                HeizungLANLENOR3804.neu(raum.GetTechnikRaum.GetHeizungenLANLENOR3804, seite).Update(seite);
+                KühlungLANLENOR3804.neu(raum.GetTechnikRaum.GetKühlungenLANLENOR3804, seite).Update(seite);
+                LüftungLANLENOR3804.neu(raum.GetTechnikRaum.GetLüftungenLANLENOR3804, seite).Update(seite);
+            }
+            return etage;
+        }
+
+        /// <summary>Shows the register on a form, as the main window's panel holds it.</summary>
+        private void Zeige(Control pRegister)
+        {
+            mForm = new Form();
+            mForm.Size = new Size(1200, 700);
+            pRegister.Dock = DockStyle.Fill;
+            mForm.Controls.Add(pRegister);
+            mForm.Show();
+            Application.DoEvents();
+        }
+
+        private static DataGrid Grid(Control pRegister, string pName)
+        {
+            return (DataGrid)pRegister.GetType().GetField(pName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(pRegister);
+        }
+
+        [Fact]
+        public void EtagenZeigtSeineVierSpaltenNachLadeTabelle()
+        {
+            Projekt projekt = Oeffne();
+            Etage etage = NeuesHaus(projekt);
+            RENDAZO.Register.Gebäude.Etagen register = new RENDAZO.Register.Gebäude.Etagen();
+            Zeige(register);
+            // as the tree does on the node Etagen: the rows are bound and the style is rebuilt
+            register.LadeTabelle(etage.etagen);
+            DataGrid grid = Grid(register, "dataGrid1");
+            Assert.Equal(2, ((DataView)grid.DataSource).Count);
+            Assert.Equal(4, grid.VisibleColumnCount);
+            // the grid paints its headers and rows (Mono threw in the column-header painting)
+            grid.DrawToBitmap(new Bitmap(grid.Width, grid.Height), new Rectangle(0, 0, grid.Width, grid.Height));
+        }
+
+        [Fact]
+        public void StandardNutzungAlleRasterFolgenDerZeile()
+        {
+            Projekt projekt = Oeffne();
+            NeuesHaus(projekt);
+            RENDAZO.Register.Stammdaten.StandardNutzung register = new RENDAZO.Register.Stammdaten.StandardNutzung();
+            Zeige(register);
+            register.LadeTabelle(projekt.GetStandardNutzungen);
+            DataGrid grid1 = Grid(register, "dataGrid1");
+            DataView ansicht = (DataView)grid1.DataSource;
+            Assert.True(ansicht.Count >= 2, "library has fewer than two standard usages");
+            // a click on the second row moves the shared position; the grids of the tabs not
+            // shown follow it (Mono threw "CurrentCell cannot be set at this time")
+            register.BindingContext[ansicht].Position = 1;
+            foreach (string name in new[] { "dataGrid1", "dataGrid2", "dataGrid3", "dataGrid4", "dataGrid6", "dataGrid9", "dataGrid10", "dataGrid11", "dataGrid13", "dataGrid14" })
+                Assert.Equal(1, Grid(register, name).CurrentRowIndex);
+        }
+
+        [Fact]
+        public void WertNachUntenKopierenAusDerDrittenZeile()
+        {
+            Projekt projekt = Oeffne();
+            Etage etage = NeuesHaus(projekt);
+            RENDAZO.Register.Gebäude.Raum register = new RENDAZO.Register.Gebäude.Raum();
+            Zeige(register);
+            register.LadeTabelle(etage);
+            DataGrid grid = Grid(register, "dgrAbmessungen");
+            DataView ansicht = (DataView)grid.DataSource;
+            Assert.Equal(4, ansicht.Count);
+            int spalte = grid.TableStyles[0].GridColumnStyles.IndexOf(grid.TableStyles[0].GridColumnStyles["dgcAnzahl"]);
+            // 3 is typed into the third row's cell and copied down from there
+            grid.CurrentCell = new DataGridCell(2, spalte);
+            Application.DoEvents();
+            TextBox zelle = ((DataGridTextBoxColumn)grid.TableStyles[0].GridColumnStyles[spalte]).TextBox;
+            zelle.Text = "3";
+            Application.DoEvents();
+            register.IIconCopyDown();
+
+            int[] anzahl = new int[4];
+            Etage wieder = Oeffne().haeuser[0].gebaeude.etagen[0];
+            for (int i = 0; i < 4; i++) anzahl[i] = wieder.raeume[i].Anzahl;
+            Assert.Equal(new[] { 1, 1, 3, 3 }, anzahl);
+        }
+
+        [Fact]
+        public void RaumRasterNimmtKlicksNachLoeschenDerLetztenZeile()
+        {
+            Projekt projekt = Oeffne();
+            Etage etage = NeuesHaus(projekt);
+            RENDAZO.Register.Gebäude.Raum register = new RENDAZO.Register.Gebäude.Raum();
+            Zeige(register);
+            register.LadeTabelle(etage);
+            DataGrid grid = Grid(register, "dgrAbmessungen");
+            grid.CurrentCell = new DataGridCell(3, 1);
+            // "Wollen Sie die Auswahl wirklich löschen?" is answered with Yes
+            mAntwort = DialogResult.Yes;
+            register.IIconLöschen();
+            Assert.Equal(3, etage.raeume.Count);
+            Assert.Equal(3, ((DataView)grid.DataSource).Count);
+            // a click into the grid enters it, which edits its current cell (Mono threw
+            // IndexOutOfRange for the deleted row)
+            typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+        }
+    }
+}
