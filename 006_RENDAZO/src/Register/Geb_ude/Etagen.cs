@@ -145,7 +145,8 @@ namespace RENDAZO.Register.Gebäude
                     DialogResult dlgr = FrageBox.Frage("WirklichLöschen");
                     if (dlgr == DialogResult.Yes)
                     {
-                        // The floors are taken first, and the table is reloaded as paste and Up/Down do.
+                        // The floors are taken first; the table is then reloaded, as paste and
+                        // Up/Down do.
                         SA.GebaeudeEtagen mEtagen = ((DO.Etage) drv["dgcObjekt"]).etagen;
                         ((DO.IKopierLoeschbar) drv["dgcObjekt"]).Delete(Hauptform.GetInstanz.IPageBaum);
                         this.LadeTabelle(mEtagen);

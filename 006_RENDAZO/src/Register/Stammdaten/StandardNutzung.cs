@@ -480,7 +480,7 @@ namespace RENDAZO.Register.Stammdaten
 			dataGrid14.DataSource = mDVw;
 			// Mono's DataGrid follows the shared position only once it has a handle, which the
 			// grids on tabs not yet shown lack; they are given theirs here.
-			foreach (TabPage lTabPage in tabControl1.TabPages) lTabPage.Controls[0].Handle.ToString();
+			foreach (TabPage lTabPage in tabControl1.TabPages) { IntPtr lHandle = lTabPage.Controls[0].Handle; }
 			// Moving to another row triggers a repaint of all three charts through OnForm_Resize,
 			// so they always show the profile of the current row.
 			this.BindingContext[mDVw].PositionChanged += new EventHandler(DataRow_SelectChange);
