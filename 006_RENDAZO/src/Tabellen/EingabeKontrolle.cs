@@ -6,8 +6,8 @@ namespace RENDAZO.Tabellen
 {
     /// <summary>
     /// Shared input checks for text boxes and grid cells. A rejected grid value is put back to the
-    /// current cell value and the user gets a notice. A rejected text box entry is undone edit by
-    /// edit (Mono keeps each edit apart) back to the text the box had after its last check.
+    /// current cell value and the user gets a notice. A rejected text box entry gets back the text the
+    /// box had after its last check.
     /// </summary>
     public class EingabeKontrolle
     {
@@ -18,6 +18,15 @@ namespace RENDAZO.Tabellen
         #endregion Konstruktoren
 
         #region Methoden
+        /// <summary>
+        /// Gives a rejected entry back the text the box had after its last check: Mono keeps each
+        /// edit apart, so every edit since then is undone.
+        /// </summary>
+        private static void Rückgängig(TextBox pTextBox)
+        {
+            while (pTextBox.CanUndo) pTextBox.Undo();
+        }
+
         public static void KontrolleInt(object sender, System.EventArgs e)
         {
             TextBox Text = (TextBox)sender;
@@ -26,7 +35,7 @@ namespace RENDAZO.Tabellen
             if (Text.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Darf nicht leer sein.");
-                while (Text.CanUndo) Text.Undo();
+                Rückgängig(Text);
             }
             try
             {
@@ -35,7 +44,7 @@ namespace RENDAZO.Tabellen
             catch
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Es dürfen nur ganze Zahlen eingegeben werden.");
-                while (Text.CanUndo) Text.Undo();
+                Rückgängig(Text);
             }
             Text.ClearUndo();
         }
@@ -56,12 +65,12 @@ namespace RENDAZO.Tabellen
             if (Text.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Darf nicht leer sein.");
-                while (Text.CanUndo) Text.Undo();
+                Rückgängig(Text);
             }
             else if (Text.TextLength > MaximaleBezeichnungsLänge)
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Eingabe darf nicht mehr als 50 Zeichen lang sein.");
-                while (Text.CanUndo) Text.Undo();
+                Rückgängig(Text);
             }
             Text.ClearUndo();
         }
@@ -74,7 +83,7 @@ namespace RENDAZO.Tabellen
             if (Text.Text.Length > MaximaleBezeichnungsLänge)
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Eingabe darf nicht mehr als 6 Zeichen lang sein.");
-                while (Text.CanUndo) Text.Undo();
+                Rückgängig(Text);
             }
             Text.ClearUndo();
         }
@@ -86,12 +95,12 @@ namespace RENDAZO.Tabellen
             if (Text.Text.Length > MaximaleBezeichnungsLänge)
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Eingabe darf nicht mehr als 6 Zeichen lang sein.");
-                while (Text.CanUndo) Text.Undo();
+                Rückgängig(Text);
             }
             if (Text.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Das Eingabefeld darf nicht leer sein.");
-                while (Text.CanUndo) Text.Undo();
+                Rückgängig(Text);
             }
             Text.ClearUndo();
         }
@@ -106,7 +115,7 @@ namespace RENDAZO.Tabellen
                 if (wert < 0 | wert > 100)
                 {
                     RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Die Zahl muss zwischen 0 und 100 liegen.");
-                    while (Text.CanUndo) Text.Undo();
+                    Rückgängig(Text);
                 }
             }
             Text.ClearUndo();
@@ -382,7 +391,7 @@ namespace RENDAZO.Tabellen
             if (pTextBox.Text == "")
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Darf nicht leer sein.");
-                while (pTextBox.CanUndo) pTextBox.Undo();
+                Rückgängig(pTextBox);
                 return false;
             }
 
@@ -394,7 +403,7 @@ namespace RENDAZO.Tabellen
             catch
             {
                 RENDAZO.HinweisBoxen.HinweisBox.Hinweis("Es dürfen nur Zahlen eingegeben werden.");
-                while (pTextBox.CanUndo) pTextBox.Undo();
+                Rückgängig(pTextBox);
                 return false;
             }
         }
