@@ -54,5 +54,16 @@ namespace RENDAZO.Tests
                     Assert.Single(etage.raeume);
             }
         }
+
+        // Datei → Speichern unter onto the open project's own name leaves the file as it is
+        [Fact]
+        public void SpeichernUnterDemEigenenNamenLaesstDieDateiWieSieIst()
+        {
+            Projekt projekt = Lade("Beispiele", "Beispiel.lanlenor");
+            string datei = projekt.projektfile.FullName;
+            byte[] vorher = File.ReadAllBytes(datei);
+            Assert.True(projekt.Projspeichernunter(datei, datei));
+            Assert.Equal(vorher, File.ReadAllBytes(datei));
+        }
     }
 }

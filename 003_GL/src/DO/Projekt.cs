@@ -1481,7 +1481,8 @@ namespace GL.DO
         #endregion Funktionen
 
         /// <summary>
-        /// Copies the current file to neu, overwriting it, and switches the connection to the copy.
+        /// Copies the current file to neu, overwriting it, and switches the connection to the copy;
+        /// under the name it already has the file stays as it is.
         /// The connection is closed first and reopened in both outcomes. If the copy fails, it goes
         /// back to bestehend and the exception is rethrown; otherwise true is returned.
         /// </summary>
@@ -1490,7 +1491,7 @@ namespace GL.DO
             mUserDbProj.CloseConnection();
             try
             {
-                System.IO.File.Copy(bestehend, neu, true);
+                if (System.IO.Path.GetFullPath(bestehend) != System.IO.Path.GetFullPath(neu)) System.IO.File.Copy(bestehend, neu, true);
             }
             catch (System.Exception ex)
             {
