@@ -175,5 +175,20 @@ namespace RENDAZO.Tests
             Assert.True(gezeichnet > 0, "the chart was not drawn again");
             details.Close();
         }
+
+        // with every library station in the project the station import offers none
+        [Fact]
+        public void StationsImportBietetKeineAnWennAlleImProjektSind()
+        {
+            mHauptform = new Hauptform(new string[] { Vorlage("Projekt.lanlenor") }, mBenutzer);
+            Projekt projekt = mHauptform.GetProjekt;
+            GL.Bibliothek.MeteoStationImp imp = new GL.Bibliothek.MeteoStationImp(projekt);
+            foreach (System.Data.DataRow row in imp.GibDataSet().Tables["TB_MeteoStation"].Rows)
+                imp.DatenImportieren(projekt.meteostationen, row, mHauptform.IPageBaum);
+
+            ImpMeteostation import = new ImpMeteostation(projekt.meteostationen, mHauptform);
+            Assert.Empty((System.Data.DataView)Steuerelement<DataGrid>(import, "dataGrid1").DataSource);
+            import.Close();
+        }
     }
 }

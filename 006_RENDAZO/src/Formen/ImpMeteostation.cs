@@ -173,8 +173,9 @@ namespace RENDAZO.Formen
 					}
 				}
 				// Closes the parenthesis only if at least one name was appended; with no missing
-				// station only LANLENOR 3804 rows remain.
+				// station no row remains.
 				if(strZV != "IstLANLENOR3804=true")  strZV+=")";
+				else strZV+=" and false";
 				mDVw.RowFilter = strZV;
 				mDVw.Sort = "Bez_" + mProjekt.GetBenutzer.sprache.sprache + " ASC";
 	 		}
