@@ -1,8 +1,9 @@
 -- Example project: run after Vorlage80.sql. What the wizards write for one house (AssistentNeuHaus1,
 -- with the meteo station "Mittelland Nord" imported from the library), one floor (AssistentNeuEtage)
 -- and one room (AssistentNeuRaum, ErstelleRaum, with the standard usage 1.1 imported from the
--- library and no systems). Where the wizards name a row by a text key (NeueEtage, neuBezSektor ...),
--- the row has a plain German name here.
+-- library and the heating, cooling and ventilation systems made with its New buttons). Where the
+-- wizards name a row by a text key (NeueEtage, neuBezSektor ...), the row has a plain German name
+-- here.
 -- The address rows are not here: the program writes them when it opens the project.
 BEGIN;
 UPDATE [TB_Projekt] SET [Kbz] = 'Beispiel', [Bez] = 'Beispielprojekt', [Beschreibung] = 'Ein Haus mit einem Geschoss und einem Raum', [BerLANLENOR3804] = 1 WHERE ID = 0;
@@ -85,11 +86,21 @@ INSERT INTO [TB_Sektor] (ID, [Achsex], [Achsey], [Achsez], [Azimut], [Bez], [Br]
   VALUES (4, 0, 0, 0, 0, 'Sektor 1', 0, 1, 0, '', 0, 4, 3, 5, 0, 1, 1);
 INSERT INTO [TB_RaumLANLENOR3804] (ID, [BauMasseID], [BeleuchtungsRegelungID], [Beleuchtungsstaerke], [FensterFlProzAW1], [FensterFlProzAW2], [Feuchtequellen], [Fg], [GWert], [GWertGesamt], [HatDach], [IstFensterAW1Prozent], [IstFensterAW2Prozent], [IstFensterlueftungMoeglichBeiBelegung], [IstFensterlueftungMoeglichOhneBelegung], [MaxKomfortTemperatur], [MaxRelLuftfeuchte], [MinKomfortTemperatur], [MinRelLuftfeuchte], [MitBauteile], [NachtabsenkungSommer], [NachtabsenkungWinter], [OrientierungAW1ID], [OrientierungAW2ID], [TabsBelegungsdichte], [TabsMaxVorlaufTempSommer], [TabsMaxVorlaufTempWinter], [TagsRegelungID], [UWertFenster], [UWertOpak], [WaermeKapazitaet], [WaermelastAkzentbeleuchtung], [WaermelastBeleuchtung], [WaermelastGeraet], [WaermelastID])
   VALUES (1, 3, 3, 500, 62.5, -300, 0, 0.8, 0.56, 0.14, 0, 1, 1, 1, 1, 26, 60, 20, 30, 0, 0, 0, 4, 99, -300, -300, -300, 1, 1, 0.2, 110, 0, 10, 7, 1);
--- the heating, cooling and ventilation rows ErstelleRaum always writes for the room
+-- the house's heating and cooling production and ventilation unit, as the room wizard's New buttons
+-- make them (AssistentNeuSystemHeizungErzeugung, AssistentNeuSystemKälteErzeugung,
+-- AssistentNeuSystemLüftungsGerät) with their default types and values
+INSERT INTO [TB_SystemHeizungErzeugung] (ID, [AnlagenTypID], [Bez], [HausID], [Kbz], [Nutzungsgrad], [Reihenfolge])
+  VALUES (1, 4, 'Heizungserzeugung 1', 1, 'HA01', 0.8, 1);
+INSERT INTO [TB_SystemKaelteErzeugung] (ID, [AnlagenTypID], [Bez], [HausID], [Kbz], [Nutzungsgrad], [Reihenfolge])
+  VALUES (1, 4, 'Kälteerzeugung 1', 1, 'KA01', 3.5, 1);
+INSERT INTO [TB_SystemLueftungGeraet] (ID, [AnlagenStandardID], [AnlagenTypID], [BefeuchtungID], [Bez], [DruckverlustAbl], [DruckverlustZul], [EntfeuchtungID], [FeuchteRueckgewinnung], [HausID], [Kbz], [Reihenfolge], [SpezVentilatorLeistung], [SysHEID], [SysKEID], [TempZuluft], [VentilatorStufeID], [Waermerueckgewinnungsgrad], [WirkungsgradAbl], [WirkungsgradZul])
+  VALUES (1, 1, 6, 1, 'Lüftungsgerät 1', 270, 270, 1, -300, 1, 'LA01', 1, 0.2, NULL, NULL, -300, 1, 75, 55, 55);
+-- the heating, cooling and ventilation rows ErstelleRaum always writes for the room, with these
+-- systems chosen; the air flows come from the standard usage (2 m3/(h m2), unit ID 2)
 INSERT INTO [TB_HeizungLANLENOR3804] (ID, [Bez], [Kbz], [RaumID], [Reihenfolge], [SysHEID])
-  VALUES (1, 'Heizung 1', '', 1, 1, NULL);
+  VALUES (1, 'Heizung 1', '', 1, 1, 1);
 INSERT INTO [TB_KuehlungLANLENOR3804] (ID, [Bez], [Flaeche], [IstEinheitProzent], [IstNachtlueftung], [Kbz], [Leistung], [RaumID], [Reihenfolge], [SysKEID], [TempDiff])
-  VALUES (1, 'Kühlung 1', 0, 1, 0, '', 0, 1, 1, NULL, 0);
+  VALUES (1, 'Kühlung 1', 0, 1, 0, '', 0, 1, 1, 1, 0);
 INSERT INTO [TB_LueftungLANLENOR3804] (ID, [AULOhneBelegung], [AuskuehlungID], [Bez], [EinheitVolumenstromID], [Infiltration], [Kbz], [RaumID], [Reihenfolge], [SysLGID], [VolumenABL], [VolumenZUL])
-  VALUES (1, -300, 1, 'Lüftung 1', 1, 0.1, '', 1, 1, NULL, -300, -300);
+  VALUES (1, 0, 1, 'Lüftung 1', 2, 0.15, '', 1, 1, 1, 2, 2);
 COMMIT;

@@ -165,6 +165,13 @@ namespace RENDAZO.Tests
             // the sum row: one room on one floor
             Assert.Equal(1f, (float)räume.Rows[0]["dgcAnzahl"]);
             Assert.Equal(2, manager.Resultate.Tables["LANLENOR3804Raum"].Rows.Count);
+            // the room's heating, cooling and ventilation systems give demands; the cooling
+            // electricity is the cooling demand over the chiller's 3.5
+            DataTable thermisch = manager.Resultate.Tables["PlanungswertGebäudeThermisch"];
+            DataTable elektrisch = manager.Resultate.Tables["PlanungswertGebäudeElektrisch"];
+            Assert.True((float)thermisch.Rows[0]["dgcSpezEnergie"] > 0);
+            Assert.True((float)elektrisch.Rows[0]["dgcSpezEnergie"] > 0);
+            Assert.Equal((float)thermisch.Rows[1]["dgcSpezEnergie"] / 3.5f, (float)elektrisch.Rows[1]["dgcSpezEnergie"], 1);
         }
 
         [Fact]
