@@ -130,6 +130,31 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void EtagenTabDannKlickTraegtDenTextNichtInEineAndereZeile()
+        {
+            Projekt projekt = Oeffne();
+            Etage etage = NeuesHaus(projekt);
+            RENDAZO.Register.Gebäude.Etagen register = new RENDAZO.Register.Gebäude.Etagen();
+            Zeige(register);
+            register.LadeTabelle(etage.etagen);
+            DataGrid grid = Grid(register, "dataGrid1");
+            DataView ansicht = (DataView)grid.DataSource;
+            object erste = ansicht[0]["dgcNr"];
+            // "BO9" is typed into the second floor's number and Tab pressed: the key goes to the
+            // grid, its character then to the edit box just left (as Mono's X11 driver sends them)
+            grid.CurrentCell = new DataGridCell(1, 0);
+            TextBox zelle = ((DataGridTextBoxColumn)grid.TableStyles[0].GridColumnStyles[0]).TextBox;
+            zelle.Text = "BO9";
+            System.Reflection.MethodInfo taste = typeof(DataGridTextBox).GetMethod("ProcessKeyMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            taste.Invoke(zelle, new object[] { Message.Create(zelle.Handle, 0x100, (IntPtr)9, IntPtr.Zero) });
+            taste.Invoke(zelle, new object[] { Message.Create(zelle.Handle, 0x102, (IntPtr)9, IntPtr.Zero) });
+            // then the first floor's number is clicked
+            grid.CurrentCell = new DataGridCell(0, 0);
+            Assert.Equal("BO9", ansicht[1]["dgcNr"]);
+            Assert.Equal(erste, ansicht[0]["dgcNr"]);
+        }
+
+        [Fact]
         public void StandardNutzungAlleRasterFolgenDerZeile()
         {
             Projekt projekt = Oeffne();
@@ -166,6 +191,8 @@ namespace RENDAZO.Tests
             zelle.Text = "3";
             Application.DoEvents();
             register.IIconCopyDown();
+            // the rows are reloaded: the edit box does not stay standing over them
+            Assert.False(zelle.Visible);
 
             int[] anzahl = new int[4];
             Etage wieder = Oeffne().haeuser[0].gebaeude.etagen[0];

@@ -65,9 +65,26 @@ namespace RENDAZO.Tabellen
 
 		private void ZeilenVorPosition(object sender, EventArgs e)
 		{
+			// An emptied list (a register reloading its rows): Mono's grid first moves its current
+			// cell to the first column and then hides that column's edit box, so the box being
+			// edited stood on over the new rows. The edit is ended while the current cell is right,
+			// if its column is still in the style (a style rebuilt before the reload may be shorter).
+			DataGridTableStyle lStil = (DataGridTableStyle)typeof(DataGrid).GetProperty("CurrentTableStyle", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this, null);
+			if (((CurrencyManager)sender).Count == 0 && CurrentCell.ColumnNumber < lStil.GridColumnStyles.Count) CancelEditing();
 			Array lRows = (Array)typeof(DataGrid).GetField("rows", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
 			if (lRows == null || lRows.Length < ((CurrencyManager)sender).Count)
 				typeof(DataGrid).GetMethod("RecreateDataGridRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, new object[] { true });
+		}
+
+		/// <summary>
+		/// Mono's grid moves on at the Tab key and then hands the Tab's character to the edit box
+		/// just left, which marks that box as typed into: the next row entering its column got
+		/// its old text. The character is dropped here.
+		/// </summary>
+		protected override bool ProcessKeyPreview(ref Message m)
+		{
+			if (m.Msg == 0x102 && (int)m.WParam == 9) return true;
+			return base.ProcessKeyPreview(ref m);
 		}
 
 		/// <summary>
