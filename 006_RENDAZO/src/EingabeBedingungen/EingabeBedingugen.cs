@@ -41,8 +41,11 @@ namespace RENDAZO.EingabeBedingungen
 
 		public override AntwortBedingung BedingungErfült(System.Windows.Forms.CurrencyManager pSource,int pRowNum)
 		{
-			// Unlike the shading rule, DBNull is not checked here; Convert.ToBoolean on a DBNull
-			// cell throws.
+			// While the calculation still fills the row, the empty cell gets no rating.
+			if(((System.Data.DataRowView)pSource.List[pRowNum])["dgcIstSteuerungOK"] is System.DBNull)
+			{
+				return AntwortBedingung.keinebewertung;
+			}
 			if(Convert.ToBoolean(((System.Data.DataRowView)pSource.List[pRowNum])["dgcIstSteuerungOK"]))
 			{
 				return AntwortBedingung.erfüllt;

@@ -28,8 +28,11 @@ namespace RENDAZO.EingabeBedingungen
         public override AntwortBedingung BedingungErfült(CurrencyManager pSource, int pRowNum)
         {
 
-            // The column must hold a value that converts to bool; a DBNull value here makes
-            // Convert.ToBoolean throw instead of counting as not fulfilled.
+            // While the calculation still fills the row, the empty cell gets no rating.
+            if (((DataRowView)pSource.List[pRowNum])["dgcIstRaumVentilatorEnergiePWOK"] is DBNull)
+            {
+                return AntwortBedingung.keinebewertung;
+            }
             if (Convert.ToBoolean(((DataRowView)pSource.List[pRowNum])["dgcIstRaumVentilatorEnergiePWOK"]))
             {
                 return AntwortBedingung.erfüllt;
