@@ -22,6 +22,7 @@ namespace RENDAZO.Register.Resultate
 		private RENDAZO.Formen.ControlEventsUndText mControlEventsUndText=new RENDAZO.Formen.ControlEventsUndText();
 		private int mRandAbstand=8;
 		private System.IO.FileInfo mFile; 
+		private System.Windows.Forms.UserControl mLegende;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -100,7 +101,7 @@ namespace RENDAZO.Register.Resultate
 
 		public void InitializeData()
 		{ 
-			this.SizeChanged +=new EventHandler(DetailsDiagramm_SizeChanged);
+			this.Load +=new EventHandler(DetailsDiagramm_Load);
 			// Control texts are looked up in the project's language.
 			mControlEventsUndText.LadeFormControls(this,Hauptform.GetInstanz.GetProjekt.sprache);			
 		}
@@ -159,9 +160,8 @@ namespace RENDAZO.Register.Resultate
             this.Controls.Add(mDiagramm);
             mDiagramm.Location = new Point(9, 9);
 
-            // The drawing area is the diagram minus the axis label offsets. Example: with a width
-            // of 600, BoxXOffset 40 and XEinheitOffset 10, the area is 550 wide.
-            mDiagramm.PibDiagramm.Size = new Size(mDiagramm.Width - mDiagramm.BoxXOffset - mDiagramm.XEinheitOffset, mDiagramm.Height - mDiagramm.YEinheitOffset - mDiagramm.BoxYOffset);
+            // The chart fills the form; on Load and on a resize it is fitted again beside the legend.
+            SetzeGrafikGroesse();
 
             mDiagramm.PibDiagramm.Paint += new PaintEventHandler(PictureBoxGrafik_Paint);
             // The chart is drawn once at once through a Graphics from CreateGraphics, instead of
@@ -183,6 +183,7 @@ namespace RENDAZO.Register.Resultate
 			pLegende.Location=new Point(this.Width-mLegendenBreite-mRandAbstand,mRandAbstand);
 			pLegende.Anchor=AnchorStyles.Top|AnchorStyles.Right;
 			this.Controls.Add(pLegende);
+			mLegende=pLegende;
 			// This runs again so the newly added legend's controls also get translated texts.
 			LadeControlDaten(this.Controls);
 		}
@@ -219,10 +220,22 @@ namespace RENDAZO.Register.Resultate
 
 		public void PictureBoxGrafik_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			// The size is recalculated on every paint, so each redraw matches the current form
-			// size.
-			SetzeGrafikGroesse();
+			// The size is set outside the paint (InitDiagramm, Load, resize): set here, it changed
+			// the picture box in every paint, which Mono answers with another paint.
 			mDiagramm.ZeichneGrafik(e.Graphics,mFile);
+		}
+
+		private void DetailsDiagramm_Load(object sender, System.EventArgs e)
+		{
+			// Mono scales the form and its controls to its font before Load, so the chart follows
+			// the size of the form only from here on, beside the scaled legend.
+			if(mLegende != null)
+			{
+				mLegendenBreite=mLegende.Width;
+				mLegendenHoehe=mLegende.Height;
+			}
+			this.SizeChanged +=new EventHandler(DetailsDiagramm_SizeChanged);
+			DetailsDiagramm_SizeChanged(sender,e);
 		}
 
 		private void DetailsDiagramm_SizeChanged(object sender, System.EventArgs e)
@@ -235,6 +248,7 @@ namespace RENDAZO.Register.Resultate
 			// here.
 			if(mDiagramm != null)
 			{
+				SetzeGrafikGroesse();
 				PaintEventArgs iE=new PaintEventArgs(mDiagramm.PibDiagramm.CreateGraphics(),new Rectangle(mDiagramm.PibDiagramm.Location,mDiagramm.PibDiagramm.Size));
 				PictureBoxGrafik_Paint(sender,iE);
 			}
