@@ -219,5 +219,21 @@ namespace RENDAZO.Tests
             // IndexOutOfRange for the deleted row)
             typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
         }
+
+        [Fact]
+        public void ProjektwerteZeigenDieLueftungInBeidenTeilen()
+        {
+            Projekt projekt = Oeffne();
+            NeuesHaus(projekt);
+            Haus haus = projekt.haeuser[0];
+            DataTable lueftung = mHauptform.GetAusgabe(haus).Resultate.Tables["PlanungswertLüftung"];
+            lueftung.Rows.Add(lueftung.NewRow());
+            RENDAZO.Register.Resultate.Projektwerte register = new RENDAZO.Register.Resultate.Projektwerte();
+            Zeige(register);
+            foreach (IIcon knoten in haus.GetResultatknoten) { register.LadeTabelle(knoten); break; }
+            // one view behind both ventilation grids: each has the table's row
+            foreach (string name in new[] { "dgrLüftungTeil1", "dgrLüftungTeil2" })
+                Assert.Equal(1, ((Array)typeof(DataGrid).GetField("rows", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Grid(register, name))).Length);
+        }
     }
 }

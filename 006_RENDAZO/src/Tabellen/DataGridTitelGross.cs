@@ -61,6 +61,12 @@ namespace RENDAZO.Tabellen
 			lCM.PositionChanged -= lGrid;
 			lCM.PositionChanged += new EventHandler(ZeilenVorPosition);
 			lCM.PositionChanged += lGrid;
+			// A DataView given another table (one view behind two grids) only tells its metadata
+			// changed, and Mono's grid kept its old rows.
+			lCM.MetaDataChanged -= new EventHandler(ZeilenVorPosition);
+			lCM.MetaDataChanged += new EventHandler(ZeilenVorPosition);
+			lCM.ListChanged -= new ListChangedEventHandler(ZeileGeaendert);
+			lCM.ListChanged += new ListChangedEventHandler(ZeileGeaendert);
 		}
 
 		private void ZeilenVorPosition(object sender, EventArgs e)
@@ -74,6 +80,17 @@ namespace RENDAZO.Tabellen
 			Array lRows = (Array)typeof(DataGrid).GetField("rows", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
 			if (lRows == null || lRows.Length < ((CurrencyManager)sender).Count)
 				typeof(DataGrid).GetMethod("RecreateDataGridRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, new object[] { true });
+		}
+
+		/// <summary>
+		/// Mono's grid fills the current cell's edit box when a row is added, before its values are
+		/// set (the calculation's result rows), and shows that text again; a change of that row from
+		/// elsewhere starts the edit again, so the box shows the row's value.
+		/// </summary>
+		private void ZeileGeaendert(object sender, ListChangedEventArgs e)
+		{
+			if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == CurrentRowIndex && !ContainsFocus)
+				typeof(DataGrid).GetMethod("Edit", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(this, null);
 		}
 
 		/// <summary>
