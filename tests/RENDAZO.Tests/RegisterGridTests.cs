@@ -120,7 +120,7 @@ namespace RENDAZO.Tests
             Etage etage = NeuesHaus(projekt);
             RENDAZO.Register.Gebäude.Etagen register = new RENDAZO.Register.Gebäude.Etagen();
             Zeige(register);
-            // as the tree does on the node Etagen: the rows are bound and the style is rebuilt
+            // as the tree does on the node Etagen: the rows are bound to the style made at start
             register.LadeTabelle(etage.etagen);
             DataGrid grid = Grid(register, "dataGrid1");
             Assert.Equal(2, ((DataView)grid.DataSource).Count);
@@ -152,6 +152,28 @@ namespace RENDAZO.Tests
             grid.CurrentCell = new DataGridCell(0, 0);
             Assert.Equal("BO9", ansicht[1]["dgcNr"]);
             Assert.Equal(erste, ansicht[0]["dgcNr"]);
+        }
+
+        [Fact]
+        public void EtagenNummerNachLoeschenStehtInDerDatei()
+        {
+            Projekt projekt = Oeffne();
+            Etage etage = NeuesHaus(projekt);
+            RENDAZO.Register.Gebäude.Etagen register = new RENDAZO.Register.Gebäude.Etagen();
+            Zeige(register);
+            register.LadeTabelle(etage.etagen);
+            DataGrid grid = Grid(register, "dataGrid1");
+            // the second floor's number is being edited when it is deleted
+            grid.CurrentCell = new DataGridCell(1, 0);
+            mAntwort = DialogResult.Yes;
+            register.IIconLöschen();
+            Application.DoEvents();
+            // "K1" is typed into the edit box standing over the remaining floor, and the edit ended
+            TextBox zelle = null;
+            foreach (Control c in grid.Controls) if (c is DataGridTextBox && c.Visible) zelle = (TextBox)c;
+            zelle.Text = "K1";
+            register.EditierenAktuelleZelleBeenden();
+            Assert.Equal("K1", Oeffne().haeuser[0].gebaeude.etagen[0].Kbz);
         }
 
         [Fact]

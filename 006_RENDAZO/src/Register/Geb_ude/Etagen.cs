@@ -88,7 +88,8 @@ namespace RENDAZO.Register.Gebäude
             dataGrid1.DataSource = mDVw;
         }
 
-        //LadeTabellenFormat	wird immer aufgerufen wenn im Haupbaum ein	Haus ausgewählt wird
+        //LadeTabellenFormat	wird nur aus InitializeData aufgerufen: ein neuer Stil, während Monos Raster
+        //					editiert, liess die Eingabebox des alten Stils über den Zeilen stehen
         private void LadeTabellenFormat(GL.DO.Haus pHaus)
         {
             DataGridTableStyle ts1 = new DataGridTableStyle();
@@ -127,9 +128,7 @@ namespace RENDAZO.Register.Gebäude
 		{
 			if (pIIcon.GetType().Equals(typeof(GL.SA.GebaeudeEtagen)))
 			{
-				GL.SA.GebaeudeEtagen mEtagen = (GL.SA.GebaeudeEtagen)pIIcon;
                 ((RENDAZO.Tabellen.Gebäude.Etagen)mDVw.Table).LadeTabelle((SA.GebaeudeEtagen)pIIcon);
-                LadeTabellenFormat(mEtagen.gebaeude.haus);
 			}
 		}
 
