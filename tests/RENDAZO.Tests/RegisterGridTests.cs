@@ -201,6 +201,42 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void WertNachUntenKopierenMaltDieHeizungserzeugungenNeu()
+        {
+            Projekt projekt = Oeffne();
+            NeuesHaus(projekt);
+            GL.SA.SystemHeizungen heizungen = projekt.haeuser[0].GetSysteme.GetSystemHeizungen;
+            while (heizungen.GetSystemeHeizungErzeugung.Count < 3)
+                SystemHeizungErzeugung.neu(heizungen.GetSystemeHeizungErzeugung, mHauptform.IPageBaum);
+            RENDAZO.Register.Systeme.SystemHeizungErzeugung register = new RENDAZO.Register.Systeme.SystemHeizungErzeugung();
+            Zeige(register);
+            register.LadeTabelle(heizungen);
+            DataGrid grid = Grid(register, "dgrEingaben");
+            int spalte = grid.TableStyles[0].GridColumnStyles.IndexOf(grid.TableStyles[0].GridColumnStyles["dgcNutzungsgrad"]);
+            grid.CurrentCell = new DataGridCell(0, spalte);
+            Application.DoEvents();
+            string vorher = Bildpunkte(grid, grid.GetCellBounds(2, spalte));
+            ((DataGridTextBoxColumn)grid.TableStyles[0].GridColumnStyles[spalte]).TextBox.Text = "0.9";
+            register.IIconCopyDown();
+            Application.DoEvents();
+            Assert.Equal(0.9f, (float)((DataView)grid.DataSource)[2]["dgcNutzungsgrad"]);
+            // the screen shows the copied value, not the old one (Mono did not paint the row again)
+            Assert.NotEqual(vorher, Bildpunkte(grid, grid.GetCellBounds(2, spalte)));
+        }
+
+        private static string Bildpunkte(Control pControl, Rectangle pBereich)
+        {
+            System.Text.StringBuilder rtn = new System.Text.StringBuilder();
+            using (Bitmap bild = new Bitmap(pBereich.Width, pBereich.Height))
+            {
+                using (Graphics g = Graphics.FromImage(bild)) g.CopyFromScreen(pControl.PointToScreen(pBereich.Location), Point.Empty, pBereich.Size);
+                for (int x = 0; x < bild.Width; x++)
+                    for (int y = 0; y < bild.Height; y++) rtn.Append(bild.GetPixel(x, y).ToArgb()).Append(' ');
+            }
+            return rtn.ToString();
+        }
+
+        [Fact]
         public void RaumRasterNimmtKlicksNachLoeschenDerLetztenZeile()
         {
             Projekt projekt = Oeffne();

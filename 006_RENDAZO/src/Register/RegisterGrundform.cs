@@ -257,6 +257,8 @@ namespace RENDAZO.Register
                         dvrw.EndEdit();
                     }
                 }
+                // Mono's CurrencyManager passes a row change on to the grid only while it edits, so the grid is repainted here.
+                currentDataGrid.Invalidate();
             }
         }
 
