@@ -1186,6 +1186,7 @@ namespace RENDAZO{
 			// Size and Location are set before WindowState so that a normal-state restore uses the
 			// saved bounds; a maximized or minimized window keeps them as its restore bounds.
 			Size = new System.Drawing.Size(new System.Drawing.Point(hBreite, hHoehe));
+			StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			Location = new System.Drawing.Point(hPositionX, hPositionY);
 			WindowState = hMax ? System.Windows.Forms.FormWindowState.Maximized
 				: hMin ? System.Windows.Forms.FormWindowState.Minimized 

@@ -13,7 +13,8 @@ namespace RENDAZO.Tests
 {
     // Input checks and dialogs of 006_RENDAZO as Mono runs them (under Xvfb), beside the main
     // window and on copies of the project template: a rejected entry in a wizard's box, the
-    // compute assistant after another project, a click in a profile chart of a standard usage.
+    // compute assistant after another project, a click in a profile chart of a standard usage, the
+    // main window at the place saved in ObroTix.opt.
     public class DialogeUnterMonoTests : IDisposable
     {
         private readonly string mOrdner;
@@ -189,6 +190,19 @@ namespace RENDAZO.Tests
             ImpMeteostation import = new ImpMeteostation(projekt.meteostationen, mHauptform);
             Assert.Empty((System.Data.DataView)Steuerelement<DataGrid>(import, "dataGrid1").DataSource);
             import.Close();
+        }
+
+        // Datei -> Beenden wrote the window's place; the next start shows it there, not centred
+        [Fact]
+        public void HauptformStehtAnDerGespeichertenStelle()
+        {
+            IdeaNetAPIFile.clsTextleser leser = new IdeaNetAPIFile.clsTextleser();
+            leser.SetNewText("FENSTER", "x", "130", mBenutzer.pfadeundnamen.OptDatei.FullName);
+            leser.SetNewText("FENSTER", "y", "90", mBenutzer.pfadeundnamen.OptDatei.FullName);
+            mHauptform = new Hauptform(null, mBenutzer);
+            mHauptform.Show();
+            Application.DoEvents();
+            Assert.Equal(new System.Drawing.Point(130, 90), mHauptform.Location);
         }
     }
 }

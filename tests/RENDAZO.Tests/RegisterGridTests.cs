@@ -235,5 +235,27 @@ namespace RENDAZO.Tests
             foreach (string name in new[] { "dgrLüftungTeil1", "dgrLüftungTeil2" })
                 Assert.Equal(1, ((Array)typeof(DataGrid).GetField("rows", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Grid(register, name))).Length);
         }
+
+        [Fact]
+        public void RaumResultateBehaltenIhrRasterNachGrafikAusUndEin()
+        {
+            Projekt projekt = Oeffne();
+            NeuesHaus(projekt);
+            RENDAZO.Register.Resultate.Projektwerte register = new RENDAZO.Register.Resultate.Projektwerte();
+            Zeige(register);
+            foreach (IIcon knoten in projekt.haeuser[0].GetResultatknoten) { register.LadeTabelle(knoten); break; }
+            TabControl reiter = (TabControl)register.Controls.Find("tbcHaus", true)[0];
+            reiter.SelectedTab = (TabPage)register.Controls.Find("tpgResultatRaum", true)[0];
+            DataGrid grid = Grid(register, "dgrRaumDaten");
+            // off, on, off, on: the room grid stands below the charts again, page height less 500
+            // high, as IIconGrafik leaves it (under Mono, moving it before sizing it left it 0 high)
+            for (int i = 0; i < 4; i++)
+            {
+                Application.DoEvents();
+                register.IIconGrafik();
+            }
+            Assert.Equal(480, grid.Top);
+            Assert.Equal(reiter.SelectedTab.Height - 500, grid.Height);
+        }
     }
 }

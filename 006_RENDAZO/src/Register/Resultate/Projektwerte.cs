@@ -1079,15 +1079,13 @@ namespace RENDAZO.Register.Resultate
             // the remaining height less 500. For example, a page 662 high gives a grid 162 high.
             if (lblAuslastungsTagSommer.Visible)
             {
-                dgrRaumDaten.Location = new System.Drawing.Point(8, 480);
-                dgrRaumDaten.Size = new System.Drawing.Size(dgrRaumDaten.Width, tpgResultatRaum.Height - 500);
+                dgrRaumDaten.Bounds = new System.Drawing.Rectangle(8, 480, dgrRaumDaten.Width, tpgResultatRaum.Height - 500);
             }
             else
             {
                 // Hidden charts: the grid moves to y 8 and uses the page height less 20, so a page
                 // 662 high gives a grid 642 high.
-                dgrRaumDaten.Location = new System.Drawing.Point(8, 8);
-                dgrRaumDaten.Size = new System.Drawing.Size(dgrRaumDaten.Width, tpgResultatRaum.Height - 20);
+                dgrRaumDaten.Bounds = new System.Drawing.Rectangle(8, 8, dgrRaumDaten.Width, tpgResultatRaum.Height - 20);
             }
 
 
