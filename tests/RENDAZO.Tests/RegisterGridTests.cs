@@ -201,6 +201,30 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void RaumHakenDerErstenZeileZeigtDenGespeichertenWert()
+        {
+            Projekt projekt = Oeffne();
+            Etage etage = NeuesHaus(projekt);
+            RENDAZO.Register.Gebäude.Raum register = new RENDAZO.Register.Gebäude.Raum();
+            Zeige(register);
+            register.LadeTabelle(etage);
+            DataGrid grid = Grid(register, "dgrAbmessungen");
+            DataView ansicht = (DataView)grid.DataSource;
+            Assert.Equal(true, ansicht[0]["dgcIstEBF"]);
+            Assert.Equal(true, ansicht[1]["dgcIstEBF"]);
+            int spalte = grid.TableStyles[0].GridColumnStyles.IndexOf(grid.TableStyles[0].GridColumnStyles["dgcIstEBF"]);
+            // both rooms are part of the energy area: the first row's box is painted as the second's,
+            // with its tick (Mono painted the first row from the bool column's unused edit state);
+            // the dark pixels are compared, the box's light dotted edge follows the row's parity
+            Bitmap bild = new Bitmap(grid.Width, grid.Height);
+            grid.DrawToBitmap(bild, new Rectangle(0, 0, grid.Width, grid.Height));
+            Rectangle erste = grid.GetCellBounds(0, spalte), zweite = grid.GetCellBounds(1, spalte);
+            for (int x = 0; x < erste.Width; x++)
+                for (int y = 0; y < erste.Height; y++)
+                    Assert.Equal(bild.GetPixel(zweite.X + x, zweite.Y + y).GetBrightness() < 0.5, bild.GetPixel(erste.X + x, erste.Y + y).GetBrightness() < 0.5);
+        }
+
+        [Fact]
         public void RaumRasterNimmtKlicksNachLoeschenDerLetztenZeile()
         {
             Projekt projekt = Oeffne();

@@ -60,6 +60,9 @@ namespace RENDAZO.TabellenFormat
 			mSolidBrushFarbeErfült = new SolidBrush(Color.White);
 			mSolidBrushFarbeNichtErfüllt= new SolidBrush(Color.Silver);
 			mSolidBrushFarbeKeineBewertung=new SolidBrush(Color.White);
+			// Mono's DataGridBoolColumn paints the row it edits from its own edit state, and that row is 0
+			// until its Edit runs, which this column replaces: no row is its edit row, each shows its value.
+			typeof(DataGridBoolColumn).GetField("editing_row", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(this, -1);
 		}
 
 		public Color FarbeErfüllt
@@ -187,6 +190,8 @@ namespace RENDAZO.TabellenFormat
 				bool  cellsVisible  )
 		{
 			bool value = (bool) GetColumnValueAtRow(source, rowNum);
+			// The box of the last edit is hidden first: setting its value is no edit by the user.
+			mDataGridCheckbox.Visible = false;
 			if (mBedingung != null)
 			{
 				if (cellsVisible && mBedingung.BedingungErfült(source, rowNum)==RENDAZO.EingabeBedingungen.AntwortBedingung.erfüllt)
