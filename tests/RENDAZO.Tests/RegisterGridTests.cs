@@ -108,6 +108,21 @@ namespace RENDAZO.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The rooms register shown with the four rooms of a new house's floor.</summary>
+        private DataGrid Raeume(out RENDAZO.Register.Gebäude.Raum pRegister, out Etage pEtage)
+        {
+            pEtage = NeuesHaus(Oeffne());
+            pRegister = new RENDAZO.Register.Gebäude.Raum();
+            Zeige(pRegister);
+            pRegister.LadeTabelle(pEtage);
+            return Grid(pRegister, "dgrAbmessungen");
+        }
+
+        private static int Spalte(DataGrid pGrid, string pName)
+        {
+            return pGrid.TableStyles[0].GridColumnStyles.IndexOf(pGrid.TableStyles[0].GridColumnStyles[pName]);
+        }
+
         private static DataGrid Grid(Control pRegister, string pName)
         {
             return (DataGrid)pRegister.GetType().GetField(pName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(pRegister);
@@ -197,15 +212,12 @@ namespace RENDAZO.Tests
         [Fact]
         public void WertNachUntenKopierenAusDerDrittenZeile()
         {
-            Projekt projekt = Oeffne();
-            Etage etage = NeuesHaus(projekt);
-            RENDAZO.Register.Gebäude.Raum register = new RENDAZO.Register.Gebäude.Raum();
-            Zeige(register);
-            register.LadeTabelle(etage);
-            DataGrid grid = Grid(register, "dgrAbmessungen");
+            Etage etage;
+            RENDAZO.Register.Gebäude.Raum register;
+            DataGrid grid = Raeume(out register, out etage);
             DataView ansicht = (DataView)grid.DataSource;
             Assert.Equal(4, ansicht.Count);
-            int spalte = grid.TableStyles[0].GridColumnStyles.IndexOf(grid.TableStyles[0].GridColumnStyles["dgcAnzahl"]);
+            int spalte = Spalte(grid, "dgcAnzahl");
             // 3 is typed into the third row's cell and copied down from there
             grid.CurrentCell = new DataGridCell(2, spalte);
             Application.DoEvents();
@@ -234,7 +246,7 @@ namespace RENDAZO.Tests
             Zeige(register);
             register.LadeTabelle(heizungen);
             DataGrid grid = Grid(register, "dgrEingaben");
-            int spalte = grid.TableStyles[0].GridColumnStyles.IndexOf(grid.TableStyles[0].GridColumnStyles["dgcNutzungsgrad"]);
+            int spalte = Spalte(grid, "dgcNutzungsgrad");
             grid.CurrentCell = new DataGridCell(0, spalte);
             Application.DoEvents();
             string vorher = Bildpunkte(grid, grid.GetCellBounds(2, spalte));
@@ -261,16 +273,13 @@ namespace RENDAZO.Tests
         [Fact]
         public void RaumHakenDerErstenZeileZeigtDenGespeichertenWert()
         {
-            Projekt projekt = Oeffne();
-            Etage etage = NeuesHaus(projekt);
-            RENDAZO.Register.Gebäude.Raum register = new RENDAZO.Register.Gebäude.Raum();
-            Zeige(register);
-            register.LadeTabelle(etage);
-            DataGrid grid = Grid(register, "dgrAbmessungen");
+            Etage etage;
+            RENDAZO.Register.Gebäude.Raum register;
+            DataGrid grid = Raeume(out register, out etage);
             DataView ansicht = (DataView)grid.DataSource;
             Assert.Equal(true, ansicht[0]["dgcIstEBF"]);
             Assert.Equal(true, ansicht[1]["dgcIstEBF"]);
-            int spalte = grid.TableStyles[0].GridColumnStyles.IndexOf(grid.TableStyles[0].GridColumnStyles["dgcIstEBF"]);
+            int spalte = Spalte(grid, "dgcIstEBF");
             // both rooms are part of the energy area: the first row's box is painted as the second's,
             // with its tick (Mono painted the first row from the bool column's unused edit state);
             // the dark pixels are compared, the box's light dotted edge follows the row's parity
@@ -285,12 +294,9 @@ namespace RENDAZO.Tests
         [Fact]
         public void RaumRasterNimmtKlicksNachLoeschenDerLetztenZeile()
         {
-            Projekt projekt = Oeffne();
-            Etage etage = NeuesHaus(projekt);
-            RENDAZO.Register.Gebäude.Raum register = new RENDAZO.Register.Gebäude.Raum();
-            Zeige(register);
-            register.LadeTabelle(etage);
-            DataGrid grid = Grid(register, "dgrAbmessungen");
+            Etage etage;
+            RENDAZO.Register.Gebäude.Raum register;
+            DataGrid grid = Raeume(out register, out etage);
             grid.CurrentCell = new DataGridCell(3, 1);
             // "Wollen Sie die Auswahl wirklich löschen?" is answered with Yes
             mAntwort = DialogResult.Yes;
