@@ -258,6 +258,47 @@ namespace RENDAZO.Tests
             Assert.NotEqual(vorher, Bildpunkte(grid, grid.GetCellBounds(2, spalte)));
         }
 
+        [Fact]
+        public void HeizungserzeugungBehaeltDenNutzungsgradNachKlickAufDenTyp()
+        {
+            Projekt projekt = Oeffne();
+            NeuesHaus(projekt);
+            GL.SA.SystemHeizungen heizungen = projekt.haeuser[0].GetSysteme.GetSystemHeizungen;
+            SystemHeizungErzeugung.neu(heizungen.GetSystemeHeizungErzeugung, mHauptform.IPageBaum).Nutzungsgrad = 0.91f;
+            RENDAZO.Register.Systeme.SystemHeizungErzeugung register = new RENDAZO.Register.Systeme.SystemHeizungErzeugung();
+            Zeige(register);
+            register.LadeTabelle(heizungen);
+            DataGrid grid = Grid(register, "dgrEingaben");
+            // the type cell is clicked, the register shown again from the tree, which refills the type
+            // combo and so raises its selection change (nothing chosen), the type cell and another clicked
+            grid.CurrentCell = new DataGridCell(0, Spalte(grid, "dgcAnlageTyp"));
+            register.LadeTabelle(heizungen);
+            grid.CurrentCell = new DataGridCell(0, Spalte(grid, "dgcAnlageTyp"));
+            grid.CurrentCell = new DataGridCell(0, Spalte(grid, "dgcBez"));
+            Assert.Equal(0.91f, (float)((DataView)grid.DataSource)[0]["dgcNutzungsgrad"]);
+        }
+
+        [Fact]
+        public void RaumLaesstSichNachEinerKomboSchliessen()
+        {
+            Etage etage;
+            RENDAZO.Register.Gebäude.Raum register;
+            Raeume(out register, out etage);
+            SystemHeizungErzeugung.neu(etage.etagen.gebaeude.haus.GetSysteme.GetSystemHeizungen.GetSystemeHeizungErzeugung, mHauptform.IPageBaum);
+            register.LadeTabelle(etage);
+            ((TabControl)register.Controls.Find("tppRaeume", true)[0]).SelectedTab = (TabPage)register.Controls.Find("tpgKälteHeizung", true)[0];
+            DataGrid grid = Grid(register, "dgrKälteHeizung");
+            // the heating system is picked in its combo, another cell clicked
+            grid.CurrentCell = new DataGridCell(0, Spalte(grid, "dgcWärmeerzeuger"));
+            Application.DoEvents();
+            foreach (Control c in grid.Controls) if (c is ComboBox && c.Visible) { c.Focus(); ((ComboBox)c).SelectedIndex = 1; }
+            grid.CurrentCell = new DataGridCell(0, 1);
+            // closing ends within seconds (Mono's combo, parked visible with no width, looped)
+            System.Threading.Thread test = System.Threading.Thread.CurrentThread;
+            using (new System.Threading.Timer(delegate { test.Abort(); }, null, 10000, -1))
+                mForm.Dispose();
+        }
+
         private static string Bildpunkte(Control pControl, Rectangle pBereich)
         {
             System.Text.StringBuilder rtn = new System.Text.StringBuilder();

@@ -215,6 +215,8 @@ namespace RENDAZO.TabellenFormat
 
         protected override bool Commit(CurrencyManager dataSource, int rowNum)
         {
+            // Hidden before it is parked: Mono's combo left visible with no width loops when disposed.
+            mDataGridComboBox.Visible = false;
             mDataGridComboBox.Bounds = Rectangle.Empty;
             mDataGridComboBox.SelectedIndexChanged -= new EventHandler(DataGridComboBoxValueChanged);
             // Without a selection change since Edit, nothing is written back.
@@ -222,6 +224,9 @@ namespace RENDAZO.TabellenFormat
                 return true;
 
             isEditing = false;
+            // The cell's own value chosen again is no change: writing it would reset what follows from it.
+            if (Equals(mDataGridComboBox.SelectedItem, GetColumnValueAtRow(dataSource, rowNum)))
+                return true;
             try 
             {
                 SetColumnValueAtRow(dataSource, rowNum, mDataGridComboBox.SelectedItem);
