@@ -13,8 +13,9 @@ namespace RENDAZO.Tests
 {
     // Input checks and dialogs of 006_RENDAZO as Mono runs them (under Xvfb), beside the main
     // window and on copies of the project template: a rejected entry in a wizard's box, the
-    // compute assistant after another project, a click in a profile chart of a standard usage, the
-    // main window at the place saved in ObroTix.opt.
+    // compute assistant after another project, a click in a profile chart of a standard usage, a
+    // layer's R-by-hand box in a wall type's details, the main window at the place saved in
+    // ObroTix.opt.
     public class DialogeUnterMonoTests : IDisposable
     {
         private readonly string mOrdner;
@@ -174,6 +175,33 @@ namespace RENDAZO.Tests
                 .Invoke(personen.PibDiagramm, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
             Assert.Equal(100f, personen.Werte[0]);
             Assert.True(gezeichnet > 0, "the chart was not drawn again");
+            details.Close();
+        }
+
+        // a layer with R by hand, Details opened again: unticking the box gives no error box and
+        // is stored, with the layer's own density, lambda and cp
+        [Fact]
+        public void RVonHandAbwaehlenNachNeuemOeffnenDerDetails()
+        {
+            mHauptform = new Hauptform(new string[] { Vorlage("Projekt.lanlenor") }, mBenutzer);
+            Projekt projekt = mHauptform.GetProjekt;
+            WandBodenTyp typ = WandBodenTyp.neu(projekt.wandBodenTypen, projekt.wandbodentyptypen[0], mSeite);
+            Schicht schicht = Schicht.neu(Aufbau.neu(typ, mSeite), mSeite);
+            schicht.Dicke = 0.1f;
+            schicht.Lambda = 0.04f;
+            schicht.Dichte = 30f;
+            schicht.Cp = 1.4f;
+            schicht.IstRWert = true;
+            schicht.RWert = 3f;
+            int meldungen = mMeldungen.Count;
+
+            DetailsWandBodenTyp details = new DetailsWandBodenTyp(typ);
+            details.Show();
+            DataGrid grid = (DataGrid)Steuerelement<TabControl>(details, "tbcAufbauten").TabPages[0].Tag;
+            ((System.Data.DataView)grid.DataSource).Table.Rows[0]["dgcIstRWert"] = false;
+            Assert.Equal(meldungen, mMeldungen.Count);
+            Assert.False(schicht.IstRWert);
+            Assert.Equal(0.04f, schicht.Lambda);
             details.Close();
         }
 

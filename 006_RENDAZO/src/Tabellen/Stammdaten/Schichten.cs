@@ -49,9 +49,8 @@ namespace RENDAZO.Tabellen.Stammdaten
         }
 
         /// <summary>
-        /// Rebuilds all rows in layer order. For R-value layers, only thickness and R-value are
-        /// set, so dgcDichte, dgcLambda and dgcCp stay DBNull. The R-value is shown rounded to 2
-        /// decimals.
+        /// Rebuilds all rows in layer order. Every layer fills density, lambda and cp, so they can
+        /// be read once its R-value box is unticked. The R-value is shown rounded to 2 decimals.
         /// </summary>
         public void LadeTabelle(GL.DO.Aufbau pElemente)
         {
@@ -70,6 +69,9 @@ namespace RENDAZO.Tabellen.Stammdaten
                 dtrTabellenZeile["dgcIstRWert"] = si.IstRWert;
 
                 dtrTabellenZeile["dgcDicke"] = si.Dicke;
+                dtrTabellenZeile["dgcDichte"] = si.Dichte;
+                dtrTabellenZeile["dgcLambda"] = si.Lambda;
+                dtrTabellenZeile["dgcCp"] = si.Cp;
                 if (si.IstRWert)
                 {
                     dtrTabellenZeile["dgcRWert"] =(float)System.Math.Round(si.RWert,2);
@@ -77,9 +79,6 @@ namespace RENDAZO.Tabellen.Stammdaten
                 }
                 else
                 {
-                    dtrTabellenZeile["dgcDichte"] = si.Dichte;
-                    dtrTabellenZeile["dgcLambda"] = si.Lambda;
-                    dtrTabellenZeile["dgcCp"] = si.Cp;
                     dtrTabellenZeile["dgcRWert"] = (float)System.Math.Round(si.RWert, 2);
                 }
                 this.Rows.Add(dtrTabellenZeile);
@@ -128,9 +127,9 @@ namespace RENDAZO.Tabellen.Stammdaten
         }
 
         /// <summary>
-        /// Writes an edited row back to the Schicht held in dgcObjekt. The Single casts only read
-        /// columns that the layer type fills: dgcRWert for R-value layers, otherwise density,
-        /// lambda and cp. Errors are shown and not rethrown. The base handler runs only outside
+        /// Writes an edited row back to the Schicht held in dgcObjekt. The Single casts read
+        /// dgcRWert for R-value layers, otherwise density, lambda and cp, which LadeTabelle fills
+        /// for every layer. Errors are shown and not rethrown. The base handler runs only outside
         /// loading.
         /// </summary>
         protected override void OnRowChanged(DataRowChangeEventArgs e)
