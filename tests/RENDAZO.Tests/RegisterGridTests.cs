@@ -292,6 +292,18 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void RaumKopfKlickSortiertNicht()
+        {
+            Etage etage;
+            RENDAZO.Register.Gebäude.Raum register;
+            DataGrid grid = Raeume(out register, out etage);
+            // a click on the name column's header: the style says AllowSorting = false
+            Rectangle zelle = grid.GetCellBounds(0, Spalte(grid, "dgcBez"));
+            typeof(DataGrid).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, zelle.X + zelle.Width / 2, zelle.Y - 5, 0) });
+            Assert.Equal("", ((DataView)grid.DataSource).Sort);
+        }
+
+        [Fact]
         public void RaumRasterNimmtKlicksNachLoeschenDerLetztenZeile()
         {
             Etage etage;

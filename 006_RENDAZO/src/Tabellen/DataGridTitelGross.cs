@@ -94,6 +94,17 @@ namespace RENDAZO.Tabellen
 		}
 
 		/// <summary>
+		/// Mono's grid sorts at a header click by its own AllowSorting, not by that of the table
+		/// style it shows; the style's is taken over before the click.
+		/// </summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			if (HitTest(e.X, e.Y).Type == HitTestType.ColumnHeader)
+				AllowSorting = ((DataGridTableStyle)typeof(DataGrid).GetProperty("CurrentTableStyle", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this, null)).AllowSorting;
+			base.OnMouseDown(e);
+		}
+
+		/// <summary>
 		/// Mono's grid moves on at the Tab key and then hands the Tab's character to the edit box
 		/// just left, which marks that box as typed into: the next row entering its column got
 		/// its old text. The character is dropped here.
