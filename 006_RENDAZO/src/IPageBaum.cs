@@ -86,8 +86,11 @@ namespace RENDAZO
 				int neuePos = pIMove.Index + MoveIndex;
 
 				TreeNode tn1 = knoten.Parent;
+				// Mono misplaces the rows after a node moved under a collapsed parent until EndUpdate
+				mtreeview.BeginUpdate();
 				knoten.Remove();
 				tn1.Nodes.Insert(neuePos, knoten);
+				mtreeview.EndUpdate();
 			}
 		}
 

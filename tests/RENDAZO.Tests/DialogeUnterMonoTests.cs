@@ -192,6 +192,23 @@ namespace RENDAZO.Tests
             import.Close();
         }
 
+        // Up of floor 2 under the collapsed floors node: the house's other nodes keep their rows
+        [Fact]
+        public void BaumZeigtNachHochUnterZugeklapptemKnotenAlleKnoten()
+        {
+            mHauptform = new Hauptform(new string[] { Vorlage("Projekt.lanlenor") }, mBenutzer);
+            IPageBaum baum = (IPageBaum)mHauptform.IPageBaum;
+            Haus haus = Haus.neu(mHauptform.GetProjekt.haeuser, baum);
+            Etage.neu(haus.gebaeude.etagen, baum);
+            Etage etage = Etage.neu(haus.gebaeude.etagen, baum);
+            mHauptform.Show();
+            TreeNode hausknoten = baum.GetKnoten(haus);
+            hausknoten.Expand();
+            ((IMove)etage).MoveDown(baum);
+            for (int i = 1; i < hausknoten.Nodes.Count; i++)
+                Assert.Equal(hausknoten.Nodes[i - 1].Bounds.Bottom, hausknoten.Nodes[i].Bounds.Top);
+        }
+
         // Datei -> Beenden wrote the window's place; the next start shows it there, not centred
         [Fact]
         public void HauptformStehtAnDerGespeichertenStelle()
