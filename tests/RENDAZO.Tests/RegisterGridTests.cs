@@ -108,6 +108,16 @@ namespace RENDAZO.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The floors register shown with the two floors of a new house.</summary>
+        private DataGrid Etagen(out RENDAZO.Register.Gebäude.Etagen pRegister)
+        {
+            Etage etage = NeuesHaus(Oeffne());
+            pRegister = new RENDAZO.Register.Gebäude.Etagen();
+            Zeige(pRegister);
+            pRegister.LadeTabelle(etage.etagen);
+            return Grid(pRegister, "dataGrid1");
+        }
+
         /// <summary>The rooms register shown with the four rooms of a new house's floor.</summary>
         private DataGrid Raeume(out RENDAZO.Register.Gebäude.Raum pRegister, out Etage pEtage)
         {
@@ -131,13 +141,9 @@ namespace RENDAZO.Tests
         [Fact]
         public void EtagenZeigtSeineVierSpaltenNachLadeTabelle()
         {
-            Projekt projekt = Oeffne();
-            Etage etage = NeuesHaus(projekt);
-            RENDAZO.Register.Gebäude.Etagen register = new RENDAZO.Register.Gebäude.Etagen();
-            Zeige(register);
+            RENDAZO.Register.Gebäude.Etagen register;
             // as the tree does on the node Etagen: the rows are bound to the style made at start
-            register.LadeTabelle(etage.etagen);
-            DataGrid grid = Grid(register, "dataGrid1");
+            DataGrid grid = Etagen(out register);
             Assert.Equal(2, ((DataView)grid.DataSource).Count);
             Assert.Equal(4, grid.VisibleColumnCount);
             // the grid paints its headers and rows (Mono threw in the column-header painting)
@@ -147,12 +153,8 @@ namespace RENDAZO.Tests
         [Fact]
         public void EtagenTabDannKlickTraegtDenTextNichtInEineAndereZeile()
         {
-            Projekt projekt = Oeffne();
-            Etage etage = NeuesHaus(projekt);
-            RENDAZO.Register.Gebäude.Etagen register = new RENDAZO.Register.Gebäude.Etagen();
-            Zeige(register);
-            register.LadeTabelle(etage.etagen);
-            DataGrid grid = Grid(register, "dataGrid1");
+            RENDAZO.Register.Gebäude.Etagen register;
+            DataGrid grid = Etagen(out register);
             DataView ansicht = (DataView)grid.DataSource;
             object erste = ansicht[0]["dgcNr"];
             // "BO9" is typed into the second floor's number and Tab pressed: the key goes to the
@@ -172,12 +174,8 @@ namespace RENDAZO.Tests
         [Fact]
         public void EtagenNummerNachLoeschenStehtInDerDatei()
         {
-            Projekt projekt = Oeffne();
-            Etage etage = NeuesHaus(projekt);
-            RENDAZO.Register.Gebäude.Etagen register = new RENDAZO.Register.Gebäude.Etagen();
-            Zeige(register);
-            register.LadeTabelle(etage.etagen);
-            DataGrid grid = Grid(register, "dataGrid1");
+            RENDAZO.Register.Gebäude.Etagen register;
+            DataGrid grid = Etagen(out register);
             // the second floor's number is being edited when it is deleted
             grid.CurrentCell = new DataGridCell(1, 0);
             mAntwort = DialogResult.Yes;
