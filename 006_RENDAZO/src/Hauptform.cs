@@ -672,13 +672,18 @@ namespace RENDAZO{
 				if (treeView1.Nodes.Count == 1) 
 				{
 					// The project is disposed before the tree is cleared, because it receives the
-					// tree wrapper to remove its own parts.
+					// tree wrapper to remove its own parts. Meanwhile the tree shows no register for
+					// the nodes it selects as they go.
+					treeView1.AfterSelect -= new TreeViewEventHandler(treeView1_AfterSelect);
 					mProjekt.Dispose(mIPageBaum);
+					treeView1.AfterSelect += new TreeViewEventHandler(treeView1_AfterSelect);
 					treeView1.BeginUpdate();
 					treeView1.Nodes.Clear();
 					treeView1.EndUpdate();
 					if (mAktuellesRegister != null) 
 					{
+						// Emptied, as it stays in ListeRegister and may still be painted
+						mAktuellesRegister.LeereTabelle();
 						panRegister.Controls.Remove(mAktuellesRegister);
 						mAktuellesRegister = null;
 					}

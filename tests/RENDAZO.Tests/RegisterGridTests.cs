@@ -396,5 +396,28 @@ namespace RENDAZO.Tests
             Assert.Equal(480, grid.Top);
             Assert.Equal(reiter.SelectedTab.Height - 500, grid.Height);
         }
+
+        [Fact]
+        public void RaumRasterMaltNachOeffnenEinesAnderenProjekts()
+        {
+            System.Reflection.BindingFlags privat = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Reflection.MethodInfo ladeProjekt = typeof(Hauptform).GetMethod("LadeProjekt", privat);
+            mHauptform.Show();
+            ladeProjekt.Invoke(mHauptform, new object[] { new FileInfo(mDatei), false });
+            Etage etage = NeuesHaus(mHauptform.GetProjekt);
+            // one floor, as in the example (with two, the tree moved on to the other floor's rooms)
+            ((IKopierLoeschbar)etage.etagen[1]).Delete(mHauptform.IPageBaum);
+            // the floor's node is selected in the tree, the rooms register shows its Wärmelasten tab
+            TreeView baum = (TreeView)typeof(Hauptform).GetField("treeView1", privat).GetValue(mHauptform);
+            baum.SelectedNode = (TreeNode)((System.Collections.Hashtable)typeof(IPageBaum).GetField("msammlung", privat).GetValue(mHauptform.IPageBaum))[etage];
+            Control register = (Control)typeof(Hauptform).GetField("mAktuellesRegister", privat).GetValue(mHauptform);
+            ((TabControl)register.Controls.Find("tppRaeume", true)[0]).SelectedTab = (TabPage)register.Controls.Find("tpgWärmelasten", true)[0];
+            Application.DoEvents();
+            // Datei -> Projekt öffnen; the register left in the cache is painted still (Mono
+            // delivered the closed dialog's repaint to it), its rows cut from the old project
+            ladeProjekt.Invoke(mHauptform, new object[] { new FileInfo(mDatei), false });
+            DataGrid grid = Grid(register, "dgrWärmelasten");
+            grid.DrawToBitmap(new Bitmap(grid.Width, grid.Height), new Rectangle(0, 0, grid.Width, grid.Height));
+        }
     }
 }

@@ -170,6 +170,14 @@ namespace RENDAZO.Register
 		}
 
 		/// <summary>
+		/// Empties the shown table, so that a closed project's objects are no longer painted.
+		/// </summary>
+		public void LeereTabelle()
+		{
+			if (mDVw != null && mDVw.Table != null) mDVw.Table.Clear();
+		}
+
+		/// <summary>
 		/// Moving the current cell away and back makes the grid commit the pending edit into the
 		/// row.
 		/// </summary>
