@@ -441,6 +441,7 @@ namespace DataUpdate
             this.oleDbDataAdapterWandBoden.Update(pDsDB);
             this.oleDbDataAdapterWaermeBrk.Update(pDsDB);
             this.oleDbDataAdapterFensterTuere.Update(pDsDB);
+            this.oleDbDataAdapterNutzungLANLENOR3823.Update(pDsDB);
         }
 
         /// <summary>
