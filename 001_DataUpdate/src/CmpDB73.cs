@@ -359,6 +359,7 @@ namespace DataUpdate
 			// are saved before zones, floors and rooms, so that those rows can point to a system.
 			oleDbDataAdapterSystemZuluft.Update(pDsDB);
 			oleDbDataAdapterSystemLANLENOR3801Lueftung.Update(pDsDB);
+			oleDbDataAdapterSystemLANLENOR3823Lueftung.Update(pDsDB);
 			oleDbDataAdapterSystemHeizgruppe.Update(pDsDB);
 			oleDbDataAdapterSystemBeleuchtung.Update(pDsDB);
 			// This adapter runs between the building systems and the zones. Moving it changes
@@ -382,6 +383,8 @@ namespace DataUpdate
 			oleDbDataAdapterNutzungLANLENOR3804.Update(pDsDB);
 			oleDbDataAdapterNutzungLANLENOR3801.Update(pDsDB);
 			oleDbDataAdapterNutzungMinergieP.Update(pDsDB);
+			oleDbDataAdapterNutzungMinergie.Update(pDsDB);
+			oleDbDataAdapterNutzungLANLENOR3823.Update(pDsDB);
 			// Wall and floor openings, and the sides of those openings, come before the room
 			// equipment and surfaces that follow.
 			oleDbDataAdapterWandbodenOeffnung.Update(pDsDB);
