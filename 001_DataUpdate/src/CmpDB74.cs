@@ -347,6 +347,7 @@ namespace DataUpdate {
             // written before the usages and devices that may select them.
             this.oleDbDataAdapterSystemZuluft.Update(pDsDB);
             this.oleDbDataAdapterSystemLANLENOR3801Lueftung.Update(pDsDB);
+            this.oleDbDataAdapterSystemLANLENOR3823Lueftung.Update(pDsDB);
             this.oleDbDataAdapterSystemHeizgruppe.Update(pDsDB);
             this.oleDbDataAdapterSystemBeleuchtung.Update(pDsDB);
             this.oleDbDataAdapterRaBr.Update(pDsDB);
@@ -367,6 +368,7 @@ namespace DataUpdate {
             this.oleDbDataAdapterNutzungLANLENOR382.Update(pDsDB);
             this.oleDbDataAdapterNutzungLANLENOR3804.Update(pDsDB);
             this.oleDbDataAdapterNutzungLANLENOR3801.Update(pDsDB);
+            this.oleDbDataAdapterNutzungLANLENOR3823.Update(pDsDB);
             this.oleDbDataAdapterNutzungMinergieP.Update(pDsDB);
             this.oleDbDataAdapterNutzungMinergie.Update(pDsDB);
             // Wall and floor openings go before their sides.
