@@ -283,8 +283,8 @@ namespace DataUpdate {
             //
             this.oleDbInsertCommand50.CommandText = "INSERT INTO TB_FensterTuere(AchseX, AchseY, AchseZ, Anzahl, Azimut, Bez, Br, Fla" +
                 "echenabzug, FTTypID, HKID1, HKID2, Horizont, Kbz, Neigung, Reihenfolge, Seitenble" +
-                "nde, Ueberhang, WaBoID, Hh) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, " +
-                "?, ?, ?, ?)";
+                "nde, Ueberhang, WaBoID, Hh, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, " +
+                "?, ?, ?, ?, ?)";
             this.oleDbInsertCommand50.Connection = this.oleDbConnection1;
             this.oleDbInsertCommand50.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("AchseX", global::System.Data.OleDb.OleDbType.Single, 0, "AchseX"));
             this.oleDbInsertCommand50.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("AchseY", global::System.Data.OleDb.OleDbType.Single, 0, "AchseY"));
@@ -305,6 +305,7 @@ namespace DataUpdate {
             this.oleDbInsertCommand50.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Ueberhang", global::System.Data.OleDb.OleDbType.Single, 0, "Ueberhang"));
             this.oleDbInsertCommand50.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("WaBoID", global::System.Data.OleDb.OleDbType.Integer, 0, "WaBoID"));
             this.oleDbInsertCommand50.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Hh", global::System.Data.OleDb.OleDbType.Single, 0, "Hh"));
+            this.oleDbInsertCommand50.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ID", global::System.Data.OleDb.OleDbType.Integer, 0, "ID"));
             //
             // oleDbSelectCommand50
             //
