@@ -396,7 +396,11 @@ namespace DataUpdate
             oleDbDataAdapterEinheitBereich.Update(pDsDB);
             oleDbDataAdapterRaumEinheit.Update(pDsDB);
             oleDbDataAdapterBereichEinheit.Update(pDsDB);
-            oleDbDataAdapterSystemLANLENOR3823Lueftung.Update(pDsDB);
+            oleDbDataAdapterBeschattungGebaeude.Update(pDsDB);
+            oleDbDataAdapterSystemKachelOfen.Update(pDsDB);
+            oleDbDataAdapterSystemKachelZug.Update(pDsDB);
+            oleDbDataAdapterHeizflaeche.Update(pDsDB);
+            oleDbDataAdapterHeizflaecheZug.Update(pDsDB);
             // The general usage table comes before the standard-specific usage tables that follow
             // it.
             oleDbDataAdapterNutzung.Update(pDsDB);
@@ -407,6 +411,7 @@ namespace DataUpdate
             oleDbDataAdapterNutzungMinergieP.Update(pDsDB);
             oleDbDataAdapterNutzungMinergie.Update(pDsDB);
             oleDbDataAdapterNutzungLANLENOR3823.Update(pDsDB);
+            oleDbDataAdapterNutzungLANLENOR3842.Update(pDsDB);
             // Openings come before the table of their sides.
             oleDbDataAdapterWandbodenOeffnung.Update(pDsDB);
             oleDbDataAdapterWandbodenOeffnungSeite.Update(pDsDB);
