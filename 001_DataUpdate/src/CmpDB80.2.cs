@@ -175,6 +175,7 @@ namespace DataUpdate
             this.oleDbDataAdapterSchicht.Fill( CmpDB  );
 
             this.oleDbDataAdapterMeteoStation.Fill( CmpDB  );
+            this.oleDbDataMeteoStationZusatz.Fill( CmpDB );
             this.oleDbDataAdapterMeteoMonat.Fill( CmpDB );
 
             this.oleDbDataAdapterProjekt.Fill( CmpDB );
