@@ -297,6 +297,10 @@ namespace DataUpdate
                 // harmless, because deleting from an empty table succeeds.
                 throw e;
             }
+            finally
+            {
+                oleDbConnectionNeu.Close();
+            }
 
         }
 
