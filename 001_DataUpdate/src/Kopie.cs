@@ -1398,7 +1398,7 @@ namespace DataUpdate
 				oRowNeu.SetMeteoLANLENOR3801OptIDNull();
 				oRowNeu["MeteoLANLENOR3822dID"]					= oRowAlt["MeteoLANLENOR3822dID"];
 				oRowNeu["MeteoLANLENOR3823ID"]					= oRowAlt["MeteoLANLENOR3823ID"];
-				oRowNeu["MeteoLANLENOR3842ID"]					= oRowAlt["MeteoLANLENOR3823ID"];
+				oRowNeu["MeteoLANLENOR3842ID"]					= oRowAlt["MeteoLANLENOR3842ID"];
 				oRowNeu["MeteoEN12831ID"]					= oRowAlt["MeteoEN12831ID"];
 
 				oRowNeu.BeschreibungStandort			= lDsAlt.TB_Projekt[0].BeschreibungStandort;
@@ -1573,7 +1573,7 @@ namespace DataUpdate
 				oRowNeu["MeteoLANLENOR3801OptID"]				= oRowAlt["MeteoLANLENOR3801OptID"];
 				oRowNeu["MeteoLANLENOR3822dID"]					= oRowAlt["MeteoLANLENOR3822dID"];
 				oRowNeu["MeteoLANLENOR3823ID"]					= oRowAlt["MeteoLANLENOR3823ID"];
-				oRowNeu["MeteoLANLENOR3842ID"]					= oRowAlt["MeteoLANLENOR3823ID"];
+				oRowNeu["MeteoLANLENOR3842ID"]					= oRowAlt["MeteoLANLENOR3842ID"];
 				oRowNeu["MeteoEN12831ID"]					= oRowAlt["MeteoEN12831ID"];
 
 				oRowNeu.BeschreibungStandort			= lDsAlt.TB_Projekt[0].BeschreibungStandort;
