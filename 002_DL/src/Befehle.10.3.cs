@@ -109,7 +109,7 @@ namespace DL
                     
                 internal int KernAnteil1MitNull
                 {
-                    get { object o = mOleDbDataReader["KernAnteil1"]; return (o == System.DBNull.Value) ? 0 : (int)o; }
+                    get { object o = mOleDbDataReader["KernAnteil1"]; return (o == System.DBNull.Value) ? 0 : Convert.ToInt32(o); }
                 }
                     
                 /// <summary>
@@ -122,7 +122,7 @@ namespace DL
                     
                 internal int KernAnteil2MitNull
                 {
-                    get { object o = mOleDbDataReader["KernAnteil2"]; return (o == System.DBNull.Value) ? 0 : (int)o; }
+                    get { object o = mOleDbDataReader["KernAnteil2"]; return (o == System.DBNull.Value) ? 0 : Convert.ToInt32(o); }
                 }
                     
                 internal bool KernAnteil2
@@ -132,7 +132,7 @@ namespace DL
                     
                 internal int KernAnteil3MitNull
                 {
-                    get { object o = mOleDbDataReader["KernAnteil3"]; return (o == System.DBNull.Value) ? 0 : (int)o; }
+                    get { object o = mOleDbDataReader["KernAnteil3"]; return (o == System.DBNull.Value) ? 0 : Convert.ToInt32(o); }
                 }
                     
                 internal bool KernAnteil3
@@ -142,7 +142,7 @@ namespace DL
                     
                 internal int KernAnteil4MitNull
                 {
-                    get { object o = mOleDbDataReader["KernAnteil4"]; return (o == System.DBNull.Value) ? 0 : (int)o; }
+                    get { object o = mOleDbDataReader["KernAnteil4"]; return (o == System.DBNull.Value) ? 0 : Convert.ToInt32(o); }
                 }
                     
                 internal bool KernAnteil4
@@ -152,7 +152,7 @@ namespace DL
                     
                 internal int KernAnteil5MitNull
                 {
-                    get { object o = mOleDbDataReader["KernAnteil5"]; return (o == System.DBNull.Value) ? 0 : (int)o; }
+                    get { object o = mOleDbDataReader["KernAnteil5"]; return (o == System.DBNull.Value) ? 0 : Convert.ToInt32(o); }
                 }
                     
                 internal bool KernAnteil5
@@ -162,7 +162,7 @@ namespace DL
                     
                 internal int KernAnteil6MitNull
                 {
-                    get { object o = mOleDbDataReader["KernAnteil6"]; return (o == System.DBNull.Value) ? 0 : (int)o; }
+                    get { object o = mOleDbDataReader["KernAnteil6"]; return (o == System.DBNull.Value) ? 0 : Convert.ToInt32(o); }
                 }
                     
                 internal bool KernAnteil6
