@@ -1085,11 +1085,12 @@ namespace DL {
             internal int BeschreibungMitNull {
                 get {
                     object _object = mOleDbDataReader["Beschreibung"];
-                    if ((_object == global::System.DBNull.Value)) {
+                    int _wert;
+                    if (((_object == global::System.DBNull.Value) || !int.TryParse(((string)(_object)), out _wert))) {
                         return 0;
                     }
                     else {
-                        return ((int)(_object));
+                        return _wert;
                     }
                 }
             }
@@ -1764,7 +1765,7 @@ namespace DL {
                         return 0;
                     }
                     else {
-                        return ((int)(_object));
+                        return ((int)((float)(_object)));
                     }
                 }
             }
@@ -1804,7 +1805,7 @@ namespace DL {
                         return 0;
                     }
                     else {
-                        return ((int)(_object));
+                        return ((int)((float)(_object)));
                     }
                 }
             }
