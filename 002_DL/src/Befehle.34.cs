@@ -237,7 +237,7 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["TabsMaxVorlaufTempWinter"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    return ((lObj == System.DBNull.Value ? 0 : (Int32)(Single)lObj));
                 }
             }
             /// <summary>
@@ -507,7 +507,8 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["Ueberwacht"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    Int32 lWert;
+                    return ((lObj == System.DBNull.Value || !Int32.TryParse((string)lObj, out lWert) ? 0 : lWert));
                 }
             }
             /// <summary>
@@ -536,7 +537,7 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["IstRWert"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    return ((lObj == System.DBNull.Value ? 0 : ((bool)lObj ? 1 : 0)));
                 }
             }
             /// <summary>
@@ -1076,7 +1077,8 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["StandardNutzungCode"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    Int32 lWert;
+                    return ((lObj == System.DBNull.Value || !Int32.TryParse((string)lObj, out lWert) ? 0 : lWert));
                 }
             }
             /// <summary>
@@ -1094,7 +1096,8 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["Bez"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    Int32 lWert;
+                    return ((lObj == System.DBNull.Value || !Int32.TryParse((string)lObj, out lWert) ? 0 : lWert));
                 }
             }
             internal string Bez
