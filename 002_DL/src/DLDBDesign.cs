@@ -253,7 +253,7 @@ namespace DL
                 if (dsDesign == null)
                 {
                     mfileinfo = fileinfo;
-                    dsDesign = new System.Data.DataSet();
+                    DataSet dsNeu = new System.Data.DataSet();
                     System.IO.FileStream fs_istManager = new System.IO.FileStream(mfileinfo.FullName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                     System.Xml.XmlTextReader xr_istManager = new System.Xml.XmlTextReader(fs_istManager);
                     // With no resolver, external entities and DTDs named in the file are not
@@ -261,15 +261,16 @@ namespace DL
                     xr_istManager.XmlResolver = null;
                     // ReadSchema reads the inline schema, so tables, columns and primary keys come
                     // from the file itself.
-                    dsDesign.ReadXml(xr_istManager, System.Data.XmlReadMode.ReadSchema);
+                    dsNeu.ReadXml(xr_istManager, System.Data.XmlReadMode.ReadSchema);
                     fs_istManager.Close();
+                    dsDesign = dsNeu;
                 }
             }
         }
         /// <summary>
         /// FileMode.Create truncates the file before writing. If writing fails partway, the old
-        /// content is already gone. The empty catch hides that and every other error, including a
-        /// call made before DesignLaden.
+        /// content is already gone. That and every other error, including a call made before
+        /// DesignLaden, is passed on to the caller.
         /// </summary>
         public static void Designspeichern()
         {
@@ -283,7 +284,10 @@ namespace DL
                 dsDesign.WriteXml(xtw_istManager, System.Data.XmlWriteMode.WriteSchema);
                 fs_istManager.Close();
             }
-            catch { }
+            catch
+            {
+                throw;
+            }
         }
         /// <summary>
         /// True only if the data is loaded and has exactly one DBVersion row whose Version text
