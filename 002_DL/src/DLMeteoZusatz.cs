@@ -21,8 +21,8 @@ namespace DL
 		public float GN=0F;
 		public float GE=0F;
 		/// <summary>
-		/// Order keeps -1 until it is set; Select does not read it back, so objects that are loaded
-		/// and then changed write -1 through MeteoMonat_U.
+		/// Order keeps -1 until it is set; Select reads it back, so objects that are loaded
+		/// and then changed keep their stored order through MeteoMonat_U.
 		/// </summary>
 		public int Order=-1;
 		
@@ -76,6 +76,7 @@ namespace DL
 				DLMeteoZusatz dlMon=new DLMeteoZusatz(pUserDbProj);
 				dlMon.DBID=oDr.ID;
 				dlMon.MTID=oDr.MTID;
+				dlMon.Order=oDr.Monat;
 				dlMon.taMittel=oDr.taMittel;
 				dlMon.GH=oDr.GH;
 				dlMon.GS=oDr.GS;
