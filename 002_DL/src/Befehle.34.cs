@@ -512,11 +512,12 @@ namespace DL
                 }
             }
             /// <summary>
-            /// This is the plain read of the same column as a string. It throws on DBNull.
+            /// This is the read of the same column as a string. DBNull gives an empty string, the
+            /// default DLSchicht writes.
             /// </summary>
             internal string Ueberwacht
             {
-                get { return (string)mOleDbDataReader["Ueberwacht"]; }
+                get { object lObj = mOleDbDataReader["Ueberwacht"]; return (lObj == System.DBNull.Value ? "" : (string)lObj); }
             }
             internal Single LamdaD
             {

@@ -59,8 +59,8 @@ namespace DL
 
 		protected override void AendernSchablone() 
 		{
-			// Ueberwacht is written here but is not read back in Select, so loaded layers keep the
-			// empty default.
+			// Ueberwacht is written here and is read back in Select, so loaded layers keep their
+			// stored value.
 			mUserDbProj.Con.Schicht_U(DBID, AfbID, Kbz, Bez, Dicke, Dichte, Cp, Lambda, Ueberwacht, LamdaD, IstRWert, RWert, Kategorie);
 		}
 
@@ -81,6 +81,7 @@ namespace DL
 				DLO.Dichte = rdr.Dichte;
 				DLO.Lambda = rdr.Lambda;
 				DLO.LamdaD = rdr.LamdaD;
+				DLO.Ueberwacht = rdr.Ueberwacht;
 
 				DLO.IstRWert = rdr.IstRWert;
 				DLO.RWert = rdr.RWert;
