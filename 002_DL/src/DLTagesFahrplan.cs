@@ -68,7 +68,7 @@ namespace DL
 				dl.Kbz = rdr.Kbz;
 				dl.Bez = rdr.Bez;
 
-				// IstStandardNutzung is not read here, so loaded objects keep its default of true.
+				dl.IstStandardNutzung = rdr.IstStandardNutzung;
 				dl.Std1 = rdr.Std1;
 				dl.Std2 = rdr.Std2;
 				dl.Std3 = rdr.Std3;
