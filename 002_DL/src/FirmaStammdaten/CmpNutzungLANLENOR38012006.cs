@@ -60,7 +60,7 @@ namespace DL.FirmaStammdaten
             return lDst;
         }
         public void UpdateDataSet(
-            DstNutzungLANLENOR3801 pDst
+            DstNutzungLANLENOR38012006 pDst
             )
         {
             // Only the usage table is written back. Its update and delete match every original
