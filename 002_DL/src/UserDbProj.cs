@@ -51,6 +51,7 @@ namespace DL {
                 this.CloseConnection();
                 throw new Exception("Das Projekt hat die falsche Versionsnummer.");
             }catch(Exception ex) { 
+                this.CloseConnection();
                 throw ex;
             }
         }
