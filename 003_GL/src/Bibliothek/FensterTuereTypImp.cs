@@ -31,11 +31,10 @@ namespace GL.Bibliothek
 			neu.GWertGesamt = row.GWertGesamt;
 			neu.Fg = row.Fg;
 			neu.Fugendurchlaessigkeit = row.Fugendurchlaessigkeit;
-			// These three assignments write each property back to itself and copy nothing from the
-			// master-data row; the new type keeps whatever values it was created with.
-			neu.SpezFugenlaenge = neu.SpezFugenlaenge;
-			neu.Tau = neu.Tau;
-			neu.TauGesamt = neu.TauGesamt;
+			// These three assignments copy joint length and transmittance from the master-data row.
+			neu.SpezFugenlaenge = row.SpezFugenlaenge;
+			neu.Tau = row.Tau;
+			neu.TauGesamt = row.TauGesamt;
 			// Update runs before the transparent part and roller-shutter box are filled, so it
 			// sees them still unset.
 			neu.Update(pIPage);
