@@ -1013,6 +1013,35 @@ namespace GL.DO
 				nsiaNeu.SetIEinheit = (EinheitBereich)EinheitDicA_B[nsiaA.GetIEinheit];
 				nsiaNeu.Update(pIPage);
 			}
+			foreach (NutzungLANLENOR38012006 nsiaA in Nutzungen.GetNutzungListeLANLENOR38012006)
+			{
+				NutzungLANLENOR38012006 nsiaNeu =
+				nsiaA.copy(haus.Nutzungen.GetNutzungListeLANLENOR38012006, false);
+				nsiaNeu.SetIEinheit = (EinheitRaum)EinheitDicA_B[nsiaA.GetIEinheit];
+				if (nsiaA.systemLANLENOR3801Lueftung != null)
+				{
+					nsiaNeu.systemLANLENOR3801Lueftung = SystemLANLENOR3801LueftungDic_AB[nsiaA.systemLANLENOR3801Lueftung];
+				}
+				else
+				{
+					nsiaNeu.systemLANLENOR3801Lueftung = null;
+				}
+				nsiaNeu.Update(pIPage);
+			}
+			foreach (NutzungMinergie2006 nsiaA in Nutzungen.GetNutzungListeMinergie2006)
+			{
+				NutzungMinergie2006 nsiaNeu =
+				nsiaA.copy(haus.Nutzungen.GetNutzungListeMinergie2006, false);
+				nsiaNeu.SetIEinheit = (EinheitRaum)EinheitDicA_B[nsiaA.GetIEinheit];
+				nsiaNeu.Update(pIPage);
+			}
+			foreach (NutzungMinergieP2006 nsiaA in Nutzungen.GetNutzungListeMinergieP2006)
+			{
+				NutzungMinergieP2006 nsiaNeu =
+				nsiaA.copy(haus.Nutzungen.GetNutzungListeMinergieP2006, false);
+				nsiaNeu.SetIEinheit = (EinheitRaum)EinheitDicA_B[nsiaA.GetIEinheit];
+				nsiaNeu.Update(pIPage);
+			}
 			foreach (NutzungLANLENOR3801Raum nsiaA in Nutzungen.GetNutzungListeLANLENOR3801Raum)
 			{
 
