@@ -105,7 +105,7 @@ namespace GL.DO
 
     /// <summary>
     /// Children are released from a copy because they remove themselves from mKinder. Only the
-    /// in-memory link to the wall or floor is dropped here; the wall's list is not changed.
+    /// in-memory link to the wall or floor is dropped here, and this surface leaves the wall's list.
     /// </summary>
     internal void Dispose(IPage pGuiObject)
     {
@@ -114,6 +114,8 @@ namespace GL.DO
       pGuiObject.Remove(this);
       mSammlung.Remove(this);
       mSammlung = null;
+      if (mWandBoden != null)
+        mWandBoden.GetHeizflaecheListe.Remove(this);
       mWandBoden = null;
     }
 
