@@ -34,8 +34,8 @@ namespace GL.DO
 		}
 
 		/// <summary>
-		/// Inserts the record first and then builds the object. The tile pass ID is stored, but
-		/// mSystemKachelZug stays unset and the pass is not added to its list.
+		/// Inserts the record first and then builds the object. The tile pass ID is stored,
+		/// mSystemKachelZug is set and the pass is added to its list.
 		/// </summary>
 		public static HeizflaecheZug neu(Heizflaeche pParent, SystemKachelZug pZug, IPage pGuiObjekt)
 		{
@@ -45,7 +45,7 @@ namespace GL.DO
 			lDL.KachelZugID = ((GL.SA.IDBID)pZug).ID;
 			lDL.Insert();
 			HeizflaecheZug lgl = new HeizflaecheZug(lDL, pParent);
-			
+			lgl.SystemKachelZug = pZug;
 			return lgl;
 		}
 
