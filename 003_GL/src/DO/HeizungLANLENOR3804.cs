@@ -121,9 +121,10 @@ namespace GL.DO
         #region "überlagerte Methoden"
         void IPaste.paste(IChild pIChild, IPage pGUIObjekt)
         {
-            // Unlike the cooling paste, the copy is not added to the tree here. The target must be
+            // Like the cooling paste, the copy is added to the tree here. The target must be
             // a heating list, or the cast throws.
-            this.copy((GL.SA.HeizungenLANLENOR3804)pIChild, mDLO.SysHEID, true);
+            HeizungLANLENOR3804 mKopie = this.copy((GL.SA.HeizungenLANLENOR3804)pIChild, mDLO.SysHEID, true);
+            mKopie.SichtbarBaum(pGUIObjekt);
         }
 
         IChild IParent.Parent { get { return mParent; } }
