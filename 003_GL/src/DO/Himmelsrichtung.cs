@@ -153,7 +153,7 @@ namespace GL.DO
         public override string OrientierungBez { get { return new GL.Sprache.IdeaNetWin("_16SE", mProjekt.sprache).SprachText; } }
         public override int OrientierungAzimut { get { return  135; } }
         public override float Strahlungsleistung(string[] pZeile) { return (float)Math.Sqrt(float.Parse(pZeile[6]) * float.Parse(pZeile[7])); }
-        public override float gWertFassade(float pGlasAnteil){return pGlasAnteil == 0 ? 0 :(float)Math.Min(0.13f / pGlasAnteil, 0.28f); }
+        public override float gWertFassade(float pGlasAnteil){return pGlasAnteil == 0 ? 0 :(float)Math.Min(0.07f / pGlasAnteil, 0.15f); }
         public override float KorrekturNebenflächeLANLENOR3821(Himmelsrichtung pOrientierung)
         {
             if (pOrientierung is Nordost || pOrientierung is Nordwest) return 0.54f;
