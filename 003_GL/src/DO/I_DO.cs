@@ -606,8 +606,9 @@ namespace GL.DO
             dl.Bez = new IdeaNetWin("Kopie_von", ((IParent)parent).ProjektWurzel.sprache).SprachText + " " + mDLO.Bez;
             if (dl.Bez.Length >= 50)
                 dl.Bez = dl.Bez.Remove(50, dl.Bez.Length - 50);
-            // The copy joins the target collection and the tree here. No Insert is made in this
-            // method.
+            dl.Insert();
+            // The copy joins the target collection and the tree here, after its record is
+            // inserted.
             BeschattungProjekt fla = new BeschattungProjekt(dl, parent);
             sender.AddBaum(fla);
             return fla;
