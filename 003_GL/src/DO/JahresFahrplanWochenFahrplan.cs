@@ -112,7 +112,7 @@ namespace GL.DO
                 jfwfDLO.Bez = new GL.Sprache.IdeaNetWin("Kopie_von", parent.ProjektWurzel.sprache).SprachText + " " + jfwfDLO.Bez;
             }
 
-            if (jfwfDLO.Bez.Length >= 50)
+            if (jfwfDLO.Bez.Length > 50)
             {
                 jfwfDLO.Bez = jfwfDLO.Bez.Remove(50);
             }
