@@ -256,7 +256,7 @@ namespace GL.DO
                 dr["dgcStdReferenzzeit"] = nutzungMinergie.tau_0;
                 dr["dgcStdAusnutzungsgrad"] = nutzungMinergie.a_0;
                 dr["dgcStdRegulierung"] = nutzungMinergie.GetRegulierung.Bez;
-                dr["dgcGewUmbau"] = nutzungMinergie.GewUmbau;
+                dr["dgcGewNeubau"] = nutzungMinergie.GewNeubau;
                 dr["dgcGewUmbau"] = nutzungMinergie.GewUmbau;
                 dr["dgcAussenluftvolumenstrom"] = nutzungMinergie.Aussenluftvolumenstrom;
                 pTabelle.Rows.Add(dr);
