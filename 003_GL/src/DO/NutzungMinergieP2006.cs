@@ -30,7 +30,7 @@ namespace GL.DO
 
         /// <summary>
         /// Joins the collection and, if a unit is given, the unit's usage list; a regulation ID
-        /// with no match leaves mRegulierung null, which TabelleWin later dereferences.
+        /// with no match leaves mRegulierung null, which TabelleWin shows as no regulation.
         /// </summary>
         private NutzungMinergieP2006(DLNutzung pDLONutzungAllgemein, DL.NutzungMinergieP2006 pDLONutzungSpeziell,
                                      GL.SA.NutzungListeMinergieP2006 pSammlung, EinheitRaum pEinheit)
@@ -362,7 +362,7 @@ namespace GL.DO
                 mRow["dgcStdCEBF0"] = mNutzung.C_EBF;
                 mRow["dgcStdReferenzzeit"] = mNutzung.tau_0;
                 mRow["dgcStdAusnutzungsgrad"] = mNutzung.a_0;
-                mRow["dgcStdRegulierung"] = mNutzung.GetRegulierung.Bez;
+                mRow["dgcStdRegulierung"] = mNutzung.GetRegulierung == null ? mKeinText : mNutzung.GetRegulierung.Bez;
                 mRow["dgcAussenluftvolumenstrom"] = mNutzung.Aussenluftvolumenstrom;
                 mRow["dgcElektroverbrauch"] = mNutzung.ElektroverbrauchFürq;
                 mRow["dgcGewNeubau"] = mNutzung.GewNeubau;
