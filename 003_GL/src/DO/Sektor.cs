@@ -210,8 +210,8 @@ namespace GL.DO
 			GL.SA.DictionaryWandBoden wandBodenDict = new GL.SA.DictionaryWandBoden();
 			GL.SA.DictionaryWandBodenOeffnung wandBodenÖffnungDict = new GL.SA.DictionaryWandBodenOeffnung();
 			GL.SA.KorrekteReihenfolge korrReih = new GL.SA.KorrekteReihenfolge(ProjektWurzel);
-			RaumBereich pChildRb = raumbereich;
-			// The copy is made in the same room or area as this sector.
+			RaumBereich pChildRb = (RaumBereich)((IParent)pIChild).Parent;
+			// The copy is made in the room or area of the paste target, the sector list passed in.
 			Sektor neu = this.copy(pChildRb, pIstAusgangsPunkt);
 			foreach (WandBodenSeite wandBodenSeiteOriginal in this.wandbodenseiten) { // kopieren der WandBoden
 				// The new side goes to the end of the copy's side list, so its index is the
