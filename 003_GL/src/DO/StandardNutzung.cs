@@ -115,8 +115,13 @@ namespace GL.DO {
 			// that length.
 			if (neu.Bez.Length >= 50)
 				neu.Bez = neu.Bez.Remove(50, neu.Bez.Length - 50);
-			// The copy's schedule and monthly-profile fields are not assigned here, so they stay
-			// null until the object is loaded again.
+			// The copy refers to the same schedules and monthly profiles as the source.
+			neu.mWOStdPerson = this.mWOStdPerson;
+			neu.mWOPerson = this.mWOPerson;
+			neu.mWOStdGerät = this.mWOStdGerät;
+			neu.mWOGerät = this.mWOGerät;
+			neu.mStdMonatsProfil = this.mStdMonatsProfil;
+			neu.mMonatsProfil = this.mMonatsProfil;
 			aDLO.Insert();
 			return neu;
 		}
