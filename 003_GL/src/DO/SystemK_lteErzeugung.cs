@@ -252,7 +252,7 @@ namespace GL.DO
 
 		public Type GetBearbeitenTyp()
 		{
-			return typeof(SystemKachelZug);
+			return typeof(SystemKälteErzeugung);
 		}
 
 		#endregion
