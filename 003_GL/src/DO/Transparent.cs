@@ -36,7 +36,7 @@ namespace GL.DO
 			mWaermeBrkTyp = pWaermeBrkTyp;
 			if (pWaermeBrkTyp!=null) pWaermeBrkTyp.GetTransparente.Add(this);
 			// The shading type is looked up by the stored ID; if no entry matches, mStorenArt
-			// stays null and TabelleWin fails on it.
+			// stays null and TabelleWin shows it as "[-]".
 			mStorenArt = ProjektWurzel.GetStorenArtListe.GetByDBID(pDLO.StorenArt);
 
 			//DabaLayer Objekt
@@ -430,7 +430,14 @@ namespace GL.DO
             wRow["dgcBreite"] = Breite;
             wRow["dgcHoehe"] = Hoehe;
             wRow["dgcGWertGesamt"] = GWertGesamt;
-            wRow["dgcStorenArt"] = GetStorenArt.Bez;
+            if (GetStorenArt != null)
+            {
+                wRow["dgcStorenArt"] = GetStorenArt.Bez;
+            }
+            else
+            {
+                wRow["dgcStorenArt"] = "[-]";
+            }
             wRow["dgcGlasTypCode"] = GlassTypeCode;
             wRow["dgcTau"] = GetFensterTuereTyp.Tau;
             wRow["dgcTauGesamt"] = GetFensterTuereTyp.TauGesamt;
