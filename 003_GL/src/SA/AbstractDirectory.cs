@@ -66,9 +66,9 @@ namespace GL.SA
 
 		IEnumerator IEnumerable.GetEnumerator()
 		{
-			// The non-generic enumerator also returns null and cannot be overridden, because it is
-			// an explicit implementation.
-			return null;
+			// The non-generic enumerator delegates to the virtual GetEnumerator, so a derived
+			// class controls it by overriding that method.
+			return GetEnumerator();
 		}
 
 		#endregion
