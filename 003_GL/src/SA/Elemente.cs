@@ -629,8 +629,8 @@ namespace GL.SA
     #endregion
 
     /// <summary>
-    /// Lists the child groups for tree traversal. Cooling is not among them, so the child index
-    /// never reaches the cooling systems.
+    /// Lists the child groups for tree traversal, cooling included, so the child index reaches
+    /// every group.
     /// </summary>
     private class ChildEnumerator : IEnumerator
     {
@@ -648,6 +648,7 @@ namespace GL.SA
         elem.Add(pOuterClass.mSystemHeizungen);
         elem.Add(pOuterClass.mSystemLueftungen);
         elem.Add(pOuterClass.mSystemBeleuchtungen);
+        elem.Add(pOuterClass.mSystemKälte);
         
         mIEnumerator = elem.GetEnumerator();
       }
