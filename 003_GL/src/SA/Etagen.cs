@@ -250,8 +250,9 @@ namespace GL.SA
                 {
                     ZahlText++;
                 }
+                return ZahlText.ToString();
             }
-            return ZahlText.ToString();
+            return pText;
         }
 
         /// <summary>
