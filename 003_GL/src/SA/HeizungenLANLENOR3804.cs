@@ -131,9 +131,8 @@ namespace GL.SA {
 		
 		public string BezListe
         {
-			// BezListe uses the key "nodAblufte", while Bez uses "nodHeizungenLANLENOR3804", so the two
-			// can show different text.
-			get {return new IdeaNetWin("nodAblufte", ((IParent)this).ProjektWurzel.sprache).SprachText;}
+			// BezListe uses the key "nodHeizungenLANLENOR3804", the same as Bez.
+			get {return new IdeaNetWin("nodHeizungenLANLENOR3804", ((IParent)this).ProjektWurzel.sprache).SprachText;}
 		}
 
 		//* nicht anwendbar bei Menu
@@ -152,7 +151,7 @@ namespace GL.SA {
 
 		public System.Type GetBearbeitenTyp()
         {
-			return typeof (KühlungLANLENOR3804);
+			return typeof (HeizungLANLENOR3804);
 		}
 		#endregion
 		#region IBez
