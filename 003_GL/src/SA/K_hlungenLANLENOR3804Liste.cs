@@ -158,9 +158,9 @@ namespace GL.SA
 
         public string BezListe
         {
-            // The list label uses the key "nodAblufte" while Bez uses "nodKühlungenLANLENOR3804", so
-            // the two texts can differ.
-            get { return new Sprache.IdeaNetWin("nodAblufte", ((DO.IParent)this).ProjektWurzel.sprache).SprachText; }
+            // The list label uses the same key "nodKühlungenLANLENOR3804" as Bez, so the two texts
+            // match.
+            get { return new Sprache.IdeaNetWin("nodKühlungenLANLENOR3804", ((DO.IParent)this).ProjektWurzel.sprache).SprachText; }
         }
 
         public string Kbz
