@@ -128,7 +128,7 @@ namespace GL.SA
 					mRow["dgcAussenluftvolumenstrom"]=mNutzung.Aussenluftvolumenstrom;
 					mRow["dgcCEBF0"]=mNutzung.C_EBF;
 					mRow["dgcReferenzzeit"]=mNutzung.tau_0;
-					mRow["dgcAusnutzungsgrad"]=mNutzung.Stda_0;
+					mRow["dgcAusnutzungsgrad"]=mNutzung.a_0;
 					mRow["dgcRegulierung"]=mNutzung.Regulierung;
 					mTabelle.Rows.Add(mRow);
 				}
