@@ -142,7 +142,7 @@ namespace GL.SA
                     lNewRow["dgcAussenluftvolumenstrom"]= lUn.Aussenluftvolumenstrom;
                     lNewRow["dgcCEBF0"]              = lUn.C_EBF;
                     lNewRow["dgcReferenzzeit"]       = lUn.tau_0;
-                    lNewRow["dgcAusnutzungsgrad"]    = lUn.Stda_0;
+                    lNewRow["dgcAusnutzungsgrad"]    = lUn.a_0;
                     lNewRow["dgcRegulierung"]        = lUn.GetRegulierung.Bez;
 
                     lTabelle.Rows.Add(lNewRow);
