@@ -211,8 +211,8 @@ namespace GL.SA
 		#region IBearbeiten
 		public Type GetBearbeitenTyp()
 		{
-			// The returned type is SystemKachelOfen, not the generator type held in this list.
-			return typeof(GL.DO.SystemKachelOfen);
+			// The returned type is the generator type held in this list.
+			return typeof(GL.DO.SystemKälteErzeugung);
 		}
 		#endregion
 
