@@ -154,7 +154,7 @@ namespace GL.SA {
 
         public System.Type GetBearbeitenTyp()
         {
-			return typeof(SystemKachelOfen);
+			return typeof(SystemLüftungsGerät);
 		}
 		#endregion
 		#region IBez
