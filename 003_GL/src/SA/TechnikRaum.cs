@@ -178,9 +178,11 @@ namespace GL.SA
                 lList.Add(pOuterClass.mGeraete);
                 lList.Add(pOuterClass.mAblufte);
                 lList.Add(pOuterClass.mZulufte);
-                lList.Add(pOuterClass.mBeleuchtungen);
+                lList.Add(pOuterClass.mHeizungenLANLENOR3804);
                 lList.Add(pOuterClass.mFortlufte);
                 lList.Add(pOuterClass.mWandBodenOeffnungen);
+                lList.Add(pOuterClass.mLüftungenLANLENOR3804);
+                lList.Add(pOuterClass.mKühlungenLANLENOR3804);
 
                 mIEnumerator = lList.GetEnumerator();
             }
