@@ -148,7 +148,7 @@ namespace GL.SA
 					dr["dgcAussenluftvolumenstrom"]  = objNutzung.Aussenluftvolumenstrom;
 					dr["dgcCEBF0"]                    = objNutzung.C_EBF;
 					dr["dgcReferenzzeit"]            = objNutzung.tau_0; 
-					dr["dgcAusnutzungsgrad"]         = objNutzung.Stda_0; 
+					dr["dgcAusnutzungsgrad"]         = objNutzung.a_0; 
 					dr["dgcRegulierung"]             = objNutzung.Regulierung; 
 					tblNutzungen.Rows.Add(dr);
 				}
