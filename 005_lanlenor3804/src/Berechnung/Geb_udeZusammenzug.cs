@@ -612,6 +612,8 @@ namespace lanlenor3804.Berechnung
 							
 						}
 						
+					}//END foreach(GL.DO.HeizungLANLENOR3804 tempHZ)
+					
 						// With an efficiency of 0 nothing is added. Otherwise the result goes into
 						// column 3 for thermal generators and into column 4 for electric ones.
 						if(tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad == 0)
@@ -625,8 +627,8 @@ namespace lanlenor3804.Berechnung
 	                    {
 	                        if(tempListensystemHE.GetSystemHeizungErzeugung.GetAnlageTyp.IstTermisch)
 	                        {
-	                            tempListensystemHE.GetOW[0,3] = tempListensystemHE.GetOW[0,3] + (tempListensystemHE.GetOW[0,1] + tempListensystemHE.GetOW[0,2] + tempListensystemHE.GetOW[0,3]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
-	                            tempListensystemHE.GetOW[1,3] = tempListensystemHE.GetOW[1,3] + (tempListensystemHE.GetOW[1,1] + tempListensystemHE.GetOW[1,2] + tempListensystemHE.GetOW[1,3]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
+	                            tempListensystemHE.GetOW[0,3] = tempListensystemHE.GetOW[0,3] + (tempListensystemHE.GetOW[0,0] + tempListensystemHE.GetOW[0,1] + tempListensystemHE.GetOW[0,2]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
+	                            tempListensystemHE.GetOW[1,3] = tempListensystemHE.GetOW[1,3] + (tempListensystemHE.GetOW[1,0] + tempListensystemHE.GetOW[1,1] + tempListensystemHE.GetOW[1,2]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
 								tempListensystemHE.GetOW[0,4] = tempListensystemHE.GetOW[0,4] + 0;
 	                            tempListensystemHE.GetOW[1,4] = tempListensystemHE.GetOW[1,4] + 0;
 	                        }
@@ -634,11 +636,10 @@ namespace lanlenor3804.Berechnung
 	                        {
 	                            tempListensystemHE.GetOW[0,3] = tempListensystemHE.GetOW[0,3] + 0;
 	                            tempListensystemHE.GetOW[1,3] = tempListensystemHE.GetOW[1,3] + 0;
-	                            tempListensystemHE.GetOW[0,4] = tempListensystemHE.GetOW[0,4] + (tempListensystemHE.GetOW[0,1] + tempListensystemHE.GetOW[0,2] + tempListensystemHE.GetOW[0,3]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
-	                            tempListensystemHE.GetOW[1,4] = tempListensystemHE.GetOW[1,4] + (tempListensystemHE.GetOW[1,1] + tempListensystemHE.GetOW[1,2] + tempListensystemHE.GetOW[1,3]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
+	                            tempListensystemHE.GetOW[0,4] = tempListensystemHE.GetOW[0,4] + (tempListensystemHE.GetOW[0,0] + tempListensystemHE.GetOW[0,1] + tempListensystemHE.GetOW[0,2]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
+	                            tempListensystemHE.GetOW[1,4] = tempListensystemHE.GetOW[1,4] + (tempListensystemHE.GetOW[1,0] + tempListensystemHE.GetOW[1,1] + tempListensystemHE.GetOW[1,2]) / tempListensystemHE.GetSystemHeizungErzeugung.Nutzungsgrad;
 	                        }
 	                    }
-					}//END foreach(GL.DO.HeizungLANLENOR3804 tempHZ)
 				} //END foreach(lanlenor3804.Berechnung.BerechnungsAusgabeSystemHeizung tempListensystemHE in this.mListeSystemHeizung)
 
 				foreach(lanlenor3804.Berechnung.BerechnungsAusgabeSystemKälte tempListeSystemKälte in this.mListeSystemKälte.Values)
@@ -805,7 +806,7 @@ namespace lanlenor3804.Berechnung
                         // Mean of supply and extract × (100 − heat recovery) / 100 × full-load
                         // hours / 8760. Example: 1000 and 1000 with 80 % recovery and 4380 hours
                         // give 1000 × 0.2 × 0.5 = 100.
-                        tempReihe["dgcThWirksamerVolumenstrom"] = String.Format("{0:N0}", (listenSysLG.GetOW[1, 0] + listenSysLG.GetOW[1, 1]) / 2 * (100 - listenSysLG.GetSystemLüftungErzeugung.Wärmerückgewinnungsgrad) / 100 * (listenSysLG.GetOW[0, 8] / listenSysLG.GetOW[1, 8]) / (365 * 24));
+                        tempReihe["dgcThWirksamerVolumenstrom"] = String.Format("{0:N0}", (listenSysLG.GetOW[1, 0] + listenSysLG.GetOW[1, 1]) / 2 * (100 - (listenSysLG.GetSystemLüftungErzeugung.Wärmerückgewinnungsgrad == -300 ? 0 : listenSysLG.GetSystemLüftungErzeugung.Wärmerückgewinnungsgrad)) / 100 * (listenSysLG.GetOW[0, 8] / listenSysLG.GetOW[1, 8]) / (365 * 24));
                     }
                     else
                     {
