@@ -2027,7 +2027,7 @@ namespace lanlenor3804.Berechnung
             if ((mIstProjektwert || mIstNachweisLANLENOR3821)
                 && mRaum.GetTechnikRaum.GetLüftungenLANLENOR3804[0].GetSystemLüftungsGerät != null
                 && !(mRaum.GetTechnikRaum.GetLüftungenLANLENOR3804[0].GetSystemLüftungsGerät.GetEntfeuchtung.Keine) 
-                && mRaum.GetStandardNutzung.RelRaumluftfeuchteWinterStandard != -300
+                && mRaum.GetStandardNutzung.RelRaumluftfeuchteSommerStandard != -300
                 && mRaum.GetTechnikRaum.GetLüftungenLANLENOR3804[0].GetSystemLüftungsGerät.FeuchteRückgewinnung != -300)
             {
                 if (mWRGGrenztemperatur < mTe)
@@ -2042,7 +2042,7 @@ namespace lanlenor3804.Berechnung
             if (!mIstProjektwert && !mIstNachweisLANLENOR3821
                 && mRaum.GetTechnikRaum.GetLüftungenLANLENOR3804[0].GetSystemLüftungsGerät != null
                 && !(mRaum.GetTechnikRaum.GetLüftungenLANLENOR3804[0].GetSystemLüftungsGerät.GetEntfeuchtung.Keine) 
-                && mRaum.GetStandardNutzung.RelRaumluftfeuchteWinterStandard != -300)
+                && mRaum.GetStandardNutzung.RelRaumluftfeuchteSommerStandard != -300)
             {
                 if (mWRGGrenztemperatur < mTe)
                 {
@@ -2287,8 +2287,8 @@ namespace lanlenor3804.Berechnung
                     }
                     else
                     {
-                        // Side 5 carries the glazing in form 5 (second row) and form 6 (first
-                        // row). Otherwise, the first argument is false only for a roof.
+                        // Side 5 carries the glazing in form 5 and form 6 (second row in both).
+                        // Otherwise, the first argument is false only for a roof.
                         if (mRaumForm == 5)
                         {
                             r += mwandbodenseite.WärmekapWand(false, mGlas[1, 5], pArt, mRaum.GetHaus.NGFBGFBoden);
@@ -2297,7 +2297,7 @@ namespace lanlenor3804.Berechnung
                         {
                             if (mRaumForm == 6)
                             {
-                                r += mwandbodenseite.WärmekapWand(false, mGlas[0, 5], pArt, mRaum.GetHaus.NGFBGFBoden);
+                                r += mwandbodenseite.WärmekapWand(false, mGlas[1, 5], pArt, mRaum.GetHaus.NGFBGFBoden);
                             }
                             else
                             {
