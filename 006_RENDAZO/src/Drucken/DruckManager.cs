@@ -232,22 +232,22 @@ namespace RENDAZO.Drucken
         
 
         /// <summary>
-        /// Pages of 6 with a rest of up to 1 row. The length comes from the LANLENOR3804Kälte table and
-        /// PlanungswertHeizung, not from PlanungswertKälte; the last page ends at the larger row
+        /// Pages of 6 with a rest of up to 1 row. The length comes from the PlanungswertKälte table and
+        /// PlanungswertHeizung; the last page ends at the larger row
         /// count.
         /// </summary>
         private void BlätterDruckeProjektwertErzeugung(int pVon)
         {
             int bis;
             bis = pVon + 6;
-            if((((DataSet)mAusgabe.Resultate).Tables["LANLENOR3804Kälte"].Rows.Count > (bis + 1)) || (((DataSet)mAusgabe.Resultate).Tables["PlanungswertHeizung"].Rows.Count > (bis + 1)))
+            if((((DataSet)mAusgabe.Resultate).Tables["PlanungswertKälte"].Rows.Count > (bis + 1)) || (((DataSet)mAusgabe.Resultate).Tables["PlanungswertHeizung"].Rows.Count > (bis + 1)))
             {
                 mDruckReihenfolge.Add(new DruckeProjektwertErzeugung(mHaus, pVon, bis));
                 this.BlätterDruckeProjektwertErzeugung(bis);
             }
             else
             {
-                mDruckReihenfolge.Add(new DruckeProjektwertErzeugung(mHaus, pVon, System.Math.Max(((DataSet)mAusgabe.Resultate).Tables["LANLENOR3804Kälte"].Rows.Count, ((DataSet)mAusgabe.Resultate).Tables["PlanungswertHeizung"].Rows.Count)));
+                mDruckReihenfolge.Add(new DruckeProjektwertErzeugung(mHaus, pVon, System.Math.Max(((DataSet)mAusgabe.Resultate).Tables["PlanungswertKälte"].Rows.Count, ((DataSet)mAusgabe.Resultate).Tables["PlanungswertHeizung"].Rows.Count)));
             }
         }
 
@@ -496,11 +496,11 @@ namespace RENDAZO.Drucken
                 // construction sheets print in portrait, all others in landscape.
                 if(ppea.HasMorePages==true && this.mDruckReihenfolge[this.mSeitenzahl-1] is OpakeKonstruktionen)
                 {
-                    ppea.PageSettings.Landscape=false;
+                    mPrintDoc.DefaultPageSettings.Landscape=false;
                 }
                 else
                 {
-                    ppea.PageSettings.Landscape=true;
+                    mPrintDoc.DefaultPageSettings.Landscape=true;
                 }
             }
         }		
