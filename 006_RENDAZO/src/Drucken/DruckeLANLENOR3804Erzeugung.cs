@@ -41,7 +41,11 @@ namespace RENDAZO.Drucken
 			mOptimaleBreite = 120 * mZeichenBreiteVonM;
 			mOptimaleHöhe = mZeilenhöheG;
 			mOptimaleHöhe += 9 * mZeilenhöheK;
-			mOptimaleHöhe += mZeilenhöheK * (mBis-mVon);
+			DataTable lTabelle = ((System.Data.DataSet)Hauptform.GetInstanz.GetAusgabe(mHaus).Resultate).Tables["LANLENOR3804Kälte"];
+			int lBis = mMaxBis;
+			if (lBis > lTabelle.Rows.Count)
+				lBis = lTabelle.Rows.Count;
+			mOptimaleHöhe += mZeilenhöheK * Math.Max(0, lBis-mVon);
 		}
 		#endregion
 
