@@ -53,10 +53,9 @@ namespace RENDAZO.Drucken
             // end exactly at that width.
             mOptimaleBreite = 120f * mZeichenBreiteVonM;
             mOptimaleHöhe = mZeilenhöheG;
-            // The height counts only rows from mVon to mBis plus one. For example, 0 to 4 gives G
-            // + 6 K. DruckeRahmen, however, draws frames that are mBis - mVon + 9 small rows tall
-            // below G + K, and the values start at G + 10 K.
-            mOptimaleHöhe += mZeilenhöheK * (mBis - mVon + 2);
+            // The height covers the frames, which are mBis - mVon + 9 small rows tall below G + K,
+            // and the values, which start at G + 10 K with one small row per system from mVon to mBis.
+            mOptimaleHöhe += mZeilenhöheK * (mBis - mVon + 11);
         }
 
         /// <summary>
