@@ -38,6 +38,7 @@ namespace RENDAZO.Drucken
             // One small line per room; for mVon = 0 and mBis = 20 this adds 20 lines to the 9
             // heading lines.
             mOptimaleHöhe += mZeilenhöheK * (mBis - mVon); // Daten des aktuellen Raumes
+            mOptimaleHöhe += 3 * mZeilenhöheK; // Tabellenabschluss + Abstand + Legende
         }
 
         /// <summary>
