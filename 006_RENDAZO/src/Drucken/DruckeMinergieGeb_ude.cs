@@ -35,6 +35,10 @@ namespace RENDAZO.Drucken
             // One small line per listed row. For example mVon = 0 and mBis = 5 adds five rows to
             // the ten frame lines.
             mOptimaleHöhe += mZeilenhöheK * (mBis - mVon);   // werte
+            if (mVon == 0)
+            {
+                mOptimaleHöhe += mZeilenhöheG + mZeilenhöheM + 18 * mZeilenhöheK;   // Gebäude
+            }
         }
 
         public override void Drucken()
@@ -260,7 +264,7 @@ namespace RENDAZO.Drucken
             TextblockMitte(23 * mZeichenBreiteVonM, y, mFontK);
             // The second column ordinal selects the rows printed with the yellow-green background.
             ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcEnergie"].Ordinal, mResultatTabelle.Columns["dgcIstEnergie"].Ordinal, 0, 3, 0);
-            TextblockMitte(29 * mZeichenBreiteVonM, y, mSolidBrushYellowGreen, mSolidBrushYellowGreen);   //schräg unterlegt
+            TextblockMitte(29 * mZeichenBreiteVonM, y, mSolidBrushYellowGreen, mSolidBrush);   //schräg unterlegt
             ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcVolllaststunden"].Ordinal, 0, 3, 0);
             TextblockMitte(35 * mZeichenBreiteVonM, y, mFontK);
             ErstelleArrayAusZahlenKollone(mResultatTabelle.Columns["dgcFläche"].Ordinal, 0, 3, 0);
