@@ -22,6 +22,7 @@ namespace RENDAZO.Drucken
 			mProjekt = pHaus.projekt;
 			mVon = pVon;
 			mMaxBis = pBis;
+			mBis = pBis;
 		}
 
 		public override void BerechneOptimaleHoBr(System.Drawing.Graphics pGm)
@@ -31,8 +32,8 @@ namespace RENDAZO.Drucken
 			mOptimaleBreite = 120 * mZeichenBreiteVonM;
 			mOptimaleHöhe = mZeilenhöheG;
 			mOptimaleHöhe += 9 * mZeilenhöheK;
-			// Height grows by one small line per printed row; mBis here is whatever the last print
-			// left, so it can be lower than the limit passed in.
+			// Height grows by one small line per printed row; mBis here is the limit passed in, or
+			// whatever the last print left, which can be lower.
 			mOptimaleHöhe += mZeilenhöheK * (mBis-mVon);
 		}
 
