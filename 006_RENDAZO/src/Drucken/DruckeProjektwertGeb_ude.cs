@@ -28,11 +28,11 @@ namespace RENDAZO.Drucken
             // The width is 120 character widths, while the drawn header box and the three table
             // blocks together span only 50.
             base.BerechneOptimaleHoBr(pGm);
-            // The height is one large line, one medium line and 19 small lines.
+            // The height is one large line, one medium line and 23 small lines.
             mOptimaleBreite = (float)120 * mZeichenBreiteVonM;
             mOptimaleHöhe = mZeilenhöheG;
             mOptimaleHöhe += mZeilenhöheM;
-            mOptimaleHöhe += (float)19 * mZeilenhöheK;
+            mOptimaleHöhe += (float)23 * mZeilenhöheK;
         }
 
 
