@@ -66,12 +66,14 @@ namespace RENDAZO.Drucken
             base.BerechneOptimaleHoBr(pGm);
             // 120 character widths gives three characters of margin beyond the 117-wide frame.
             mOptimaleBreite = 120 * mZeichenBreiteVonM;
-            mOptimaleHöhe = mZeilenhöheG;
+            // The title box is one large row plus one small row.
+            mOptimaleHöhe = mZeilenhöheG + mZeilenhöheK;
             // Nine small rows cover the rotated headers and the units row below the title.
             mOptimaleHöhe += 9 * mZeilenhöheK;
-            // One small row per printed room; for example mVon 0 and mBis 20 give a height of one
-            // large row plus 29 small rows.
+            // One small row per printed room, then one spacing row and one legend row; for example
+            // mVon 0 and mBis 20 give a height of one large row plus 32 small rows.
             mOptimaleHöhe += mZeilenhöheK * (mBis - mVon);
+            mOptimaleHöhe += 2 * mZeilenhöheK;
         }
 
         public override void Drucken()
