@@ -285,7 +285,7 @@ namespace RENDAZO.Drucken
                 }
                 else
                 {
-                    mGm.FillRectangle(mSolidBrush, pX - 0.5f * Zellenbreite * mZeichenBreiteVonM, Texteslaufindex * mZeilenhöheK + pY, Zellenbreite * mZeichenBreiteVonM, mZeilenhöheK);
+                    mGm.FillRectangle(mSolidBrushSilver, pX - 0.5f * Zellenbreite * mZeichenBreiteVonM, Texteslaufindex * mZeilenhöheK + pY, Zellenbreite * mZeichenBreiteVonM, mZeilenhöheK);
                 }
                 // Text is drawn after the fill so it stays on top of the colored cell.
                 mGm.DrawString(mTexte[Texteslaufindex, 0], mFontK, mSolidBrush, pX - mGm.MeasureString(mTexte[Texteslaufindex, 0], mFontK).Width / 2, Texteslaufindex * mZeilenhöheK + pY, StringFormat.GenericDefault);
