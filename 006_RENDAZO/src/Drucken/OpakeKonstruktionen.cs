@@ -74,11 +74,11 @@ namespace RENDAZO.Drucken {
         }
         #region ZeichenDiagramm
         /// <summary>
-        /// Draws the layer diagram only when the construction has exactly one build-up; with zero
-        /// or several, mYDyn keeps its value and the table moves up.
+        /// Draws the layer diagram of the first build-up when the construction has at least one;
+        /// with none, mYDyn keeps its value and the table moves up.
         /// </summary>
         private void ZeichenDiagramm() {
-            if (mKonstruktion.aufbauten.Count == 1) {
+            if (mKonstruktion.aufbauten.Count >= 1) {
                 Graphics lDrucker = mGm;
 
                 // Konstruktion der Transformationsmatrix und Rotation und Skalierung der Graphics:
