@@ -15,8 +15,10 @@ namespace RENDAZO.EingabeBedingungen
 
 		public override AntwortBedingung BedingungErfült(System.Windows.Forms.CurrencyManager pSource, int pRowNum)
 		{
-			// Reads the precomputed hours flag without cooling; a DBNull here throws in
-			// Convert.ToBoolean instead of counting as not met.
+			// Reads the precomputed hours flag without cooling; a DBNull here means the row is
+			// not calculated yet, so it gets no rating.
+			if (((DataRowView)pSource.List[pRowNum])["dgcIstStundenSommerOhneKOK"] is DBNull)
+				return AntwortBedingung.keinebewertung;
 			if (Convert.ToBoolean(((DataRowView)pSource.List[pRowNum])["dgcIstStundenSommerOhneKOK"])==true) 
 			{
 				return AntwortBedingung.erfüllt;
@@ -37,6 +39,8 @@ namespace RENDAZO.EingabeBedingungen
 		public override AntwortBedingung BedingungErfült(System.Windows.Forms.CurrencyManager pSource, int pRowNum)
 		{
 			// Same check as above, but on the flag computed with cooling.
+			if (((DataRowView)pSource.List[pRowNum])["dgcIstStundenSommerMitKOK"] is DBNull)
+				return AntwortBedingung.keinebewertung;
 			if (Convert.ToBoolean(((DataRowView)pSource.List[pRowNum])["dgcIstStundenSommerMitKOK"])==true) 
 			{
 				return AntwortBedingung.erfüllt;
