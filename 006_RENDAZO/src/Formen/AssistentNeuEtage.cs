@@ -137,7 +137,15 @@ namespace RENDAZO.Formen
 		}
 		private void ErstelleEtagen()
 		{
-			int iAnzahl = int.Parse(txtAnzahl.Text);
+			int iAnzahl;
+			try
+			{
+				iAnzahl = int.Parse(txtAnzahl.Text);
+			}
+			catch(FormatException)
+			{
+				iAnzahl = 0;
+			}
 
 			// A count of zero or less creates no floors; each new floor has Anzahl 1 and is
 			// written to the page tree at once.
