@@ -336,9 +336,6 @@ namespace RENDAZO.Formen
 			this.mProjekt =  pProjekt;
 			this.mControlEventsUndText.LadeFormControls(this,Hauptform.GetInstanz.Benutzer.sprache);
 
-			// The station list has to be filled before the defaults below are set, so a selection
-			// made here cannot overwrite the typed-in values afterwards.
-			LadeComboBox();
 			// The suggested name comes from the project's house collection, so the dialog opens
 			// with a name it offers as unused.
 			this.txtBezeichnung.Text =  pProjekt.haeuser.PrüfeBez(GL.Sprache.Benutzeroberfläche.Text("Haus",Hauptform.GetInstanz.Benutzer.sprache));
@@ -348,6 +345,9 @@ namespace RENDAZO.Formen
 			this.txtHhUM.Text = 450.ToString();
 			this.txtNGFBGFBoden.Text = 0.85f.ToString();
 			this.txtNGFBGFFassade.Text= 0.85f.ToString();
+			// The station list is filled after the defaults above are set, so a selection
+			// made here replaces the default height with the station's height.
+			LadeComboBox();
 
 
 			//EventHandler setzen
@@ -443,7 +443,9 @@ namespace RENDAZO.Formen
 			catch (Exception eee)
 			{
 				RENDAZO.HinweisBoxen.FehlerMeldung.Show(eee);
-				return mHaus;
+				// A house made before the error is taken out again, so the dialog can be retried.
+				if (mHaus != null) ((GL.DO.IKopierLoeschbar)mHaus).Delete(Hauptform.GetInstanz.IPageBaum);
+				return null;
 			}
 
 			return mHaus;
