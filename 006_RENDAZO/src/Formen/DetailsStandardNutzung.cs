@@ -443,8 +443,12 @@ namespace RENDAZO.Formen
 			System.Windows.Forms.PictureBox pib = pProfile.PibDiagramm;
 			// Each bar has a width of BalkenBreite pixels, so the bar index is the click X divided
 			// by that width. Example: with BalkenBreite 15, a click at X = 47 hits bar 3. A click
-			// right of the last bar gives an index past the end of Werte.
+			// right of the last bar hits no bar and changes nothing.
 			int balkennr =  (int) System.Math.Floor((double)(e.X / pProfile.BalkenBreite));
+			if(balkennr < 0 || balkennr >= pProfile.Werte.Length)
+			{
+				return;
+			}
 			// The top tenth of the chart snaps the bar to 100 and the bottom tenth snaps it to 0.
 			// Only clicks between those bands move the bar in steps.
 			if(e.Y<(pib.Height * 0.1))
@@ -459,9 +463,17 @@ namespace RENDAZO.Formen
 				}
 				else
 				{
-					// int.Parse throws if the step box holds something other than an integer. The
-					// box is only checked when it loses focus.
-					float Schrittweite = int.Parse(txtSchrittweiteMaus.Text);
+					// The step box is only checked when it loses focus, so it may still hold
+					// something other than an integer; the click then changes nothing.
+					float Schrittweite;
+					try
+					{
+						Schrittweite = int.Parse(txtSchrittweiteMaus.Text);
+					}
+					catch(Exception)
+					{
+						return;
+					}
 					// altwert and neuwert are both measured in bar units, not percent. Dividing by
 					// BalkenWert converts the stored percent into those units so the two can be
 					// compared.
