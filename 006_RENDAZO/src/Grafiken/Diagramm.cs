@@ -387,8 +387,11 @@ namespace RENDAZO.Grafiken
 			neuesDiagramm.XAchse=XAchse;
 			neuesDiagramm.YAchse=YAchse;
 			neuesDiagramm.Werte=Werte;
-			neuesDiagramm.YAchsenBezeichnung=YAchsenBezeichnung;
-			neuesDiagramm.XAchsenBezeichnung=XAchsenBezeichnung;
+			neuesDiagramm.XAchsenText=XAchsenText;
+			if (YAchsenBezeichnung!=null)
+				neuesDiagramm.YAchsenBezeichnung=YAchsenBezeichnung;
+			if (XAchsenBezeichnung!=null)
+				neuesDiagramm.XAchsenBezeichnung=XAchsenBezeichnung;
 			
 			return neuesDiagramm;
 		}
@@ -411,7 +414,10 @@ namespace RENDAZO.Grafiken
 					// Every control except the plot PictureBox counts as an old label, so any
 					// other child control added to this panel is removed too.
 					if (controlArray[i]!=null && controlArray[i].GetType()!=typeof(PictureBox))
+					{
 							Controls.Remove(controlArray[i]);
+							controlArray[i].Dispose();
+					}
 				}
 			}	
 			catch(Exception ex)
