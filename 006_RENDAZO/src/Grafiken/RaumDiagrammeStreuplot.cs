@@ -53,6 +53,7 @@ namespace RENDAZO.Grafiken
 		public override void ZeichneGrafik(System.Drawing.Graphics pGraphics,System.IO.FileInfo pFileInfo)
 		{
 			StreamReader streamReader=null;
+			Exception lesefehler=null;
 			try
 			{
 				#region Variablen-Deklaration																
@@ -79,8 +80,12 @@ namespace RENDAZO.Grafiken
 				//Erste Zeile nicht lesen
 				streamReader.ReadLine();	
 
+				try
+				{
 				while ((messwert_liste= streamReader.ReadLine())!=null )
 				{	
+					if (messwert_liste.Trim().Length==0)
+						continue;
 					#region Streudiagramme berechnen
 					// Splitting on an empty char array splits on whitespace, so consecutive spaces
 					// yield empty fields and shift the column indices.
@@ -106,6 +111,11 @@ namespace RENDAZO.Grafiken
 					}
 					#endregion
 				}		
+				}
+				catch (Exception ex)
+				{
+					lesefehler=ex;
+				}
 
 				streamReader.Close();	
 
@@ -148,9 +158,13 @@ namespace RENDAZO.Grafiken
 											 (YAchse[YAchse.Length-1]-22f) * YSkalierung+YSkalierungVersetzt);		
 
 				#endregion
+
+				if (lesefehler!=null)
+					pGraphics.DrawString(lesefehler.Message,Control.DefaultFont,Brushes.Red,0,0);
 			}
-			catch
+			catch (Exception ex)
 			{
+				pGraphics.DrawString(ex.Message,Control.DefaultFont,Brushes.Red,0,0);
 			}
 			finally
 			{
