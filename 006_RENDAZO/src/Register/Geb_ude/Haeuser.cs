@@ -368,7 +368,7 @@ namespace RENDAZO.Register.Gebäude
 		protected override void OnLeave(System.EventArgs e)
 		{
 			//um den Editiermodus bei der änderung des aktuellen Arbeitsblattes zu beenden.
-			BindingContext[mDVw].GetType();
+			BindingContext[mDVw].EndCurrentEdit();
 			base.OnLeave (e);
 		}
 
