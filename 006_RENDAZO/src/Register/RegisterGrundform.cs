@@ -189,9 +189,9 @@ namespace RENDAZO.Register
 			if (einView.Row.Table.Columns.Count>1)
 			{
 				DataGridCell currZelle  = pCurrentDataGrid.CurrentCell;
-				// Steps left from the last visible column so the neighbour exists. With 5 visible
-				// columns and current column 4, it moves to 3 and then back.
-				int nextColumnOffsetZelle = (pCurrentDataGrid.VisibleColumnCount == currZelle.ColumnNumber + 1) ? -1 : 1;
+				// Steps left from the last column so the neighbour exists. With 5 columns and
+				// current column 4, it moves to 3 and then back.
+				int nextColumnOffsetZelle = (pCurrentDataGrid.TableStyles[0].GridColumnStyles.Count == currZelle.ColumnNumber + 1) ? -1 : 1;
 				// Umschalten in nächste Zeile
 				pCurrentDataGrid.CurrentCell = new DataGridCell(currZelle.RowNumber, currZelle.ColumnNumber + nextColumnOffsetZelle);			
 				pCurrentDataGrid.CurrentCell =  currZelle;
