@@ -202,6 +202,8 @@ namespace RENDAZO.Register.Resultate
 			// This guards against dividing by zero when the diagram width is 0. The height then
 			// stays 0.
 			if(iXY!= 0)iHoehe=Convert.ToInt32(iX/iXY);
+			// A form too narrow for the chart keeps the previous chart size and aspect ratio.
+			if(iX<=0||iHoehe<=0)return;
 
 			if(this.MinimumSize.Height< iHoehe || this.MinimumSize.Width<iX)
 			{
@@ -249,8 +251,11 @@ namespace RENDAZO.Register.Resultate
 			if(mDiagramm != null)
 			{
 				SetzeGrafikGroesse();
-				PaintEventArgs iE=new PaintEventArgs(mDiagramm.PibDiagramm.CreateGraphics(),new Rectangle(mDiagramm.PibDiagramm.Location,mDiagramm.PibDiagramm.Size));
-				PictureBoxGrafik_Paint(sender,iE);
+				using(Graphics iG=mDiagramm.PibDiagramm.CreateGraphics())
+				{
+					PaintEventArgs iE=new PaintEventArgs(iG,new Rectangle(mDiagramm.PibDiagramm.Location,mDiagramm.PibDiagramm.Size));
+					PictureBoxGrafik_Paint(sender,iE);
+				}
 			}
 			panelLegende.Location=new Point(this.Width-mLegendenBreite-mRandAbstand,mRandAbstand);
 		}
