@@ -209,7 +209,7 @@ namespace RENDAZO.Tabellen.Gebäude
                 // the four walls, then roof or ceiling, then floor. The count check keeps the
                 // fixed indexes in range. With components off, or with fewer than six sides, these
                 // cells stay empty.
-                if (raum.GetRaumLANLENOR3804.MitBauteile && raum.sektoren[0].wandbodenseiten.Count >= 6)
+                if (raum.GetRaumLANLENOR3804.MitBauteile && raum.sektoren.Count > 0 && raum.sektoren[0].wandbodenseiten.Count >= 6)
                 {
                     pRow["dgcWA1Fläche"] = RENDAZO.Tabellen.EingabeKontrolle.LabenMitDBNull(raum.sektoren[0].wandbodenseiten[0].wandboden.LaengeHoehe);
                     pRow["dgcWA1Konstruktion"] = raum.sektoren[0].wandbodenseiten[0].wandboden.wandbodentyp;
