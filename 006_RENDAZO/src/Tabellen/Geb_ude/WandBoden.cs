@@ -91,8 +91,8 @@ namespace RENDAZO.Tabellen.Gebäude
                     lwandbodenseite.wandboden.LaengeHoehe = (float)e.Row["dgcLgHh"];
                     lwandbodenseite.wandboden.setwandbodentyp((WandBodenTyp)e.Row["dgcWandBodenTyp"], Hauptform.GetInstanz.IPageBaum);
                     // An outward-facing type forces the other side onto the outside system,
-                    // written only if it changed; otherwise the other side is reset to "no
-                    // neighbour" every time.
+                    // written only if it changed; otherwise an outside system on the other side
+                    // is reset to "no neighbour".
                     if (lwandbodenseite.wandboden.wandbodentyp.wandBodenTypTyp.IstGegenAussen)
                     {
                         if (lwandbodenseite.andereSeite.getThermischessystem() != lwandbodenseite.ProjektWurzel.aussen)
@@ -100,7 +100,7 @@ namespace RENDAZO.Tabellen.Gebäude
                             lwandbodenseite.andereSeite.setThermischessystem(lwandbodenseite.ProjektWurzel.aussen, Hauptform.GetInstanz.IPageBaum);
                         }
                     }
-                    else
+                    else if (lwandbodenseite.andereSeite.getThermischessystem() == lwandbodenseite.ProjektWurzel.aussen)
                     {
                         lwandbodenseite.andereSeite.setThermischessystem(lwandbodenseite.ProjektWurzel.GetKeinNachbar, Hauptform.GetInstanz.IPageBaum);
                     }
