@@ -74,9 +74,15 @@ namespace RENDAZO.Tabellen.Systeme
 						// The efficiency follows from the chosen plant type. The flag keeps this
 						// derived write out of the value check and out of OnRowChanged.
 						mIstBeimLadeTabelle = true;
-						GL.DO.AnlageTypHeizung einTyp=(GL.DO.AnlageTypHeizung)e.ProposedValue;
-						e.Row["dgcNutzungsgrad"]  = einTyp.Nutzungsgrad;	
-						mIstBeimLadeTabelle = false;
+						try
+						{
+							GL.DO.AnlageTypHeizung einTyp=(GL.DO.AnlageTypHeizung)e.ProposedValue;
+							e.Row["dgcNutzungsgrad"]  = einTyp.Nutzungsgrad;	
+						}
+						finally
+						{
+							mIstBeimLadeTabelle = false;
+						}
 						break;
 					}
 					default : break;
