@@ -88,11 +88,17 @@ namespace RENDAZO.Tabellen.Systeme
 						// The flag is raised so that setting the efficiency from the chosen type
 						// is not validated as user input.
 						mIstBeimLadeTabelle = true;
-						AnlageTypKälte vAG = (AnlageTypKälte) e.ProposedValue;
-						// Picking a type overwrites any efficiency entered by hand with that
-						// type's default.
-						e.Row["dgcNutzungsgrad"] = vAG.Nutzungsgrad;
-						mIstBeimLadeTabelle = false;
+						try
+						{
+							AnlageTypKälte vAG = (AnlageTypKälte) e.ProposedValue;
+							// Picking a type overwrites any efficiency entered by hand with that
+							// type's default.
+							e.Row["dgcNutzungsgrad"] = vAG.Nutzungsgrad;
+						}
+						finally
+						{
+							mIstBeimLadeTabelle = false;
+						}
 						break;
 				}
 			}
