@@ -137,8 +137,10 @@ namespace RENDAZO.Tabellen.Systeme
 
 					case "dgcFeuchteRückgewinnung":
 						EingabeKontrolle.Wert0bis100MitDBNull(e);
+						mIstBeimLadeTabelle = true;
 						SystemLüftungsGerät lGerät2 = (SystemLüftungsGerät)e.Row["dgcObjekt"];
 						e.Row["dgcAnlagenStandard"] = lGerät2.ProjektWurzel.GetAnlagenStandards.GetElement(3);
+						mIstBeimLadeTabelle = false;
 						break;
 
 					case "dgcTempZuluft":
@@ -147,29 +149,37 @@ namespace RENDAZO.Tabellen.Systeme
 
 					case "dgcDruckverlustZul":
 						EingabeKontrolle.SingleWertMitBDNull(e);
+						mIstBeimLadeTabelle = true;
 						SystemLüftungsGerät lGerät4 = (SystemLüftungsGerät)e.Row["dgcObjekt"];
 						e.Row["dgcAnlagenStandard"] = lGerät4.ProjektWurzel.GetAnlagenStandards.GetElement(3);
+						mIstBeimLadeTabelle = false;
 
 						break;
 
 					case "dgcWirkungsgradZul":
 						EingabeKontrolle.Wert0bis100MitDBNull(e);
+						mIstBeimLadeTabelle = true;
 						SystemLüftungsGerät lGerät5 = (SystemLüftungsGerät)e.Row["dgcObjekt"];
 						e.Row["dgcAnlagenStandard"] = lGerät5.ProjektWurzel.GetAnlagenStandards.GetElement(3);
+						mIstBeimLadeTabelle = false;
 
 						break;
 
 					case "dgcDruckverlustAbl":
 						EingabeKontrolle.SingleWertMitBDNull(e);
+						mIstBeimLadeTabelle = true;
 						SystemLüftungsGerät lGerät6 = (SystemLüftungsGerät)e.Row["dgcObjekt"];
 						e.Row["dgcAnlagenStandard"] = lGerät6.ProjektWurzel.GetAnlagenStandards.GetElement(3);
+						mIstBeimLadeTabelle = false;
 
 						break;
 
 					case "dgcWirkungsgradAbl":
 						EingabeKontrolle.Wert0bis100MitDBNull(e);
+						mIstBeimLadeTabelle = true;
 						SystemLüftungsGerät lGerät7 = (SystemLüftungsGerät)e.Row["dgcObjekt"];
 						e.Row["dgcAnlagenStandard"] = lGerät7.ProjektWurzel.GetAnlagenStandards.GetElement(3);
+						mIstBeimLadeTabelle = false;
 						break;
 
 					case "dgcAnlagenTyp":
