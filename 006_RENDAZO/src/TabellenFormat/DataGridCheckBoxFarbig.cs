@@ -165,6 +165,7 @@ namespace RENDAZO.TabellenFormat
 		protected override bool Commit  (CurrencyManager  dataSource  , int  rowNum  )
 		{
 			mDataGridCheckbox.Bounds = Rectangle.Empty;
+			mDataGridCheckbox.Visible = false;
 			mDataGridCheckbox.CheckedChanged -= new EventHandler(DataGridCheckBoxValueChanged);
 			if (!isEditing)
 				return true;
