@@ -166,6 +166,7 @@ namespace RENDAZO.TabellenFormat
                 if(mDataGridComboBox != null)
                 {
                     mDataGridComboBox.BeginUpdate();
+                    mDataGridComboBox.DataSource = null;
                     mDataGridComboBox.Items.Clear();
                     mDataGridComboBox.Items.Add(NullWert.GetInstanz);
                     foreach(object lObj in pDataSours)
