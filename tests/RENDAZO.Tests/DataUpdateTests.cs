@@ -155,6 +155,24 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void Version76BehaeltWetterstation3842()
+        {
+            string lDatei = Path.Combine(mOrdner, "P76.lanlenor");
+            File.Copy(Path.Combine(mVorlagen, "Vorlage76.LANLENOR"), lDatei);
+            Sqlite3(lDatei, "INSERT INTO TB_MeteoStation (ID, Bez) VALUES (5, 'Station 3823'); " +
+                "INSERT INTO TB_MeteoStation (ID, Bez) VALUES (6, 'Station 3842'); " +
+                "UPDATE TB_Projekt SET MeteoLANLENOR3823ID = 5, MeteoLANLENOR3842ID = 6 WHERE ID = 0; " +
+                "INSERT INTO TB_Haus (ID, ProjID, Bez) VALUES (1, 0, 'Haus 76');");
+            Assert.Equal(76, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
+
+            Assert.False(DataUpdate.Kopie.NeuesteVersion(lDatei));
+
+            Assert.Equal(80, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
+            Assert.Equal("5", Wert(lDatei, "SELECT MeteoLANLENOR3823ID FROM TB_Haus WHERE ID = 1"));
+            Assert.Equal("6", Wert(lDatei, "SELECT MeteoLANLENOR3842ID FROM TB_Haus WHERE ID = 1"));
+        }
+
+        [Fact]
         public void FalscheDateiendungWirdAbgelehnt()
         {
             string lDatei = Path.Combine(mOrdner, "Projekt.txt");
