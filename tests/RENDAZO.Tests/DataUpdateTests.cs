@@ -173,6 +173,23 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void Version73BehaeltNutzungLANLENOR3823()
+        {
+            string lDatei = Path.Combine(mOrdner, "P73.lanlenor");
+            File.Copy(Path.Combine(mVorlagen, "Vorlage73.LANLENOR"), lDatei);
+            Sqlite3(lDatei, "INSERT INTO TB_Haus (ID, ProjID, Bez) VALUES (1, 0, 'Haus 73'); " +
+                "INSERT INTO TB_Nutzung (ID, HausID, EinheitID, Bez) VALUES (3, 1, NULL, 'Buero'); " +
+                "INSERT INTO TB_NutzungLANLENOR3823 (ID, Bez, BeleuchtungJahresProfilID, GeraeteJahresProfilID, PersonenJahresProfilID) " +
+                "VALUES (3, 'Buero 3823', NULL, NULL, NULL);");
+            Assert.Equal(73, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
+
+            Assert.False(DataUpdate.Kopie.NeuesteVersion(lDatei));
+
+            Assert.Equal(80, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
+            Assert.Equal("Buero 3823", Wert(lDatei, "SELECT Bez FROM TB_NutzungLANLENOR3823 WHERE ID = 3"));
+        }
+
+        [Fact]
         public void FalscheDateiendungWirdAbgelehnt()
         {
             string lDatei = Path.Combine(mOrdner, "Projekt.txt");
