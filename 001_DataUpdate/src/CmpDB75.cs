@@ -388,6 +388,8 @@ namespace DataUpdate {
 			oleDbDataAdapterSystemHeizgruppe.Update(pDsDB);
 			oleDbDataAdapterSystemBeleuchtung.Update(pDsDB);
 			oleDbDataAdapterSystemLANLENOR3823Lueftung.Update(pDsDB);
+			oleDbDataAdapterSystemKachelOfen.Update(pDsDB);
+			oleDbDataAdapterSystemKachelZug.Update(pDsDB);
 			// Floors come before rooms. The unit tables and the four link tables between units,
 			// rooms and areas follow those rows.
 			oleDbDataAdapterRaBr.Update(pDsDB);
@@ -418,6 +420,8 @@ namespace DataUpdate {
 			oleDbDataAdapterAbluft.Update(pDsDB);
 			oleDbDataAdapterGeraet.Update(pDsDB);
 			oleDbDataAdapterHeizkoerper.Update(pDsDB);
+			oleDbDataAdapterHeizflaeche.Update(pDsDB);
+			oleDbDataAdapterHeizflaecheZug.Update(pDsDB);
 			oleDbDataAdapterBeleuchtung.Update(pDsDB);
 			oleDbDataAdapterSektor.Update(pDsDB);
 			// Walls and floors come before the thermal bridges and windows or doors that are
