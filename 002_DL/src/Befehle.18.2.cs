@@ -33,7 +33,7 @@ namespace DL
                     
                 internal int BeschreibungMitNull
                 {
-                    get { object o = mOleDbDataReader["Beschreibung"]; return (o == System.DBNull.Value) ? 0 : (int)o; }
+                    get { object o = mOleDbDataReader["Beschreibung"]; int lWert; return (o == System.DBNull.Value || !int.TryParse((string)o, out lWert)) ? 0 : lWert; }
                 }
                     
                 /// <summary>
