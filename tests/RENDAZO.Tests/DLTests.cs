@@ -344,6 +344,34 @@ namespace RENDAZO.Tests
             }
         }
 
+        // A record that is loaded, changed and saved keeps the values Select reads back: the
+        // month order of a meteo month, the monitored flag of a layer and the standard-use flag
+        // of a day schedule.
+        [Fact]
+        public void GeladenGeaendertGespeichertBehaeltGespeicherteWerte()
+        {
+            DLMeteoZusatz monat = new DLMeteoZusatz(mDb) { MTID = 5, Order = 3, taMittel = 1f };
+            monat.Insert();
+            DLMeteoZusatz monat2 = DLMeteoZusatz.Select(5, mDb).Single();
+            monat2.taMittel = 2f;
+            monat2.Updata();
+            Assert.Equal(3, DLMeteoZusatz.Select(5, mDb).Single().Order);
+
+            DLSchicht schicht = new DLSchicht(mDb) { AfbID = 5, Bez = "Daemmung", Ueberwacht = "ja" };
+            schicht.Insert();
+            DLSchicht schicht2 = DLSchicht.Select(5, mDb).Single();
+            schicht2.Dicke = 0.2f;
+            schicht2.Updata();
+            Assert.Equal("ja", DLSchicht.Select(5, mDb).Single().Ueberwacht);
+
+            DLTagesFahrplan plan = new DLTagesFahrplan(mDb) { Bez = "Eigener Plan", IstStandardNutzung = false };
+            plan.Insert();
+            DLTagesFahrplan plan2 = DLTagesFahrplan.Select(mDb).Single(p => p.ID == plan.ID);
+            plan2.Std1 = 0.5f;
+            plan2.Updata();
+            Assert.False(DLTagesFahrplan.Select(mDb).Single(p => p.ID == plan.ID).IstStandardNutzung);
+        }
+
         private string[] MinergieRaeume(int pHausID)
         {
             return NutzungMinergieRaumLade.Select(pHausID, mDb).Select(n => n.mAllgemein.Bez).ToArray();
