@@ -255,7 +255,7 @@ namespace GL.DO
                 dr["dgcStdCEBF0"] = nutzungMinergie.C_EBF;
                 dr["dgcStdReferenzzeit"] = nutzungMinergie.tau_0;
                 dr["dgcStdAusnutzungsgrad"] = nutzungMinergie.a_0;
-                dr["dgcStdRegulierung"] = nutzungMinergie.GetRegulierung.Bez;
+                dr["dgcStdRegulierung"] = nutzungMinergie.GetRegulierung == null ? bezKeinBezug : nutzungMinergie.GetRegulierung.Bez;
                 dr["dgcGewNeubau"] = nutzungMinergie.GewNeubau;
                 dr["dgcGewUmbau"] = nutzungMinergie.GewUmbau;
                 dr["dgcAussenluftvolumenstrom"] = nutzungMinergie.Aussenluftvolumenstrom;
