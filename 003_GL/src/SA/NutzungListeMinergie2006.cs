@@ -175,8 +175,8 @@ namespace GL.SA
                     lDataRow["dgcStdCEBF0"] = lNutzungMinergie2006.C_EBF;
                     lDataRow["dgcStdReferenzzeit"] = lNutzungMinergie2006.tau_0;
                     lDataRow["dgcStdAusnutzungsgrad"] = lNutzungMinergie2006.a_0;
-                    // GetRegulierung must not be null, or this line throws.
-                    lDataRow["dgcStdRegulierung"] = lNutzungMinergie2006.GetRegulierung.Bez;
+                    // A usage whose regulation ID matches no type shows the "none" text.
+                    lDataRow["dgcStdRegulierung"] = lNutzungMinergie2006.GetRegulierung == null ? lNone : lNutzungMinergie2006.GetRegulierung.Bez;
                     lDataRow["dgcGewNeubau"] = lNutzungMinergie2006.GewNeubau;
                     lDataRow["dgcGewUmbau"] = lNutzungMinergie2006.GewUmbau;
                     lDataRow["dgcAussenluftvolumenstrom"] = lNutzungMinergie2006.Aussenluftvolumenstrom;
