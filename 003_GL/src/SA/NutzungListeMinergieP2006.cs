@@ -176,7 +176,7 @@ public class NutzungListeMinergieP2006 : CollectionBase, INutzungListeSpezial, I
             neu["dgcStdCEBF0"]                          = mNutzung.C_EBF;
             neu["dgcStdReferenzzeit"]                   = mNutzung.tau_0;
             neu["dgcStdAusnutzungsgrad"]                = mNutzung.a_0 ;
-            neu["dgcStdRegulierung"]                    = mNutzung.GetRegulierung.Bez ;
+            neu["dgcStdRegulierung"]                    = mNutzung.GetRegulierung == null ? mkein : mNutzung.GetRegulierung.Bez ;
             neu["dgcAussenluftvolumenstrom"]            = mNutzung.Aussenluftvolumenstrom;
             neu["dgcElektroverbrauch"]                  = mNutzung.ElektroverbrauchFürq;
             neu["dgcGewNeubau"]                         = mNutzung.GewNeubau;
