@@ -611,9 +611,8 @@ namespace GL.DO
 				lRow["dgcGewNeubau"] = la.GewNeubau;
 				lRow["dgcGewUmbau"] = la.GewUmbau;
 				lRow["dgcStdAusnutzungsgrad"] = la.Stda_0;
-				// Both control types are read without a null check, so each row needs them
-				// resolved.
-				lRow["dgcStdRegulierung"] = la.GetStdRegulierung.Bez;
+				// A control type whose stored ID matches no type shows the "none" text.
+				lRow["dgcStdRegulierung"] = la.GetStdRegulierung == null ? lText : la.GetStdRegulierung.Bez;
 				lRow["dgcBeschreibung"] = la.OptBez;
 				lRow["dgcSystemLueftung"] = la.systemLANLENOR3801Lueftung == null ? lText : la.systemLANLENOR3801Lueftung.Bez;
 				lRow["dgcInnentemp"] = la.Innentemp;
@@ -627,7 +626,7 @@ namespace GL.DO
 				lRow["dgcCEBF0"] = la.C_EBF;
 				lRow["dgcReferenzzeit"] = la.tau_0;
 				lRow["dgcAusnutzungsgrad"] = la.a_0;
-				lRow["dgcRegulierung"] = la.GetRegulierung.Bez;
+				lRow["dgcRegulierung"] = la.GetRegulierung == null ? lText : la.GetRegulierung.Bez;
 				pTabelle.Rows.Add(lRow);
 			}
 		}
