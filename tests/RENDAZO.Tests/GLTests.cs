@@ -167,5 +167,62 @@ namespace RENDAZO.Tests
             // the only message on the way is the licence note of the main window
             Assert.True(mMeldungen.Count <= 1, string.Join(" | ", mMeldungen.ToArray()));
         }
+
+        // The main window's tree as the page, with its message boxes confirmed as above.
+        private IPage Seite()
+        {
+            mWegklicker = new Timer();
+            mWegklicker.Interval = 200;
+            mWegklicker.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OffeneFormen()))
+                    if (f.Modal && !(f is Hauptform) && !f.InvokeRequired)
+                        f.DialogResult = DialogResult.OK;
+            };
+            mWegklicker.Start();
+            mHauptform = new Hauptform(null, mBenutzer);
+            return mHauptform.IPageBaum;
+        }
+
+        [Fact]
+        public void HausKopieBehaeltDieNutzungen2006()
+        {
+            IPage seite = Seite();
+            Projekt projekt = Oeffne();
+            Haus haus = Haus.neu(projekt.haeuser, seite);
+            NutzungLANLENOR38012006.neu(haus.Nutzungen.GetNutzungListeLANLENOR38012006, seite);
+            NutzungMinergie2006.neu(haus.Nutzungen.GetNutzungListeMinergie2006, seite);
+            NutzungMinergieP2006.neu(haus.Nutzungen.GetNutzungListeMinergieP2006, seite);
+
+            ((IKopierLoeschbar)haus).copy();
+            ((IEinfuegpos)haus).paste(seite);
+
+            // the file opened again holds the copied house with its usages
+            Haus kopie = Oeffne().haeuser[1];
+            Assert.Equal(1, kopie.Nutzungen.GetNutzungListeLANLENOR38012006.Count);
+            Assert.Equal(1, kopie.Nutzungen.GetNutzungListeMinergie2006.Count);
+            Assert.Equal(1, kopie.Nutzungen.GetNutzungListeMinergieP2006.Count);
+        }
+
+        [Fact]
+        public void SektorWirdImRaumDesZielsEingefuegt()
+        {
+            IPage seite = Seite();
+            Projekt projekt = Oeffne();
+            Etage etage = Etage.neu(Haus.neu(projekt.haeuser, seite).gebaeude.etagen, seite);
+            if (projekt.raumtypen.Count == 0)
+                RaumTyp.neu(projekt.raumtypen, projekt.GetRaumTypTypen.GetRaumTypTyp(RaumTypTypID.Nutzung), seite);
+            Raum raum1 = Raum.neu(etage, projekt.raumtypen[0], seite);
+            Raum raum2 = Raum.neu(etage, projekt.raumtypen[0], seite);
+            int sektoren1 = raum1.sektoren.Count;
+            int sektoren2 = raum2.sektoren.Count;
+
+            // copy a sector of the first room and paste it onto a sector of the second
+            ((IKopierLoeschbar)raum1.sektoren[0]).copy();
+            ((IEinfuegpos)raum2.sektoren[0]).paste(seite);
+
+            Assert.Equal(sektoren1, raum1.sektoren.Count);
+            Assert.Equal(sektoren2 + 1, raum2.sektoren.Count);
+        }
     }
 }
