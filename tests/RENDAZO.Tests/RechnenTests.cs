@@ -383,6 +383,37 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void ElektroheizungFürZweiRäume()
+        {
+            Projekt projekt = OeffneVorlage();
+            Haus haus = NeuesHausMitRaum(projekt, true);
+            Raum raum = (Raum)haus.gebaeude.GetRäume[0];
+            // an electric generator, whose final energy goes into the electric column
+            SystemHeizungErzeugung erzeugung = raum.GetTechnikRaum.GetHeizungenLANLENOR3804[0].GetSystemHeizungErzeugung;
+            foreach (AnlageTypHeizung typ in projekt.GetAnlagenTypenHeizung)
+            {
+                if (!typ.IstTermisch) erzeugung.GetAnlageTyp = typ;
+            }
+            Assert.False(erzeugung.GetAnlageTyp.IstTermisch);
+            erzeugung.Update(mSeite);
+            // a second room on the same generator, by copy and paste of the first
+            ((IKopierLoeschbar)raum).copy();
+            ((IEinfuegpos)raum.etage).paste(mSeite);
+            Assert.Equal(2, haus.gebaeude.GetRäume.Count);
+
+            lanlenor3804.Manager manager = new lanlenor3804.Manager();
+            Assert.True(manager.Projektwerte(haus, true, false, false, false), Protokoll(projekt, haus));
+
+            // electric power (W) = thermal power (W/m2 on 40 m2) / efficiency, each room counted
+            // once (the energy is too small here to compare to the rounded tables)
+            DataRow zeile = manager.Resultate.Tables["PlanungswertHeizung"].Rows[1];
+            Assert.Equal(40f, (float)zeile["dgcFlaeche"]);
+            float leistung = (float)zeile["dgcSpezThermischeLeistung"] * 40 / 0.9f;
+            Assert.True(leistung > 0, string.Join(" ", zeile.ItemArray));
+            Assert.Equal(leistung, (float)zeile["dgcElLeistungPW"], 0.05 * 40 / 0.9 + 0.5);
+        }
+
+        [Fact]
         public void HausOhneMeteostationWirdNichtBerechnet()
         {
             Projekt projekt = OeffneVorlage();
