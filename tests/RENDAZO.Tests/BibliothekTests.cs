@@ -358,6 +358,27 @@ namespace RENDAZO.Tests
             }
         }
 
+        // a utilisation degree changed away from its standard value is what the usage lists show
+        // in their current-value column
+        [Fact]
+        public void NutzungslistenZeigenGeaendertenAusnutzungsgrad()
+        {
+            var f = new System.Collections.Generic.List<string>();
+            GL.SA.NutzungListe n = GL.DO.Haus.neu(mProjekt.haeuser, new Seite()).Nutzungen;
+            Alle(new GL.Bibliothek.NutzungLANLENOR3801Imp(mProjekt), "TB_NutzungLANLENOR3801", n.GetNutzungListeLANLENOR3801, f);
+            Alle(new GL.Bibliothek.NutzungLANLENOR3801RaumImp(mProjekt), "TB_NutzungLANLENOR3801", n.GetNutzungListeLANLENOR3801Raum, f);
+            Alle(new GL.Bibliothek.NutzungLANLENOR38012006Imp(mProjekt), "TB_NutzungLANLENOR38012006", n.GetNutzungListeLANLENOR38012006, f);
+            Assert.True(f.Count == 0, string.Join("\n", f));
+            n.GetNutzungListeLANLENOR3801[0].a_0 = n.GetNutzungListeLANLENOR3801[0].Stda_0 + 0.25f;
+            n.GetNutzungListeLANLENOR3801Raum[0].a_0 = n.GetNutzungListeLANLENOR3801Raum[0].Stda_0 + 0.25f;
+            n.GetNutzungListeLANLENOR38012006[0].a_0 = n.GetNutzungListeLANLENOR38012006[0].Stda_0 + 0.25f;
+            foreach (GL.DO.IIcon liste in new GL.DO.IIcon[] { n.GetNutzungListeLANLENOR3801, n.GetNutzungListeLANLENOR3801Raum, n.GetNutzungListeLANLENOR38012006 })
+            {
+                DataRow zeile = liste.Tabelle.Rows[0];
+                Assert.Equal(Convert.ToDouble(zeile["dgcStdAusnutzungsgrad"]) + 0.25, Convert.ToDouble(zeile["dgcAusnutzungsgrad"]), 3);
+            }
+        }
+
         // every library the import dialogs and register buttons offer: at least two items, each
         // imports through its GL.Bibliothek class into the list the dialog passes
         [Fact]
