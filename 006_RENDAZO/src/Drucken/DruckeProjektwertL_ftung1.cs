@@ -27,16 +27,17 @@ namespace RENDAZO.Drucken
 
 				/// <summary>
 				/// The reported optimal width is 120 "M" widths, while DruckeRahmen draws boxes 102
-				/// wide. The height is one large line plus one small line per printed row, plus two
-				/// more.
+				/// wide. The height is one large line plus one small line per printed row, plus
+				/// eleven more, so it covers the frames, which end mBis - mVon + 10 small lines
+				/// below it.
 				/// </summary>
 				public override void BerechneOptimaleHoBr ( System.Drawing.Graphics pGm )
 				{
 						base.BerechneOptimaleHoBr ( pGm );
 						mOptimaleBreite = mZeichenBreiteVonM * 120;
 						mOptimaleHöhe = mZeilenhöheG; //Überschrift und Linie
-						// For example, mVon = 2 and mBis = 6 give 6 - 2 + 2 = 6 small lines.
-						mOptimaleHöhe += mZeilenhöheK * (mBis - mVon + 2); //Eigentlicher Inhalt und Überschriften
+						// For example, mVon = 2 and mBis = 6 give 6 - 2 + 11 = 15 small lines.
+						mOptimaleHöhe += mZeilenhöheK * (mBis - mVon + 11); //Eigentlicher Inhalt und Überschriften
 				}
 
 				//++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
