@@ -33,16 +33,17 @@ namespace RENDAZO.Drucken
 				/// <summary>
 				/// Width is 125 "M" character widths, the same span as the frame drawn in
 				/// DruckeRahmen. Height is one large line for the title plus one small line per
-				/// printed row, plus two more.
+				/// printed row, plus eleven more, so it covers the frames, which end mBis - mVon + 10
+				/// small lines below it.
 				/// </summary>
 				public override void BerechneOptimaleHoBr ( System.Drawing.Graphics pGm )
 				{
 						base.BerechneOptimaleHoBr ( pGm );
 						mOptimaleBreite = mZeichenBreiteVonM * 125;
 						mOptimaleHöhe = mZeilenhöheG; //Überschrift und Linie
-						// For example, mVon = 0 and mBis = 4 give 4 - 0 + 2 = 6 small lines below
-						// the title line.
-						mOptimaleHöhe += mZeilenhöheK * (mBis - mVon + 2); //Eigentlicher Inhalt und Überschriften
+						// For example, mVon = 0 and mBis = 4 give 4 - 0 + 11 = 15 small lines below
+						// the large title line.
+						mOptimaleHöhe += mZeilenhöheK * (mBis - mVon + 11); //Eigentlicher Inhalt und Überschriften
 				}
 
 				//++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
