@@ -106,6 +106,8 @@ namespace RENDAZO.Grafiken
 				#region Häufigkeitswerte ermitteln
 				while ((messwert_liste= streamReader.ReadLine())!=null )
 				{	
+					if (messwert_liste.Trim().Length==0)
+						continue;
 					farbe=messwert_liste.Split(new char[0]);
 
 					if (Single.Parse(farbe[0])==0)
@@ -166,8 +168,9 @@ namespace RENDAZO.Grafiken
 
 				streamReader.Close();					
 			}
-			catch
+			catch (Exception ex)
 			{
+				pGraphics.DrawString(ex.Message,Control.DefaultFont,Brushes.Red,0,0);
 			}
 			finally
 			{
