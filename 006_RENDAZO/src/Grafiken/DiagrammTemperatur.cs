@@ -65,6 +65,8 @@ namespace RENDAZO.Grafiken
 
 				while((zeile=sr.ReadLine())!=null)
 				{
+					if (zeile.Trim().Length==0)
+						continue;
 					
 					// Splitting on an empty separator array splits on white space; consecutive
 					// spaces give empty fields and shift the column numbers.
@@ -94,13 +96,14 @@ namespace RENDAZO.Grafiken
 					pGraphics.FillRectangle(mSolidBrushOrange,xPunkt,(YMaxWert-regenriaNiv)*YSkalierung+YSkalierungVersetzt-(dimension/2),versatz,dimension);
 
 				}
-				// A parse error or a short row stops drawing and skips the grid, because the empty
-				// catch ignores everything.
+				// A parse error or a short row stops drawing and skips the grid; the catch shows
+				// the error.
 				ZeichneRaster(pGraphics);
 				sr.Close();
 			}
-			catch
+			catch (Exception ex)
 			{
+				pGraphics.DrawString(ex.Message,Control.DefaultFont,Brushes.Red,0,0);
 			}
 			finally
 			{
