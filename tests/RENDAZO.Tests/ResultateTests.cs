@@ -18,6 +18,14 @@ namespace RENDAZO.Tests
             Assert.Equal(AntwortBedingung.keinebewertung, Bewertung(resultate.Tables["LANLENOR3804Lüftung"], new Grenzwert3804VentStufe()));
         }
 
+        [Fact]
+        public void NochLeereZeilenDer3821ResultateBleibenOhneBewertung()
+        {
+            DataSet resultate = new lanlenor3804.Tabellen.ResultatTabellen();
+            Assert.Equal(AntwortBedingung.keinebewertung, Bewertung(resultate.Tables["LANLENOR3821Raum"], new GrenzwertRaumlufttemperatur()));
+            Assert.Equal(AntwortBedingung.keinebewertung, Bewertung(resultate.Tables["LANLENOR3821Raum"], new GrenzwertRaumlufttemperaturProjektwert()));
+        }
+
         private static AntwortBedingung Bewertung(DataTable pTabelle, Bedingung pBedingung)
         {
             pTabelle.Rows.Add(pTabelle.NewRow());
