@@ -800,15 +800,23 @@ namespace RENDAZO.Formen
 		}
 		/// <summary>
 		/// Builds one room from the dialog inputs, plus one heating, one cooling and one
-		/// ventilation entry. Returns false, with nothing created, when the name is refused or no
-		/// profile is chosen.
+		/// ventilation entry. Returns false, with nothing created, when the count is not a whole
+		/// number, the name is refused or no profile is chosen.
 		/// </summary>
 		private bool ErstelleRaum()
 		{
 			GL.DO.StandardNutzung tmpStandardNutzung = null;
-			// int.Parse and float.Parse throw on text that is not a number. The Leave validators
-			// only run when a field loses focus.
-			int tmpAnzahl = int.Parse(txtAnzahl.Text);
+			// float.Parse throws on text that is not a number. The Leave validators only run when
+			// a field loses focus; a count that is not a whole number creates nothing.
+			int tmpAnzahl;
+			try
+			{
+				tmpAnzahl = int.Parse(txtAnzahl.Text);
+			}
+			catch(FormatException)
+			{
+				return false;
+			}
 			GL.DO.Etage tvEtage = (GL.DO.Etage)cboEtagen.SelectedItem;
 			GL.DO.Projekt tvProjekt = tvEtage.ProjektWurzel;
 			// If the user accepts, a new unique name replaces the entered one and creation
