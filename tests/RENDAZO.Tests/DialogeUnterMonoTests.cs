@@ -178,6 +178,63 @@ namespace RENDAZO.Tests
             details.Close();
         }
 
+        // a click right of the last bar of a profile chart changes no bar and throws nothing
+        [Fact]
+        public void KlickRechtsNebenDemLetztenBalkenAendertNichts()
+        {
+            mHauptform = new Hauptform(new string[] { Vorlage("Projekt.lanlenor") }, mBenutzer);
+            Projekt projekt = mHauptform.GetProjekt;
+            GL.Bibliothek.StandardNutzungImp imp = new GL.Bibliothek.StandardNutzungImp(projekt);
+            imp.DatenImportieren(null, imp.GibDataSet().Tables["TB_StandardNutzung"].Rows[0], mHauptform.IPageBaum);
+
+            DetailsStandardNutzung details = new DetailsStandardNutzung(projekt.GetStandardNutzungen[0]);
+            details.Show();
+            Application.DoEvents();
+            Diagramm personen = (Diagramm)details.Controls["pibArbeitsTagesP"];
+            float[] vorher = (float[])personen.Werte.Clone();
+            int x = (int)(personen.BalkenBreite * personen.Werte.Length) + 1;
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(personen.PibDiagramm, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 2, 0) });
+            Assert.Equal(vorher, personen.Werte);
+            details.Close();
+        }
+
+        // the floor wizard's count still holds letters (its box not left) when Fertigstellen is
+        // clicked: no floor, no error
+        [Fact]
+        public void EtagenAssistentMitBuchstabenImNichtVerlassenenFeld()
+        {
+            mHauptform = new Hauptform(new string[] { Vorlage("Projekt.lanlenor") }, mBenutzer);
+            Haus haus = Haus.neu(mHauptform.GetProjekt.haeuser, mHauptform.IPageBaum);
+            AssistentNeuEtage etagen = new AssistentNeuEtage(haus);
+            etagen.Show();
+            Tippe(Steuerelement<TextBox>(etagen, "txtAnzahl"), "zwei");
+            Steuerelement<Button>(etagen, "btnFertigStellen").PerformClick();
+            Assert.Equal(0, haus.gebaeude.etagen.Count);
+        }
+
+        // the house wizard's height still holds letters (its box not left) when Fertigstellen is
+        // clicked: an error box, the dialog stays open and the project has no new house
+        [Fact]
+        public void HausAssistentMitBuchstabenInDerHoeheLegtKeinHausAn()
+        {
+            mHauptform = new Hauptform(new string[] { Vorlage("Projekt.lanlenor") }, mBenutzer);
+            Projekt projekt = mHauptform.GetProjekt;
+            GL.Bibliothek.MeteoStationImp imp = new GL.Bibliothek.MeteoStationImp(projekt);
+            imp.DatenImportieren(projekt.meteostationen, imp.GibDataSet().Tables["TB_MeteoStation"].Rows[0], mHauptform.IPageBaum);
+            int haeuser = projekt.haeuser.Count;
+            int meldungen = mMeldungen.Count;
+
+            AssistentNeuHaus1 assistent = new AssistentNeuHaus1(projekt);
+            assistent.Show();
+            Tippe(Steuerelement<TextBox>(assistent, "txtHhUM"), "hoch");
+            Steuerelement<Button>(assistent, "btnFertigStellen").PerformClick();
+            Assert.Equal(meldungen + 1, mMeldungen.Count);
+            Assert.True(assistent.Visible);
+            Assert.Equal(haeuser, projekt.haeuser.Count);
+            assistent.Close();
+        }
+
         // a layer with R by hand, Details opened again: unticking the box gives no error box and
         // is stored, with the layer's own density, lambda and cp
         [Fact]
