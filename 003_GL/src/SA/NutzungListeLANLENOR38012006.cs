@@ -127,7 +127,7 @@ namespace GL.SA
                     lNewRow["dgcStdAusnutzungsgrad"] = lUn.Stda_0;
                     lNewRow["dgcGewNeubau"]          = lUn.GewNeubau;
                     lNewRow["dgcGewUmbau"]           = lUn.GewUmbau;
-                    lNewRow["dgcStdRegulierung"]     = lUn.GetStdRegulierung.Bez;
+                    lNewRow["dgcStdRegulierung"]     = lUn.GetStdRegulierung == null ? keinString : lUn.GetStdRegulierung.Bez;
                     // An empty string is shown when no ventilation system is linked.
                     lNewRow["dgcSystemLueftung"]     = lUn.systemLANLENOR3801Lueftung == null ? "" : lUn.systemLANLENOR3801Lueftung.Bez;
                     
@@ -143,7 +143,7 @@ namespace GL.SA
                     lNewRow["dgcCEBF0"]              = lUn.C_EBF;
                     lNewRow["dgcReferenzzeit"]       = lUn.tau_0;
                     lNewRow["dgcAusnutzungsgrad"]    = lUn.a_0;
-                    lNewRow["dgcRegulierung"]        = lUn.GetRegulierung.Bez;
+                    lNewRow["dgcRegulierung"]        = lUn.GetRegulierung == null ? keinString : lUn.GetRegulierung.Bez;
 
                     lTabelle.Rows.Add(lNewRow);
                 }
