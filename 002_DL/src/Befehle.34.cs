@@ -237,7 +237,7 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["TabsMaxVorlaufTempWinter"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    return ((lObj == System.DBNull.Value ? 0 : (Int32)(Single)lObj));
                 }
             }
             /// <summary>
@@ -507,15 +507,17 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["Ueberwacht"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    Int32 lWert;
+                    return ((lObj == System.DBNull.Value || !Int32.TryParse((string)lObj, out lWert) ? 0 : lWert));
                 }
             }
             /// <summary>
-            /// This is the plain read of the same column as a string. It throws on DBNull.
+            /// This is the read of the same column as a string. DBNull gives an empty string, the
+            /// default DLSchicht writes.
             /// </summary>
             internal string Ueberwacht
             {
-                get { return (string)mOleDbDataReader["Ueberwacht"]; }
+                get { object lObj = mOleDbDataReader["Ueberwacht"]; return (lObj == System.DBNull.Value ? "" : (string)lObj); }
             }
             internal Single LamdaD
             {
@@ -536,7 +538,7 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["IstRWert"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    return ((lObj == System.DBNull.Value ? 0 : ((bool)lObj ? 1 : 0)));
                 }
             }
             /// <summary>
@@ -1076,7 +1078,8 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["StandardNutzungCode"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    Int32 lWert;
+                    return ((lObj == System.DBNull.Value || !Int32.TryParse((string)lObj, out lWert) ? 0 : lWert));
                 }
             }
             /// <summary>
@@ -1094,7 +1097,8 @@ namespace DL
                 get
                 {
                     object lObj = mOleDbDataReader["Bez"];
-                    return ((lObj == System.DBNull.Value ? 0 : (Int32)lObj));
+                    Int32 lWert;
+                    return ((lObj == System.DBNull.Value || !Int32.TryParse((string)lObj, out lWert) ? 0 : lWert));
                 }
             }
             internal string Bez
