@@ -1,121 +1,72 @@
-using System.Data;
 using System.IO;
+using System.Data;
+using System.Data.OleDb;
+using DL.FirmaStammdaten;
+using DL;
+using GL;
+using GL.DO;
+using GL.Sprache;
+using GL.TB;
 
 namespace GL.Bibliothek
 {
     /// <summary>
-    /// Imports usage profiles for one room from the master data.
+    /// Imports usage profiles from the master-data database file into the project.
     /// </summary>
-    public class NutzungMinergiePRaumImp : GL.Bibliothek.IBibliothek
+    public class NutzungMinergieImp : IBibliothek
     {
-        private GL.DO.Projekt mProjekt = null;
-        private FileInfo mStammFile = null;
-        private DL.FirmaStammdaten.DstNutzungMinergieP mdsStamm = new DL.FirmaStammdaten.DstNutzungMinergieP();
+        Projekt mProjekt;
+        FileInfo mStammFile = null;
+        DstNutzungMinergie mdsStamm = new DstNutzungMinergie();
 
-        public NutzungMinergiePRaumImp(GL.DO.Projekt pProjekt)
+        public NutzungMinergieImp(Projekt pProjekt)
         {
             mProjekt = pProjekt;
             mStammFile = new FileInfo(pProjekt.DbStammdaten);
-            DL.FirmaStammdaten.CmpNutzungMinergieP lcCNutzung = new global::DL.FirmaStammdaten.CmpNutzungMinergieP();
+
+            // If the file does not exist, mdsStamm stays the empty dataset created at the field,
+            // so GibDataSet never returns null.
+            CmpNutzungMinergie cmp = new CmpNutzungMinergie();
             if (mStammFile.Exists)
             {
-                lcCNutzung.DataSource(mStammFile.FullName, "Read");
-                mdsStamm = lcCNutzung.FillDataSet();
+                cmp.DataSource(mStammFile.FullName, "Read");
+                mdsStamm = cmp.FillDataSet();
             }
-
         }
 
-        #region IBibliothek Members
-
-        public void DatenImportieren(GL.DO.IIcon pIIcon, DataRow pRow, GL.DO.IPage pIPage)
+        public void DatenImportieren(IIcon pIIcon, DataRow pRow, IPage pIPage)
         {
-            GL.DO.NutzungMinergiePRaum lcNutzung = GL.DO.NutzungMinergiePRaum.neu(((GL.SA.NutzungListeMinergiePRaum)pIIcon), pIPage);
-            lcNutzung.Bez = pRow["Bez_" + mProjekt.sprache.sprache].ToString();
-            // The standard name starts out equal to the imported name.
-            lcNutzung.StdBez = lcNutzung.Bez;
-            // Each value is unboxed as float. The column must hold a Single, or the cast throws;
-            // DBNull throws too.
-            lcNutzung.StdInnentemp = (float)pRow["StdInnentemp"];
-            lcNutzung.StdPersonenflaeche = (float)pRow["StdPersonenflaeche"];
-            lcNutzung.StdWaermeabgabepers = (float)pRow["StdWaermeabgabepers"];
-            lcNutzung.StdPraesenzzeit = (float)pRow["StdPraesenzzeit"];
-            lcNutzung.StdElektroverbrauch = (float)pRow["StdElektroverbrauch"];
-            lcNutzung.StdRedElektroverbrauch = (float)pRow["StdRedElektroverbrauch"];
-            lcNutzung.StdAussenluftvolumenstrom = (float)pRow["StdAussenluftvolumenstrom"];
-            lcNutzung.StdWWWaermebedarf = (float)pRow["StdWWWaermebedarf"];
-            lcNutzung.StdGrenzwertBasis = (float)pRow["StdGrenzwertBasis"];
-            lcNutzung.StdGrenzwertSteigung = (float)pRow["StdGrenzwertSteigung"];
-            // Aussenluftvolumenstrom and ElektroverbrauchFürq come from their own columns,
-            // separate from the standard values.
-            lcNutzung.Aussenluftvolumenstrom = (float)pRow["AussenluftVolumenstrom"];
-            lcNutzung.ElektroverbrauchFürq = (float)pRow["ElektroVerbrauchFuerq"];
-            lcNutzung.Update(pIPage);
+            GL.DO.NutzungMinergie Nutzung = GL.DO.NutzungMinergie.neu((SA.NutzungListeMinergie)pIIcon, pIPage);
+            
+            // The column name is built from the language code, for example "Bez_" followed by the
+            // code. The row must contain that column for the project language.
+            Nutzung.Bez = pRow["Bez_" + mProjekt.sprache.sprache].ToString();
+
+            Nutzung.StdBez              = Nutzung.Bez;
+            // These unboxing casts only work if the columns hold single-precision floats. A DBNull
+            // or a double throws InvalidCastException.
+            Nutzung.StdInnentemp        = (float)pRow["StdInnentemp"];
+            Nutzung.StdPersonenflaeche  = (float)pRow["StdPersonenflaeche"];
+            Nutzung.StdWaermeabgabepers = (float)pRow["StdWaermeabgabepers"];
+            Nutzung.StdPraesenzzeit     = (float)pRow["StdPraesenzzeit"];
+            Nutzung.StdElektroverbrauch = (float)pRow["StdElektroverbrauch"];
+            Nutzung.StdRedElektroverbrauch = (float)pRow["StdRedElektroverbrauch"];
+            Nutzung.StdAussenluftvolumenstrom = (float)pRow["StdAussenluftvolumenstrom"];
+            Nutzung.StdWWWaermebedarf   = (float)pRow["StdWWWaermebedarf"];
+            Nutzung.StdGrenzwertBasis   = (float)pRow["StdGrenzwertBasis"];
+            Nutzung.StdGrenzwertSteigung = (float)pRow["StdGrenzwertSteigung"];
+
+            // Both the current value and its Std default are read, but this one uses a differently
+            // cased column name.
+            Nutzung.Aussenluftvolumenstrom = (float)pRow["AussenluftVolumenstrom"];
+
+            // Runs only after every field has been set, so the page sees the complete profile.
+            Nutzung.Update(pIPage);
         }
 
-        public System.Data.DataSet GibDataSet()
+        public DataSet GibDataSet()
         {
-            return this.mdsStamm;
+            return mdsStamm;
         }
-        #endregion
-    }
-
-    /// <summary>
-    /// Imports usage profiles from the master data using the typed row.
-    /// </summary>
-    public class NutzungMinergie2006Imp : GL.Bibliothek.IBibliothek
-    {
-        private GL.DO.Projekt mProjekt = null;
-        private FileInfo mStammFile = null;
-        private DL.FirmaStammdaten.DstNutzungMinergie2006 mdsStamm = new DL.FirmaStammdaten.DstNutzungMinergie2006();
-
-        public NutzungMinergie2006Imp(GL.DO.Projekt pProjekt)
-        {
-            mProjekt = pProjekt;
-            mStammFile = new FileInfo(pProjekt.DbStammdaten);
-            DL.FirmaStammdaten.CmpNutzungMinergie2006 lcCNutzung = new global::DL.FirmaStammdaten.CmpNutzungMinergie2006();
-            if (mStammFile.Exists)
-            {
-                lcCNutzung.DataSource(mStammFile.FullName, "Read");
-                mdsStamm = lcCNutzung.FillDataSet();
-            }
-
-        }
-
-        #region IBibliothek Members
-
-        public void DatenImportieren(GL.DO.IIcon pIIcon, DataRow pRow, GL.DO.IPage pIPage)
-        {
-            GL.DO.NutzungMinergie2006 lcNutzung = GL.DO.NutzungMinergie2006.neu(((GL.SA.NutzungListeMinergie2006)pIIcon), pIPage);
-            DL.FirmaStammdaten.DstNutzungMinergie2006.TB_NutzungMinergie2006Row dlNutzung =(global::DL.FirmaStammdaten. DstNutzungMinergie2006.TB_NutzungMinergie2006Row)pRow;
-            // Here the name column is "StdBez_" plus the language code.
-            lcNutzung.Bez = pRow["StdBez_" + mProjekt.sprache.sprache].ToString();
-            lcNutzung.StdBez = lcNutzung.Bez;
-            lcNutzung.StdInnentemp = dlNutzung.StdInnentemp;
-            lcNutzung.StdPersonenflaeche = dlNutzung.StdPersonenflaeche;
-            lcNutzung.StdWaermeabgabepers = dlNutzung.StdWaermeabgabepers;
-            lcNutzung.StdPraesenzzeit = dlNutzung.StdPraesenzzeit;
-            lcNutzung.StdElektroverbrauch = dlNutzung.StdElektroverbrauch;
-            lcNutzung.StdRedElektroverbrauch = dlNutzung.StdRedElektroverbrauch;
-            lcNutzung.StdAussenluftvolumenstrom = dlNutzung.StdAussenluftvolumenstrom;
-            lcNutzung.StdWWWaermebedarf = dlNutzung.StdWWWaermebedarf;
-            lcNutzung.StdGrenzwertBasis = dlNutzung.StdGrenzwertBasis;
-            lcNutzung.StdGrenzwertSteigung = dlNutzung.StdGrenzwertSteigung;
-            // The working outdoor-air flow starts out equal to the standard value.
-            lcNutzung.Aussenluftvolumenstrom = dlNutzung.StdAussenluftvolumenstrom;
-            lcNutzung.GewNeubau = dlNutzung.GewNeubau;
-            lcNutzung.GewUmbau = dlNutzung.GewUmbau;
-            lcNutzung.tau_0 = dlNutzung.Stdtau_0;
-            lcNutzung.a_0 = dlNutzung.Stda_0;
-            lcNutzung.C_EBF = dlNutzung.StdC_EBF;
-            // The regulation type is resolved from the project by its stored ID.
-            lcNutzung.GetRegulierung = mProjekt.GetRegelungenLANLENOR38012006.GetTyp(dlNutzung.Std_RegulierungID);
-            lcNutzung.Update(pIPage);
-        }
-
-        public System.Data.DataSet GibDataSet()
-        {
-            return this.mdsStamm;
-        }
-        #endregion
     }
 }
