@@ -72,28 +72,7 @@ namespace RENDAZO.Tests
         [Fact]
         public void HausEtageRaumNeuUmbenennenKopierenVerschiebenLoeschen()
         {
-            // Message boxes (without a licence the main window says that printing is not possible)
-            // are modal; a timer on this thread, which runs inside their message loop, confirms
-            // them and notes their captions.
-            mWegklicker = new Timer();
-            mWegklicker.Interval = 200;
-            mWegklicker.Tick += delegate
-            {
-                foreach (Form f in new List<Form>(OffeneFormen()))
-                {
-                    // only boxes of this thread (StartTests runs its own main window beside)
-                    if (f.Modal && !(f is Hauptform) && !f.InvokeRequired)
-                    {
-                        mMeldungen.Add(f.Text);
-                        f.DialogResult = DialogResult.OK;
-                    }
-                }
-            };
-            mWegklicker.Start();
-
-            // The main window owns the TreeView and the IPageBaum on it (no project to load).
-            mHauptform = new Hauptform(null, mBenutzer);
-            IPage seite = mHauptform.IPageBaum;
+            IPage seite = Seite();
             IPageBaum baum = (IPageBaum)seite;
 
             Projekt projekt = Oeffne();
@@ -168,7 +147,9 @@ namespace RENDAZO.Tests
             Assert.True(mMeldungen.Count <= 1, string.Join(" | ", mMeldungen.ToArray()));
         }
 
-        // The main window's tree as the page, with its message boxes confirmed as above.
+        // The main window's tree as the page. Message boxes (without a licence the main window
+        // says that printing is not possible) are modal; a timer on this thread, which runs inside
+        // their message loop, confirms them and notes their captions.
         private IPage Seite()
         {
             mWegklicker = new Timer();
@@ -176,10 +157,18 @@ namespace RENDAZO.Tests
             mWegklicker.Tick += delegate
             {
                 foreach (Form f in new List<Form>(OffeneFormen()))
+                {
+                    // only boxes of this thread (StartTests runs its own main window beside)
                     if (f.Modal && !(f is Hauptform) && !f.InvokeRequired)
+                    {
+                        mMeldungen.Add(f.Text);
                         f.DialogResult = DialogResult.OK;
+                    }
+                }
             };
             mWegklicker.Start();
+
+            // The main window owns the TreeView and the IPageBaum on it (no project to load).
             mHauptform = new Hauptform(null, mBenutzer);
             return mHauptform.IPageBaum;
         }
