@@ -215,13 +215,11 @@ namespace GL.DO
             if (neuDLORaum.Bez.Length >= 50)
                 neuDLORaum.Bez = neuDLORaum.Bez.Remove(50, neuDLORaum.Bez.Length - 50);
 
+            // The cloned short name is made unique across the target floors before the copy joins
+            // its floor's list; only a name that clashes there is changed.
+            neuDLORaum.Kbz = pParent.etagen.PrüfeKbzRaum(neuDLORaum.Kbz);
+
             Raum copy = new Raum(pParent, neuDLORaum, mRaumTyp);
-
-
-
-            // The cloned short name would clash with the source, so it is made unique across the
-            // target floors.
-            copy.Kbz = pParent.etagen.PrüfeKbzRaum(copy.Kbz);
 
 
             // The clone still carries the source floor's ID. It must point to the target floor
