@@ -69,6 +69,13 @@ namespace RENDAZO.Tests
             return rtn;
         }
 
+        private static string[] Kuerzel(Etage pEtage)
+        {
+            string[] rtn = new string[pEtage.raeume.Count];
+            for (int i = 0; i < rtn.Length; i++) rtn[i] = pEtage.raeume[i].Kbz;
+            return rtn;
+        }
+
         [Fact]
         public void HausEtageRaumNeuUmbenennenKopierenVerschiebenLoeschen()
         {
@@ -191,6 +198,40 @@ namespace RENDAZO.Tests
             Assert.Equal(1, kopie.Nutzungen.GetNutzungListeLANLENOR38012006.Count);
             Assert.Equal(1, kopie.Nutzungen.GetNutzungListeMinergie2006.Count);
             Assert.Equal(1, kopie.Nutzungen.GetNutzungListeMinergieP2006.Count);
+        }
+
+        [Fact]
+        public void HausKopieBehaeltEindeutigeRaumKuerzel()
+        {
+            IPage seite = Seite();
+            Projekt projekt = Oeffne();
+            Haus haus = Haus.neu(projekt.haeuser, seite);
+            if (projekt.raumtypen.Count == 0)
+                RaumTyp.neu(projekt.raumtypen, projekt.GetRaumTypTypen.GetRaumTypTyp(RaumTypTypID.Nutzung), seite);
+            // short names 1, 3, 8 on the first floor and 2, 5 on the second
+            foreach (string[] kuerzel in new string[][] { new[] { "1", "3", "8" }, new[] { "2", "5" } })
+            {
+                Etage etage = Etage.neu(haus.gebaeude.etagen, seite);
+                foreach (string kbz in kuerzel)
+                {
+                    Raum raum = Raum.neu(etage, projekt.raumtypen[0], seite);
+                    raum.Kbz = kbz;
+                    raum.Update(seite);
+                }
+            }
+
+            // the copied house keeps them, none clashes there; a room copied onto its own floor
+            // gets the next free number of the house
+            ((IKopierLoeschbar)haus).copy();
+            ((IEinfuegpos)haus).paste(seite);
+            ((IKopierLoeschbar)haus.gebaeude.etagen[0].raeume[1]).copy();
+            ((IEinfuegpos)haus.gebaeude.etagen[0]).paste(seite);
+
+            Projekt wieder = Oeffne();
+            Assert.Equal(new[] { "1", "3", "8", "4" }, Kuerzel(wieder.haeuser[0].gebaeude.etagen[0]));
+            Assert.Equal(new[] { "2", "5" }, Kuerzel(wieder.haeuser[0].gebaeude.etagen[1]));
+            Assert.Equal(new[] { "1", "3", "8" }, Kuerzel(wieder.haeuser[1].gebaeude.etagen[0]));
+            Assert.Equal(new[] { "2", "5" }, Kuerzel(wieder.haeuser[1].gebaeude.etagen[1]));
         }
 
         [Fact]
