@@ -25,6 +25,8 @@
 // - A Single parameter is bound as the double with the same shortest decimal text (0.1f -> 0.1),
 //   so that a value written through a parameter equals the same value written as a literal in the
 //   SQL text files, and the designer's "WHERE (x = ?)" checks against original values hold.
+// - A NaN (Single or Double) is bound as the text "NaN", which SQLite keeps in a SINGLE column
+//   (it would store a NaN as NULL) and that reads back as NaN; +/-Infinity it keeps as reals.
 // - Dates are stored as text "yyyy-MM-dd HH:mm:ss".
 using System.Collections.Generic;
 using System.Globalization;
@@ -246,6 +248,7 @@ namespace System.Data.OleDb
             }
             if (v is bool) return (bool)v ? 1L : 0L;
             if (v is float) return SingleAlsDouble((float)v);
+            if (v is double && double.IsNaN((double)v)) return "NaN";
             if (v is decimal) return (double)(decimal)v;
             if (v is DateTime) return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             if (v is Enum) return Convert.ToInt64(v, CultureInfo.InvariantCulture);
@@ -254,9 +257,10 @@ namespace System.Data.OleDb
             return v;
         }
 
-        static double SingleAlsDouble(float f)
+        static object SingleAlsDouble(float f)
         {
-            if (float.IsNaN(f) || float.IsInfinity(f)) return f;
+            if (float.IsNaN(f)) return "NaN";
+            if (float.IsInfinity(f)) return (double)f;
             return double.Parse(f.ToString("R", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
         }
 
