@@ -319,6 +319,31 @@ namespace RENDAZO.Tests
             Assert.Equal(row.GetTB_AufbauRows()[0].GetTB_SchichtRows()[0].Bez_deutsch, gelesen.aufbauten[0].schichten[0].Bez);
         }
 
+        // "R by hand" unticked on the air layer (lambda, density and cp 0) gives NaN capacities;
+        // the project still opens with them, and they read back as NaN
+        [Fact]
+        public void WandBodenTypMitNaNKapazitaetenWiederOeffnen()
+        {
+            GL.Bibliothek.WandBodenTypImp bibliothek = new GL.Bibliothek.WandBodenTypImp(mProjekt);
+            DataRow row = bibliothek.GibDataSet().Tables["TB_WandBodenTyp"].Select("Bez_deutsch = 'Aussenwand Beton hinterlüftet'")[0];
+            int vorher = mProjekt.wandBodenTypen.Count;
+            Seite seite = new Seite();
+            bibliothek.DatenImportieren(mProjekt.wandBodenTypen, row, seite);
+            GL.DO.WandBodenTyp typ = mProjekt.wandBodenTypen[vorher];
+            foreach (GL.DO.Schicht schicht in typ.aufbauten[0].schichten)
+                if (schicht.Bez == "Luftschicht") { schicht.IstRWert = false; schicht.Update(seite); }
+            // as DetailsWandBodenTyp.NeueWerte and OK
+            Assert.True(new KonstruktionsKennwerte.Manager().KennwerteKonstruktion(typ));
+            Assert.True(float.IsNaN(typ.WärmekapazitätAussen));
+            typ.Update(seite);
+
+            mProjekt.Dispose(new Seite());
+            mProjekt = Oeffne();
+            GL.DO.WandBodenTyp gelesen = mProjekt.wandBodenTypen[vorher];
+            Assert.True(float.IsNaN(gelesen.WärmekapazitätAussen));
+            Assert.True(float.IsNaN(gelesen.WärmekapazitätInnen));
+        }
+
         [Fact]
         public void MeteoStationMitMonatenImportieren()
         {
