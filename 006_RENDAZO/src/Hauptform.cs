@@ -565,6 +565,7 @@ namespace RENDAZO{
 						Formen.AssistentNeuProjekt tAssistent = new Formen.AssistentNeuProjekt(GetProjekt);
 						tAssistent.Owner=this;
 						tAssistent.ShowDialog();
+						tAssistent.Dispose();
 						BaumAufklappen(treeView1.Nodes);
 						// After the wizard has filled in the new project, the current register
 						// table is reloaded to show its data; this relies on LadeProjekt having
@@ -743,6 +744,7 @@ namespace RENDAZO{
 			RENDAZO.Formen.Info tInfo = new RENDAZO.Formen.Info(pRegister);
 			tInfo.Owner=this;
 			tInfo.ShowDialog();
+			tInfo.Dispose();
 			// The licence is checked again after the info dialog so a newly entered key takes
 			// effect at once.
 			PrüfeLizenz();
@@ -757,6 +759,7 @@ namespace RENDAZO{
 				Formen.AssistentBerechnung tAssistent = new Formen.AssistentBerechnung();
 				tAssistent.Owner=this;
 				tAssistent.ShowDialog();
+				tAssistent.Dispose();
 			}
 		}
 
@@ -791,6 +794,7 @@ namespace RENDAZO{
 				RENDAZO.Formen.AssistentDrucken tAssistent = new RENDAZO.Formen.AssistentDrucken(mPrintDoc);
 				tAssistent.Owner=this;
 				tAssistent.ShowDialog();
+				tAssistent.Dispose();
 				// After printing, a building register reloads its table for the selected node.
 				if(mAktuellesRegister is RENDAZO.Register.Gebäude.Haus){
 					mAktuellesRegister.LadeTabelle((GL.DO.IIcon)treeView1.SelectedNode.Tag);

@@ -47,6 +47,7 @@ namespace RENDAZO
 					AssistentKonstruktionenLaden ak = new AssistentKonstruktionenLaden(false);
 					ak.Owner = Hauptform.GetInstanz;
 					ak.ShowDialog();
+					ak.Dispose();
 				}
 				
 				if(AssistentKonstruktionenLaden.ErforderlicheKonstruktionenVorhanden())

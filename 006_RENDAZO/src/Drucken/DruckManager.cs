@@ -105,6 +105,7 @@ namespace RENDAZO.Drucken
 					dialog_daten.TopLevel = true;
 					dialog_daten.Owner= (System.Windows.Forms.Form)Hauptform.GetInstanz;
 					dialog_daten.ShowDialog();
+					dialog_daten.Dispose();
 				}
 				else
 				{	

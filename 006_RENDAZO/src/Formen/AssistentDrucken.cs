@@ -356,6 +356,7 @@ namespace RENDAZO.Formen
                 AssistentBerechnung lAssistent = new AssistentBerechnung();
                 lAssistent.Owner = this;
                 lAssistent.ShowDialog();
+                lAssistent.Dispose();
                 // A new calculation may have made the results current, so the checkbox state is
                 // read again afterwards.
                 SetzeStaturBerechungswerte();

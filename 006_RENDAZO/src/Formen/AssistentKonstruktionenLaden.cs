@@ -275,6 +275,7 @@ namespace RENDAZO.Formen
         AssistentNeuHaus1 lFNeu = new AssistentNeuHaus1(mProjekt);
         lFNeu.Owner = Hauptform.GetInstanz;
         lFNeu.ShowDialog();
+        lFNeu.Dispose();
       }
     } // Schliessen()
     //..............................................................
@@ -300,6 +301,7 @@ namespace RENDAZO.Formen
       {
         txtAussenwand.Text = lFImp.GetAusgewählterWandBodenTyp.Bez;
       }
+      lFImp.Dispose();
     } // btnAussenwand_Click
     //......................................................................
     private void btnDach_Click(object sender, System.EventArgs e)
@@ -312,6 +314,7 @@ namespace RENDAZO.Formen
       {
         txtDach.Text = lFImp.GetAusgewählterWandBodenTyp.Bez;
       }
+      lFImp.Dispose();
     } // btnDach_Click
     //......................................................................
     private void btnDecke_Click(object sender, System.EventArgs e)
@@ -324,6 +327,7 @@ namespace RENDAZO.Formen
       {
         txtDecke.Text = lFImp.GetAusgewählterWandBodenTyp.Bez;
       }
+      lFImp.Dispose();
     } // btnDecke_Click
     //......................................................................
     private void button4_Click(object sender, System.EventArgs e)
@@ -336,6 +340,7 @@ namespace RENDAZO.Formen
       {
         txtInnenwand.Text = lFImp.GetAusgewählterWandBodenTyp.Bez;
       }
+      lFImp.Dispose();
     } // button4_Click
     //......................................................................
     public static bool ErforderlicheKonstruktionenVorhanden()

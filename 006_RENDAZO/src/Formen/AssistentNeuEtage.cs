@@ -176,6 +176,7 @@ namespace RENDAZO.Formen
 				AssistentNeuRaum formASsisten = new AssistentNeuRaum(mHaus.gebaeude.etagen[0]);
 				formASsisten.Owner = Hauptform.GetInstanz; 
 				formASsisten.ShowDialog();
+				formASsisten.Dispose();
 			}
 		}
 

@@ -469,6 +469,7 @@ namespace RENDAZO.Formen
 				AssistentNeuEtage AssNeuOG = new AssistentNeuEtage(mHaus);
 				AssNeuOG.Owner = Hauptform.GetInstanz;
 				AssNeuOG.ShowDialog();
+				AssNeuOG.Dispose();
 			}
 		}
 
@@ -478,6 +479,7 @@ namespace RENDAZO.Formen
 			//Owner von hier einblenden
 			imp.Owner =this;
 			imp.ShowDialog();
+			imp.Dispose();
 			// Reloading picks up imported stations but resets the selection to the first station,
 			// which also overwrites the height.
 			LadeComboBox();

@@ -217,6 +217,7 @@ namespace RENDAZO.Formen
 			FNH.Owner = Hauptform.GetInstanz;
 
 			FNH.ShowDialog();
+			FNH.Dispose();
 		}
 
 		private void btnAbbrechen_Click(object sender, System.EventArgs e)
@@ -230,6 +231,7 @@ namespace RENDAZO.Formen
 
 			assAdres.Owner = this;
 			assAdres.ShowDialog();
+			assAdres.Dispose();
 		}
 	}
 }

@@ -1029,6 +1029,7 @@ namespace RENDAZO.Formen
 				new ImpStandardNutzung(mEtage.ProjektWurzel,false);
 			form.Owner = this;
 			form.ShowDialog();
+			form.Dispose();
 			LadeComboboxNutzung();
 			if(cboStandardNutzung.Items.Count > 1)
 			{
@@ -1058,6 +1059,7 @@ namespace RENDAZO.Formen
 			{
 				this.cboSystemHeuzungserzeugung.SelectedItem = form.GetNeueHeizung;
 			}
+			form.Dispose();
 		}
 
 		private void btnNeuSystemKälteErzeugung_Click(object sender, System.EventArgs e)
@@ -1076,6 +1078,7 @@ namespace RENDAZO.Formen
 			{
 				this.cboSystemKälteErzeugung.SelectedItem = form.GetNeueKälte;
 			}
+			form.Dispose();
 		}
 
 		private void btnSystemLüftungsGerät_Click(object sender, System.EventArgs e)
@@ -1094,6 +1097,7 @@ namespace RENDAZO.Formen
 			{
 				this.cboSystemLüftungsGerät.SelectedItem = form.GetNeueLüftung;
 			}
+			form.Dispose();
 			// wegen Abhängigkeit refrehsen
 			object tmpSel = this.cboSystemHeuzungserzeugung.SelectedItem;
 			LadeComboboxSystemHeizung();

@@ -546,6 +546,7 @@ namespace RENDAZO.Formen
 			{
 				cboSystemKälteErzeugung.SelectedItem = aAssistentNeuKälteSystem.GetNeueKälte;
 			}
+			aAssistentNeuKälteSystem.Dispose();
 		}
 
 		private void btnNeuSystemHeizungErzeugung_Click(object sender, System.EventArgs e)
@@ -567,6 +568,7 @@ namespace RENDAZO.Formen
 			{
 				cboSystemHeizungErzeugung.SelectedItem = aAssistentNeuheizungsSystem.GetNeueHeizung;
 			}
+			aAssistentNeuheizungsSystem.Dispose();
 		}
 
 		private void LadeComboboxSystemHeizung()

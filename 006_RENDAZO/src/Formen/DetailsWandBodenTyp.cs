@@ -849,6 +849,7 @@ namespace RENDAZO.Formen
 				ImpBaustoff dlg = new ImpBaustoff(lAufbau);
 				dlg.Owner = this;
 				dlg.ShowDialog();
+				dlg.Dispose();
 
 				FülleTabelle((DataView)((DataGrid)tbcAufbauten.SelectedTab.Tag).DataSource, lAufbau);
 			}

@@ -110,6 +110,7 @@ namespace RENDAZO.HinweisBoxen
             FehlerMeldung mForm = new FehlerMeldung(ex, "Allgemeiner Fehler");
             mForm.Owner = Hauptform.GetInstanz;
             mForm.ShowDialog();
+            mForm.Dispose();
         }
 
         public static void Show(Exception ex, string pSchlüsselWort)
@@ -117,6 +118,7 @@ namespace RENDAZO.HinweisBoxen
             FehlerMeldung mForm = new FehlerMeldung(ex, pSchlüsselWort);
             mForm.Owner = Hauptform.GetInstanz;
             mForm.ShowDialog();
+            mForm.Dispose();
         }
 
         private void InitializeData(Exception e, string pSchlüsselWort)

@@ -226,6 +226,7 @@ namespace RENDAZO.Register.Gebäude
 			// form.
 			lAssistentNeuHaus1.Owner = Hauptform.GetInstanz;
 			lAssistentNeuHaus1.ShowDialog();
+			lAssistentNeuHaus1.Dispose();
 
 			// Reloads the grid so that houses created in the wizard appear.
 			this.LadeTabelle( pPojekt.haeuser );

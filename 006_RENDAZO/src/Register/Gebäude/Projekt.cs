@@ -122,6 +122,7 @@ namespace RENDAZO.Register.Gebäude
 			iAssistentNeuProjekt.Owner=Hauptform.GetInstanz;
 			// ShowDialog blocks until the wizard closes, so the reload below sees its changes.
 			iAssistentNeuProjekt.ShowDialog();
+			iAssistentNeuProjekt.Dispose();
 			LadeTabelle(Hauptform.GetInstanz.GetProjekt);
 		}
 

@@ -523,6 +523,7 @@ namespace RENDAZO.Register.Gebäude
 				AssistentNeuRaum frmZone = new AssistentNeuRaum((Etage) pIIcon);
 				frmZone.Owner = Hauptform.GetInstanz;
 				frmZone.ShowDialog();
+				frmZone.Dispose();
 
 				sBaueAnsicht = false;
 				LadeTabelle(pIIcon);

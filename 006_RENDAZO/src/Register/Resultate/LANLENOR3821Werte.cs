@@ -534,6 +534,7 @@ namespace RENDAZO.Register.Resultate
 				// ShowDialog blocks until the enlarged view is closed, so this refresh runs on a
 				// window that is already closed.
 				fDetailsDiagramm.Refresh();
+				fDetailsDiagramm.Dispose();
 			}
 		}
 
@@ -546,6 +547,7 @@ namespace RENDAZO.Register.Resultate
 				fDetailsDiagramm.Owner = Hauptform.GetInstanz;
 				fDetailsDiagramm.ShowDialog();
 				fDetailsDiagramm.Refresh();
+				fDetailsDiagramm.Dispose();
 			}
 		}
 
@@ -558,6 +560,7 @@ namespace RENDAZO.Register.Resultate
 				fDetailsDiagramm.Owner = Hauptform.GetInstanz;
 				fDetailsDiagramm.ShowDialog();
 				fDetailsDiagramm.Refresh();
+				fDetailsDiagramm.Dispose();
 			}
 		}
 
@@ -570,6 +573,7 @@ namespace RENDAZO.Register.Resultate
 				fDetailsDiagramm.Owner = Hauptform.GetInstanz;
 				fDetailsDiagramm.ShowDialog();
 				fDetailsDiagramm.Refresh();
+				fDetailsDiagramm.Dispose();
 			}
 		}
 

@@ -1002,6 +1002,7 @@ namespace RENDAZO.Register.Resultate
                 // Owner is set to the main form instance so the modal dialog stays above it.
                 DDS.Owner = Hauptform.GetInstanz;
                 DDS.ShowDialog();
+                DDS.Dispose();
 
             }
 
@@ -1019,6 +1020,7 @@ namespace RENDAZO.Register.Resultate
                 DDW.SetzeLegende(LegendeDD);
                 DDW.Owner = Hauptform.GetInstanz;
                 DDW.ShowDialog();
+                DDW.Dispose();
             }
 
         }
@@ -1035,6 +1037,7 @@ namespace RENDAZO.Register.Resultate
                 DM.SetzeLegende(LegendeEM);
                 DM.Owner = Hauptform.GetInstanz;
                 DM.ShowDialog();
+                DM.Dispose();
 
             }
 
@@ -1052,6 +1055,7 @@ namespace RENDAZO.Register.Resultate
                 DT.SetzeLegende(LegendeLTR);
                 DT.Owner = Hauptform.GetInstanz;
                 DT.ShowDialog();
+                DT.Dispose();
 
             }
 

@@ -149,6 +149,7 @@ namespace RENDAZO.Register.Stammdaten
 			Formen.ImpMeteostation lFm = new Formen.ImpMeteostation(pProjkt.meteostationen, aHauptform);
 			lFm.Owner				   = aHauptform;
 			lFm.ShowDialog();
+			lFm.Dispose();
 			LadeTabelle(pProjkt.meteostationen);
 		}
 

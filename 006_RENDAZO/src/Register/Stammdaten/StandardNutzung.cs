@@ -817,6 +817,7 @@ namespace RENDAZO.Register.Stammdaten
 			DetailsStandardNutzung frm = new DetailsStandardNutzung(stdNut);
 			frm.Owner = Hauptform.GetInstanz;
 			frm.ShowDialog();
+			frm.Dispose();
 
 			// The table is reloaded from the project root after the dialog closes, because the row
 			// for this object may have a new name and a new code.
@@ -839,6 +840,7 @@ namespace RENDAZO.Register.Stammdaten
 			ImpStandardNutzung frm = new ImpStandardNutzung(pProjkt, false);
 			frm.Owner = Hauptform.GetInstanz;
 			frm.ShowDialog();
+			frm.Dispose();
 
 			LadeTabelle(pProjkt.GetStandardNutzungen);
 		}

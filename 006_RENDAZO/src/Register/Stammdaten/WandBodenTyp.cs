@@ -189,6 +189,7 @@ namespace RENDAZO.Register.Stammdaten
 										RENDAZO.Formen.DetailsWandBodenTyp iDetailFormular  = new RENDAZO.Formen.DetailsWandBodenTyp(lGebäudeteil);
 										iDetailFormular.Owner = Hauptform.GetInstanz;//Dadurch wird der Speicherverbrauch nicht immer höher
 										iDetailFormular.ShowDialog();
+										iDetailFormular.Dispose();
 										LadeTabelle((GL.DO.IIcon)((GL.DO.IParent)lGebäudeteil).Parent);
 								}
 								catch(System.Exception Fehler)
@@ -213,6 +214,7 @@ namespace RENDAZO.Register.Stammdaten
 						ImpKonstruktionen iImportFormular  = new ImpKonstruktionen();
 						iImportFormular.Owner = Hauptform.GetInstanz;//Dadurch wird der Speicherverbrauch nicht immer höher
 						iImportFormular.ShowDialog();
+						iImportFormular.Dispose();
             LadeTabelle(pProjkt.wandBodenTypen);
 				}
 

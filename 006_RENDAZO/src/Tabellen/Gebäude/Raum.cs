@@ -891,6 +891,7 @@ namespace RENDAZO.Tabellen.Gebäude
                                 FrageStandardNutzung FrageStd = new FrageStandardNutzung(e);
                                 FrageStd.Owner = Hauptform.GetInstanz;
                                 FrageStd.ShowDialog();
+                                FrageStd.Dispose();
                             }
                             mIstBeimLadeTabelle = false;
                             break;
