@@ -62,17 +62,10 @@ namespace RENDAZO.Tests
             return rtn;
         }
 
-        private static string[] Namen(Etage pEtage)
+        private static string[] Namen(Etage pEtage, Func<Raum, string> pName)
         {
             string[] rtn = new string[pEtage.raeume.Count];
-            for (int i = 0; i < rtn.Length; i++) rtn[i] = pEtage.raeume[i].Bez;
-            return rtn;
-        }
-
-        private static string[] Kuerzel(Etage pEtage)
-        {
-            string[] rtn = new string[pEtage.raeume.Count];
-            for (int i = 0; i < rtn.Length; i++) rtn[i] = pEtage.raeume[i].Kbz;
+            for (int i = 0; i < rtn.Length; i++) rtn[i] = pName(pEtage.raeume[i]);
             return rtn;
         }
 
@@ -125,7 +118,7 @@ namespace RENDAZO.Tests
             // delete the second room
             ((IKopierLoeschbar)raum2).Delete(seite);
             Assert.Equal(2, etage.raeume.Count);
-            string[] raeume = Namen(etage);
+            string[] raeume = Namen(etage, r => r.Bez);
 
             // copy the house: a second house with its floor and rooms, shown in the tree
             ((IKopierLoeschbar)haus).copy();
@@ -134,7 +127,7 @@ namespace RENDAZO.Tests
             Haus hausKopie = projekt.haeuser[1];
             Assert.NotNull(baum.GetKnoten(hausKopie));
             Assert.Equal(1, hausKopie.gebaeude.etagen.Count);
-            Assert.Equal(raeume, Namen(hausKopie.gebaeude.etagen[0]));
+            Assert.Equal(raeume, Namen(hausKopie.gebaeude.etagen[0], r => r.Bez));
             // and delete it again: gone from the tree
             ((IKopierLoeschbar)hausKopie).Delete(seite);
             Assert.Null(baum.GetKnoten(hausKopie));
@@ -147,7 +140,7 @@ namespace RENDAZO.Tests
             Assert.Equal("Haus A", hausWieder.Bez);
             Assert.Equal(1, hausWieder.gebaeude.etagen.Count);
             Assert.Equal("EG", hausWieder.gebaeude.etagen[0].Bez);
-            Assert.Equal(raeume, Namen(hausWieder.gebaeude.etagen[0]));
+            Assert.Equal(raeume, Namen(hausWieder.gebaeude.etagen[0], r => r.Bez));
             Assert.Equal("Buero", raeume[0]);
             Assert.Equal(raumtypen, wieder.raumtypen.Count);
             // the only message on the way is the licence note of the main window
@@ -228,10 +221,10 @@ namespace RENDAZO.Tests
             ((IEinfuegpos)haus.gebaeude.etagen[0]).paste(seite);
 
             Projekt wieder = Oeffne();
-            Assert.Equal(new[] { "1", "3", "8", "4" }, Kuerzel(wieder.haeuser[0].gebaeude.etagen[0]));
-            Assert.Equal(new[] { "2", "5" }, Kuerzel(wieder.haeuser[0].gebaeude.etagen[1]));
-            Assert.Equal(new[] { "1", "3", "8" }, Kuerzel(wieder.haeuser[1].gebaeude.etagen[0]));
-            Assert.Equal(new[] { "2", "5" }, Kuerzel(wieder.haeuser[1].gebaeude.etagen[1]));
+            Assert.Equal(new[] { "1", "3", "8", "4" }, Namen(wieder.haeuser[0].gebaeude.etagen[0], r => r.Kbz));
+            Assert.Equal(new[] { "2", "5" }, Namen(wieder.haeuser[0].gebaeude.etagen[1], r => r.Kbz));
+            Assert.Equal(new[] { "1", "3", "8" }, Namen(wieder.haeuser[1].gebaeude.etagen[0], r => r.Kbz));
+            Assert.Equal(new[] { "2", "5" }, Namen(wieder.haeuser[1].gebaeude.etagen[1], r => r.Kbz));
         }
 
         [Fact]
