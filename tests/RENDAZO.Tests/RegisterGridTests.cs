@@ -375,17 +375,20 @@ namespace RENDAZO.Tests
                 Assert.Equal(1, ((Array)typeof(DataGrid).GetField("rows", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Grid(register, name))).Length);
         }
 
-        [Fact]
-        public void RaumResultateBehaltenIhrRasterNachGrafikAusUndEin()
+        // the room results and the 382/1 room temperatures, each on the page of its result node
+        [Theory]
+        [InlineData(typeof(RENDAZO.Register.Resultate.Projektwerte), typeof(Resultatknoten10), "tpgResultatRaum", "dgrRaumDaten")]
+        [InlineData(typeof(RENDAZO.Register.Resultate.LANLENOR3821Werte), typeof(Resultatknoten12), "tpgRaumTemperaturen", "dgrRaumTemperatur")]
+        public void RaumResultateBehaltenIhrRasterNachGrafikAusUndEin(Type pRegister, Type pKnoten, string pSeite, string pRaster)
         {
             Projekt projekt = Oeffne();
             NeuesHaus(projekt);
-            RENDAZO.Register.Resultate.Projektwerte register = new RENDAZO.Register.Resultate.Projektwerte();
+            RENDAZO.Register.RegisterGrundform register = (RENDAZO.Register.RegisterGrundform)Activator.CreateInstance(pRegister);
             Zeige(register);
-            foreach (IIcon knoten in projekt.haeuser[0].GetResultatknoten) { register.LadeTabelle(knoten); break; }
+            foreach (IIcon knoten in projekt.haeuser[0].GetResultatknoten) if (knoten.GetType() == pKnoten) register.LadeTabelle(knoten);
             TabControl reiter = (TabControl)register.Controls.Find("tbcHaus", true)[0];
-            reiter.SelectedTab = (TabPage)register.Controls.Find("tpgResultatRaum", true)[0];
-            DataGrid grid = Grid(register, "dgrRaumDaten");
+            reiter.SelectedTab = (TabPage)register.Controls.Find(pSeite, true)[0];
+            DataGrid grid = Grid(register, pRaster);
             // off, on, off, on: the room grid stands below the charts again, page height less 500
             // high, as IIconGrafik leaves it (under Mono, moving it before sizing it left it 0 high)
             for (int i = 0; i < 4; i++)

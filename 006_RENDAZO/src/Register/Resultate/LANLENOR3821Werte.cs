@@ -609,14 +609,13 @@ namespace RENDAZO.Register.Resultate
 			if (mLblStreuplotRaumTemp.Visible)
 			{
 				// With the charts shown, the grid moves below the chart panel and keeps 500 px of
-				// the tab height free. With them hidden, it fills the tab except for 20 px.
-				dgrRaumTemperatur.Location = new System.Drawing.Point(8, 480);
-				dgrRaumTemperatur.Size = new System.Drawing.Size(dgrRaumTemperatur.Width, tpgRaumTemperaturen.Height - 500);
+				// the tab height free. With them hidden, it fills the tab except for 20 px. Place and
+				// size are set at once, since under Mono moving the grid first left it 0 px high.
+				dgrRaumTemperatur.Bounds = new System.Drawing.Rectangle(8, 480, dgrRaumTemperatur.Width, tpgRaumTemperaturen.Height - 500);
 			}
 			else
 			{
-				dgrRaumTemperatur.Location = new System.Drawing.Point(8, 8);
-				dgrRaumTemperatur.Size = new System.Drawing.Size(dgrRaumTemperatur.Width, tpgRaumTemperaturen.Height - 20);
+				dgrRaumTemperatur.Bounds = new System.Drawing.Rectangle(8, 8, dgrRaumTemperatur.Width, tpgRaumTemperaturen.Height - 20);
 			}
 		}
 
