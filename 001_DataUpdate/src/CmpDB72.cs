@@ -336,6 +336,7 @@ namespace DataUpdate
             // System definitions are loaded before the zones and rooms that can refer to them.
             this.oleDbDataAdapterSystemZuluft.Fill(pDsDB);
             this.oleDbDataAdapterSystemLANLENOR3801Lueftung.Fill(pDsDB);
+            this.oleDbDataAdapterSystemLANLENOR3823Lueftung.Fill(pDsDB);
             this.oleDbDataAdapterSystemHeizgruppe.Fill(pDsDB);
             this.oleDbDataAdapterSystemBeleuchtung.Fill(pDsDB);
             this.oleDbDataAdapterRaBr.Fill(pDsDB);
@@ -408,6 +409,7 @@ namespace DataUpdate
             this.oleDbDataAdapterHaus.Update(pDsDB);
             this.oleDbDataAdapterSystemZuluft.Update(pDsDB);
             this.oleDbDataAdapterSystemLANLENOR3801Lueftung.Update(pDsDB);
+            this.oleDbDataAdapterSystemLANLENOR3823Lueftung.Update(pDsDB);
             this.oleDbDataAdapterSystemHeizgruppe.Update(pDsDB);
             this.oleDbDataAdapterSystemBeleuchtung.Update(pDsDB);
             this.oleDbDataAdapterRaBr.Update(pDsDB);

@@ -190,6 +190,22 @@ namespace RENDAZO.Tests
         }
 
         [Fact]
+        public void Version72BehaeltSystemLANLENOR3823Lueftung()
+        {
+            string lDatei = Path.Combine(mOrdner, "P72.lanlenor");
+            File.Copy(Path.Combine(mVorlagen, "Vorlage72.LANLENOR"), lDatei);
+            Sqlite3(lDatei, "INSERT INTO TB_Haus (ID, ProjID, Bez) VALUES (1, 0, 'Haus 72'); " +
+                "INSERT INTO TB_SystemLANLENOR3823Lueftung (ID, HausID, Kbz, Bez, Beschreibung, FrischluftWechsel, LueftungJahresprofilID, LueftungsStrategie, Reihenfolge) " +
+                "VALUES (5, 1, 'L1', 'Lueftung 3823', '', 0.5, 0, 1, 1);");
+            Assert.Equal(72, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
+
+            Assert.False(DataUpdate.Kopie.NeuesteVersion(lDatei));
+
+            Assert.Equal(80, DataUpdate.Kopie.ErmittleDBVersion(lDatei));
+            Assert.Equal("Lueftung 3823", Wert(lDatei, "SELECT Bez FROM TB_SystemLANLENOR3823Lueftung WHERE ID = 5 AND HausID = 1"));
+        }
+
+        [Fact]
         public void FalscheDateiendungWirdAbgelehnt()
         {
             string lDatei = Path.Combine(mOrdner, "Projekt.txt");
