@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using GL.DO;
 using GL.PfadName;
@@ -246,6 +247,115 @@ namespace RENDAZO.Tests
 
             Assert.Equal(sektoren1, raum1.sektoren.Count);
             Assert.Equal(sektoren2 + 1, raum2.sektoren.Count);
+        }
+        // a room of a new floor, as the wizard makes it
+        private static Raum NeuerRaum(Projekt pProjekt, IPage pSeite)
+        {
+            Etage etage = Etage.neu(Haus.neu(pProjekt.haeuser, pSeite).gebaeude.etagen, pSeite);
+            if (pProjekt.raumtypen.Count == 0)
+                RaumTyp.neu(pProjekt.raumtypen, pProjekt.GetRaumTypTypen.GetRaumTypTyp(RaumTypTypID.Nutzung), pSeite);
+            return Raum.neu(etage, pProjekt.raumtypen[0], pSeite);
+        }
+
+        // a radiator of a heating group copied beside itself: the group lists the copy in memory
+        // exactly as the file, opened again, does
+        [Fact]
+        public void HeizkoerperKopieStehtInDerGruppeWieInDerDatei()
+        {
+            IPage seite = Seite();
+            Projekt projekt = Oeffne();
+            Raum raum = NeuerRaum(projekt, seite);
+            SystemHeizgruppe gruppe = SystemHeizgruppe.neu(projekt.haeuser[0].GetSysteme.GetSystemHeizungen.GetSystemHeizgruppen, seite);
+            Heizkoerper heizkoerper = Heizkoerper.neu(raum.GetTechnikRaum.GetHeizkoerpern, seite);
+            heizkoerper.SystemHeizgruppe = gruppe;
+            heizkoerper.Update(seite);
+
+            ((IKopierLoeschbar)heizkoerper).copy();
+            ((IEinfuegpos)raum.GetTechnikRaum.GetHeizkoerpern).paste(seite);
+
+            Assert.Equal(2, raum.GetTechnikRaum.GetHeizkoerpern.Count);
+            Assert.Equal(Oeffne().haeuser[0].GetSysteme.GetSystemHeizungen.GetSystemHeizgruppen[0].Instanzen.Count, gruppe.Instanzen.Count);
+        }
+
+        // a room copied onto its floor takes its heating surface along
+        [Fact]
+        public void RaumKopieBehaeltDieHeizflaeche()
+        {
+            IPage seite = Seite();
+            Projekt projekt = Oeffne();
+            Raum raum = NeuerRaum(projekt, seite);
+            Heizflaeche.neu(raum.GetTechnikRaum.GetHeizflaechen, projekt.GetHeizflaechenTypen[0], seite);
+
+            ((IKopierLoeschbar)raum).copy();
+            ((IEinfuegpos)raum.etage).paste(seite);
+
+            Assert.Equal(1, raum.etage.raeume[1].GetTechnikRaum.GetHeizflaechen.Count);
+            Assert.Equal(1, Oeffne().haeuser[0].gebaeude.etagen[0].raeume[1].GetTechnikRaum.GetHeizflaechen.Count);
+        }
+
+        // a window type that gets a roller box without glazing and loses it again leaves no
+        // node of the box in the tree
+        [Fact]
+        public void RollladenKastenOhneGlasVerlaesstDenBaum()
+        {
+            IPage seite = Seite();
+            Projekt projekt = Oeffne();
+            projekt.GetSichtbareRegister.LANLENOR3801 = true;
+            projekt.SichtbarBaum(seite);
+            FensterTuereTypTyp tuere = projekt.fensterTuereTypTypen.Cast<FensterTuereTypTyp>().First(t => t is Tuere);
+            FensterTuereTyp typ = FensterTuereTyp.neu(projekt.fensterTuereTypen, tuere, seite);
+            typ.SetTypTyp(projekt.fensterTuereTypTypen.Cast<FensterTuereTypTyp>().First(t => t is FensterMitRollladenNichtBerechnet), seite);
+            RollladenKasten kasten = typ.GetRollladenKasten;
+            Assert.NotNull(kasten);
+
+            typ.SetTypTyp(tuere, seite);
+
+            Assert.Null(typ.GetRollladenKasten);
+            Assert.Null(((IPageBaum)seite).GetKnoten(kasten));
+        }
+
+        // the good fans of the complex simple ventilation unit: pressure over efficiency gives the
+        // specific power set beside them, below the typical pressure
+        [Fact]
+        public void EinfacheLueftungsanlageKomplexGutPasstZuSeinerLeistung()
+        {
+            Projekt projekt = Oeffne();
+            SystemLüftungsGerätAnlagenTyp typ = new SystemLüftungsGerätAnlagenTypEinfacheLüftungsanlageKomplex(projekt);
+            SystemLüftungsGerätAnlagenStandard gut = new SystemLüftungsGerätAnlagenStandardGut(projekt);
+            SystemLüftungsGerätAnlagenStandard typisch = new SystemLüftungsGerätAnlagenStandardTypisch(projekt);
+
+            float leistung = typ.DRVVentilatorZUL(gut) / (typ.WirkungsgragVentilatorZUL(gut) * 36)
+                           + typ.DRVVentilatorABL(gut) / (typ.WirkungsgragVentilatorABL(gut) * 36);
+            Assert.InRange(leistung, typ.SpezLeistungZW - 0.01f, typ.SpezLeistungZW + 0.01f);
+            Assert.True(typ.DRVVentilatorZUL(gut) <= typ.DRVVentilatorZUL(typisch));
+            Assert.True(typ.DRVVentilatorABL(gut) <= typ.DRVVentilatorABL(typisch));
+        }
+
+        // the heated floor against outside air reads its short label under the floor key BO
+        [Fact]
+        public void BodenHeizungLiestIhrKuerzelUnterBO()
+        {
+            Projekt projekt = Oeffne();
+            Assert.Equal(new GL.Sprache.IdeaNetWin("ArtKbzBOBTH", projekt.sprache).SprachText, new BodenHeizung(projekt).Kbz);
+        }
+
+        // the room-load grades are read by index
+        [Fact]
+        public void RaumbelastungsgradePerIndex()
+        {
+            GL.SA.RaumbelastungsgradListe liste = Oeffne().GetRaumbelastungsgradListe;
+            Assert.Same(liste.A, liste[0]);
+            Assert.Same(liste.BLNG100, liste[liste.Count - 1]);
+        }
+
+        // the heating, cooling and ventilation nodes of a room offer no exhaust air to add
+        [Fact]
+        public void Technik3804KnotenBietenKeineAbluft()
+        {
+            IPage seite = Seite();
+            GL.SA.TechnikRaum technik = NeuerRaum(Oeffne(), seite).GetTechnikRaum;
+            foreach (IChild knoten in new IChild[] { technik.GetHeizungenLANLENOR3804, technik.GetKühlungenLANLENOR3804, technik.GetLüftungenLANLENOR3804 })
+                Assert.DoesNotContain(knoten.metaTypen.Cast<object>(), m => m is GL.MT.MtAbluft);
         }
     }
 }

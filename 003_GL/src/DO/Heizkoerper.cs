@@ -149,12 +149,12 @@ namespace GL.DO
                     if (lCloneDlo.Bez.Length >= 50)
                         lCloneDlo.Bez = lCloneDlo.Bez.Remove(50, lCloneDlo.Bez.Length - 50);
 
-                    // The clone's own SysHGID is still set when the constructor runs, so the copy
-                    // may register with the original's group while the field is then set to 0.
+                    // The copy starts without a heating group, in memory as in its row, so
+                    // SysHGID is cleared before the constructor looks the group up.
+                    lCloneDlo.SysHGID = 0;
                     Heizkoerper lCopy = new Heizkoerper(pParent, lCloneDlo);
                     lCloneDlo.RaBrID = ((GL.SA.IDBID)pParent.GetTechnik.GetRaumBereich).ID;
                     // The copy is attached to the target room area and inserted as a new row.
-                    lCloneDlo.SysHGID = 0;
                     lCloneDlo.Insert();
                     return lCopy;
                 }

@@ -1008,6 +1008,11 @@ namespace GL.DO
                 heizkoerper.copy(mRaum.mTechnik.GetHeizkoerpern, pIPage, false);
             }
 
+            foreach (Heizflaeche heizflaeche in euerRaum.GetTechnikRaum.GetHeizflaechen)
+            {
+                heizflaeche.copy(mRaum.GetTechnikRaum.GetHeizflaechen, pIPage, false);
+            }
+
 
             foreach (Geraet g in euerRaum.GetTechnikRaum.GetGeraete)
             {

@@ -89,11 +89,11 @@ namespace GL.DO
         /// </summary>
         internal void Dispose(IPage pGUIObjekt)
         {
-            // Only a box under a Transparent is in the tree and is removed from it. The link is
-            // then cleared on the window or door type in both cases.
+            // The box leaves the tree wherever SichtbarBaum put it, under a Transparent or under
+            // the type itself. The link is then cleared on the window or door type in both cases.
+            pGUIObjekt.Remove(this);
             if (mParent is Transparent)
             {
-                pGUIObjekt.Remove(this);
                 ((Transparent)mParent).GetFensterTuereTyp.SetRollladenKasten = null;
             }
             else

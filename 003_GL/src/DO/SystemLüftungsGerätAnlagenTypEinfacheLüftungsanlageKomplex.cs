@@ -19,10 +19,10 @@ namespace GL.DO
             mFeuchteRückgewinnungTypisch = 50;
             mFeuchteRückgewinnungGut = 70;
             // Supply and exhaust share the same pressures and powers in both variants.
-            mDRVVentilatorZULGut = 520f;
+            mDRVVentilatorZULGut = 370f;
             mWirkungsgragVentilatorZULGut = 75f;
             mSpezLeistungZULZW = 0.14f;
-            mDRVVentilatorABLGut = 520f;
+            mDRVVentilatorABLGut = 370f;
             mWirkungsgragVentilatorABLGut = 75f;
             mSpezLeistungABLZW = 0.14f;
 

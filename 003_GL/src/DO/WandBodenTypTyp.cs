@@ -1334,7 +1334,7 @@ namespace GL.DO
         /// <summary>
         /// The key text is passed as written and must match the language entry exactly.
         /// </summary>
-        public override string Kbz { get { return getText("B0BTH"); } }
+        public override string Kbz { get { return getText("BOBTH"); } }
 
         public override int ID
         {

@@ -83,7 +83,7 @@ namespace GL.SA {
 		Sammlungabstrcls IChild.Find(System.Type type) {return IChildImp.Find(this, type); }
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {return base.GetEnumerator();}
 		IParent IChild.Index(int i) {return (IParent)List[i];}
-		Metatypen IChild.metaTypen {get {return new MtnAblufte(this);}}
+		Metatypen IChild.metaTypen {get {return new MtnkeinTypVorhanden(this);}}
 
 		#endregion
 		#region IIcon

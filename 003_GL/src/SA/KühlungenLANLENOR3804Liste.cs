@@ -101,7 +101,7 @@ namespace GL.SA
 
         GL.MN.Metatypen DO.IChild.metaTypen
         {
-            get { return (GL.MN.Metatypen)new MN.MtnAblufte(this); }
+            get { return (GL.MN.Metatypen)new MN.MtnkeinTypVorhanden(this); }
         }
 
         #endregion

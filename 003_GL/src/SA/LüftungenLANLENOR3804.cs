@@ -51,7 +51,7 @@ namespace GL.SA
 		IParent IChild.Index(int i) {return (IParent)List[i];}
 		#endregion
 
-		Metatypen IChild.metaTypen { get{return new MtnAblufte(this);} }
+		Metatypen IChild.metaTypen { get{return new MtnkeinTypVorhanden(this);} }
 
 		#region IIcon Member
 		int IIcon.ID {get {return 100;}}

@@ -71,13 +71,11 @@ namespace GL.SA
         }
         #endregion
         #region "Eigenschaften"
-        public GL.DO.Himmelsrichtung this[int index]
+        public GL.DO.Raumbelastungsgrad this[int index]
         {
             get
             {
-                // The indexer casts to Himmelsrichtung, but the list holds only Raumbelastungsgrad
-                // objects, so the cast succeeds only if those types are related.
-                return (GL.DO.Himmelsrichtung)List[index];
+                return (GL.DO.Raumbelastungsgrad)List[index];
             }
         }
         /// <summary>
