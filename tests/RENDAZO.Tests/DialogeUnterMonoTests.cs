@@ -294,6 +294,29 @@ namespace RENDAZO.Tests
                 Assert.Equal(hausknoten.Nodes[i - 1].Bounds.Bottom, hausknoten.Nodes[i].Bounds.Top);
         }
 
+        // the material import: Holz picked, then a source whose one material is an insulation:
+        // the grid shows that material, of the category the list shows
+        [Fact]
+        public void BaustoffImportFolgtNachQuellenwechselDerKategorieliste()
+        {
+            DataUpdateTests.Sqlite3(mOrdner + "Stammdaten.mdb", "INSERT INTO TB_BaustoffStammQuelle (Bez, ID) VALUES ('Hersteller', 2); " +
+                "INSERT INTO TB_BaustoffStamm (Bez_deutsch, Bez_franzoesisch, Bez_italienisch, Dicke, ID, IstRWert, Kategorie, LamdaD, Quelle, Rho, RWert, SpezWaermekapazitaet, Ueberwacht, Waermeleitfaehigkeit) " +
+                "VALUES ('Steinwolle', 'Laine de roche', 'Lana di roccia', 0.1, 14, 0, 3, 1.0, 2, 40.0, 2.703, 0.6, 1, 0.037)");
+            mHauptform = new Hauptform(new string[] { Vorlage("Projekt.lanlenor") }, mBenutzer);
+            Projekt projekt = mHauptform.GetProjekt;
+            ImpBaustoff import = new ImpBaustoff(Aufbau.neu(WandBodenTyp.neu(projekt.wandBodenTypen, projekt.wandbodentyptypen[0], mSeite), mSeite));
+            import.Show();
+            ListBox kategorien = Steuerelement<ListBox>(import, "lstFilterKategorie");
+            System.Data.DataView baustoffe = (System.Data.DataView)Steuerelement<DataGrid>(import, "dataGrid1").DataSource;
+            kategorien.SelectedIndex = kategorien.Items.Count - 1;
+            Assert.Equal(4, ((System.Data.DataRowView)kategorien.SelectedItem)["ID"]);
+            Steuerelement<ComboBox>(import, "cboFilterQuelle").SelectedIndex = 2;
+            Assert.Equal(1, baustoffe.Count);
+            Assert.Equal(3, ((System.Data.DataRowView)kategorien.SelectedItem)["ID"]);
+            Assert.Equal(3, baustoffe[0]["Kategorie"]);
+            import.Close();
+        }
+
         // Datei -> Beenden wrote the window's place; the next start shows it there, not centred
         [Fact]
         public void HauptformStehtAnDerGespeichertenStelle()

@@ -422,5 +422,69 @@ namespace RENDAZO.Tests
             DataGrid grid = Grid(register, "dgrWärmelasten");
             grid.DrawToBitmap(new Bitmap(grid.Width, grid.Height), new Rectangle(0, 0, grid.Width, grid.Height));
         }
+
+        // on the Bauteile tab, a name typed into the third row is copied down to the fourth
+        [Fact]
+        public void RaumBauteileWertNachUntenKopieren()
+        {
+            Etage etage;
+            RENDAZO.Register.Gebäude.Raum register;
+            Raeume(out register, out etage);
+            ((TabControl)register.Controls.Find("tppRaeume", true)[0]).SelectedTab = (TabPage)register.Controls.Find("tpgBauteile", true)[0];
+            DataGrid grid = Grid(register, "dgrBauteile");
+            int spalte = Spalte(grid, "dgcBez");
+            grid.CurrentCell = new DataGridCell(2, spalte);
+            Application.DoEvents();
+            ((DataGridTextBoxColumn)grid.TableStyles[0].GridColumnStyles[spalte]).TextBox.Text = "Lager";
+            Application.DoEvents();
+            register.IIconCopyDown();
+            Assert.Equal("Lager", Oeffne().haeuser[0].gebaeude.etagen[0].raeume[3].Bez);
+        }
+
+        // the third room sheet of the printout shows the winter flow temperature in its winter column
+        [Fact]
+        public void RaumDruckZeigtDieWinterVorlauftemperatur()
+        {
+            Etage etage = NeuesHaus(Oeffne());
+            RaumLANLENOR3804 raum = etage.raeume[0].GetRaumLANLENOR3804;
+            raum.TabsMaxVorlaufTempSommer = 20;
+            raum.TabsMaxVorlaufTempWinter = 28;
+            string mitWinter = Blatt3(etage);
+            raum.TabsMaxVorlaufTempWinter = 20;
+            Assert.NotEqual(mitWinter, Blatt3(etage));
+        }
+
+        private static string Blatt3(Etage pEtage)
+        {
+            RENDAZO.Drucken.EingabeDatenRaumBlatt3 blatt = new RENDAZO.Drucken.EingabeDatenRaumBlatt3(pEtage.etagen.gebaeude.haus, pEtage.raeume, 0, 1);
+            System.Text.StringBuilder rtn = new System.Text.StringBuilder();
+            using (Bitmap bild = new Bitmap(1500, 300))
+            {
+                using (Graphics g = Graphics.FromImage(bild))
+                {
+                    g.Clear(Color.White);
+                    blatt.BerechneOptimaleHoBr(g);
+                    blatt.Drucken();
+                }
+                for (int x = 0; x < bild.Width; x++)
+                    for (int y = 0; y < bild.Height; y++) rtn.Append(bild.GetPixel(x, y).ToArgb()).Append(' ');
+            }
+            return rtn.ToString();
+        }
+
+        // the window-type table refuses an emptied type, and later edits still reach the type
+        [Fact]
+        public void FensterTypSchreibtNachLeeremTypWeiterZurueck()
+        {
+            Projekt projekt = Oeffne();
+            GL.Bibliothek.FensterTuereTypImp bibliothek = new GL.Bibliothek.FensterTuereTypImp(projekt);
+            bibliothek.DatenImportieren(projekt.fensterTuereTypen, bibliothek.GibDataSet().Tables["TB_FensterTuereTyp"].Rows[0], mHauptform.IPageBaum);
+            RENDAZO.Tabellen.Stammdaten.FensterTüreTyp tabelle = new RENDAZO.Tabellen.Stammdaten.FensterTüreTyp();
+            tabelle.LadeTabelle(projekt.fensterTuereTypen);
+            DataRow zeile = tabelle.Rows[0];
+            Assert.ThrowsAny<InvalidCastException>(() => zeile["dgcArt"] = DBNull.Value);
+            zeile["dgcBez"] = "Neu";
+            Assert.Equal("Neu", projekt.fensterTuereTypen[0].Bez);
+        }
     }
 }

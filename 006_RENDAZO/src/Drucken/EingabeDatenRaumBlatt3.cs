@@ -193,10 +193,10 @@ namespace RENDAZO.Drucken {
             TextblockLinks(69 * mZeichenBreiteVonM, ho, mFontK);
             for (int i = mVon; i < mBis; i++) { mTexte[i - mVon, 0] = mVerwendeteRäume[i].GetRaumLANLENOR3804.GetTabsRegelung.Bez; }
             TextblockLinks(74 * mZeichenBreiteVonM, ho, mFontK);
-            // Both flow-temperature columns are filled from TabsMaxVorlaufTempSommer.
+            // The summer flow temperature, then the winter one, as the headings stand.
             for (int i = mVon; i < mBis; i++) { mTexte[i - mVon, 0] = LadeMitKein(mVerwendeteRäume[i].GetRaumLANLENOR3804.TabsMaxVorlaufTempSommer, 1); }
             TextblockRechts(84 * mZeichenBreiteVonM, ho, mFontK);
-            for (int i = mVon; i < mBis; i++) { mTexte[i - mVon, 0] = LadeMitKein(mVerwendeteRäume[i].GetRaumLANLENOR3804.TabsMaxVorlaufTempSommer, 1); }
+            for (int i = mVon; i < mBis; i++) { mTexte[i - mVon, 0] = LadeMitKein(mVerwendeteRäume[i].GetRaumLANLENOR3804.TabsMaxVorlaufTempWinter, 1); }
             TextblockRechts(89 * mZeichenBreiteVonM, ho, mFontK);
             for (int i = mVon; i < mBis; i++) { mTexte[i - mVon, 0] = LadeMitKein(mVerwendeteRäume[i].GetRaumLANLENOR3804.TabsBelegungsdichte, 2); }
             TextblockRechts(94 * mZeichenBreiteVonM, ho, mFontK);

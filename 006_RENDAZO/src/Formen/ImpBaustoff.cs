@@ -224,6 +224,8 @@ namespace RENDAZO.Formen
 		private void  BaueFilterKategorie()
 		{
 			mLook = true;
+			// Erst die Kategorien der Quelle, damit der Filter die Kategorie nimmt, die die Liste dann zeigt.
+			this.KategorieNichtSichtbar();
 			string fname="";
 			bool weiteresKrit = false;
 
@@ -240,7 +242,6 @@ namespace RENDAZO.Formen
 			}
 
 			mDVw.RowFilter = fname;
-			this.KategorieNichtSichtbar();
 			mLook = false;
 		}		
 		

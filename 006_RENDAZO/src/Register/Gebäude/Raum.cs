@@ -720,6 +720,8 @@ namespace RENDAZO.Register.Gebäude
 				return dgrAbmessungen;
 			else if(tppRaeume.SelectedTab == tpgKonstruktionen) 
 				return dgrKonstruktionen;
+			else if(tppRaeume.SelectedTab == tpgBauteile)
+				return dgrBauteile;
 			else if(tppRaeume.SelectedTab == tpgWärmelasten)
 				return dgrWärmelasten;
 			else if(tppRaeume.SelectedTab == tpgLüftung) 				

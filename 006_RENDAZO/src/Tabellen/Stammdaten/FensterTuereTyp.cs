@@ -83,10 +83,11 @@ namespace RENDAZO.Tabellen.Stammdaten
                         EingabeKontrolle.Bezeichnung(e);
                         break;
                     case "dgcArt":
+                        // An empty type fails this cast and is rejected before the flag is raised.
+                        FensterTuereTypTyp = (FensterTuereTypTyp)e.ProposedValue;
                         // The flag is raised so the three derived cells below are set without
                         // validation and without a write-back for each one.
                         mIstBeimLadeTabelle = true;
-                        FensterTuereTypTyp = (FensterTuereTypTyp)e.ProposedValue;
                         // Doors have no g values or Fg, so these cells are emptied; windows get
                         // the defaults 0.6, 0.14 and 0.7.
                         if (FensterTuereTypTyp.IstTuere)
