@@ -1045,6 +1045,11 @@ namespace DL
             {
                 get { return (int)mOleDbDataReader["Standby"]; }
             }
+
+            internal bool IstStandardNutzung
+            {
+                get { return (bool)mOleDbDataReader["IstStandardNutzung"]; }
+            }
         }
 
         internal class Zuluft_LReader : Reader

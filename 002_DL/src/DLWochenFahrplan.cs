@@ -59,8 +59,7 @@ namespace DL
 			mUserDbProj.Con.WochenFahrplan_D(DBID);
 		}
 		/// <summary>
-		/// Loads all weekly schedules. IstStandardNutzung is not read from the reader and keeps its
-		/// default of true on every loaded object.
+		/// Loads all weekly schedules.
 		/// </summary>
 		public static DLWochenFahrplan[] Select( UserDbProj pUserDbProj )
 		{
@@ -82,6 +81,7 @@ namespace DL
 				o.SoID = rdr.SoIDMitNull;
 				o.AnzahlArbeitstage = rdr.AnzahlArbeitstag;
 				o.Standby = rdr.Standby;
+				o.IstStandardNutzung = rdr.IstStandardNutzung;
 				myAL.Add(o);
 			}
 			rdr.Close();

@@ -346,7 +346,7 @@ namespace RENDAZO.Tests
 
         // A record that is loaded, changed and saved keeps the values Select reads back: the
         // month order of a meteo month, the monitored flag of a layer and the standard-use flag
-        // of a day schedule.
+        // of a day and a week schedule.
         [Fact]
         public void GeladenGeaendertGespeichertBehaeltGespeicherteWerte()
         {
@@ -370,6 +370,14 @@ namespace RENDAZO.Tests
             plan2.Std1 = 0.5f;
             plan2.Updata();
             Assert.False(DLTagesFahrplan.Select(mDb).Single(p => p.ID == plan.ID).IstStandardNutzung);
+
+            DLWochenFahrplan woche = new DLWochenFahrplan(mDb) { Bez = "Eigene Woche", IstStandardNutzung = false };
+            woche.Insert();
+            DLWochenFahrplan woche2 = DLWochenFahrplan.Select(mDb).Single(w => w.ID == woche.ID);
+            Assert.False(woche2.IstStandardNutzung);
+            woche2.Standby = 20;
+            woche2.Updata();
+            Assert.False(DLWochenFahrplan.Select(mDb).Single(w => w.ID == woche.ID).IstStandardNutzung);
         }
 
         private string[] MinergieRaeume(int pHausID)
