@@ -125,8 +125,7 @@ namespace DL
 			{
 				DBID = rdr.ID;
 				HausID = rdr.HausID;
-				// Kbz is set to a fixed text instead of a reader column.
-				Kbz = "Guten Tag";
+				Kbz = rdr.Kbz;
 				Bez = rdr.TB_Nutzung_Bez;
 				EinheitID = rdr.EinheitIDMitNull;
 			}

@@ -345,8 +345,8 @@ namespace RENDAZO.Tests
         }
 
         // A record that is loaded, changed and saved keeps the values Select reads back: the
-        // month order of a meteo month, the monitored flag of a layer and the standard-use flag
-        // of a day and a week schedule.
+        // month order of a meteo month, the monitored flag of a layer, the standard-use flag
+        // of a day and a week schedule, and the short name of a 380/1 (2006) usage.
         [Fact]
         public void GeladenGeaendertGespeichertBehaeltGespeicherteWerte()
         {
@@ -378,6 +378,16 @@ namespace RENDAZO.Tests
             woche2.Standby = 20;
             woche2.Updata();
             Assert.False(DLWochenFahrplan.Select(mDb).Single(w => w.ID == woche.ID).IstStandardNutzung);
+
+            DLNutzung nutzung = new DLNutzung("Buero", mDb) { HausID = 2, Kbz = "B1" };
+            nutzung.Insert();
+            Nutzung38012006 n2006 = new Nutzung38012006(mDb) { Bez = "Buero" };
+            n2006.nutzung = nutzung;
+            n2006.Insert();
+            DLNutzung nutzung2 = Nutzung38012006Lade.Select(2, mDb).Single().mAllgemein;
+            Assert.Equal("B1", nutzung2.Kbz);
+            nutzung2.Updata();
+            Assert.Equal("B1", DLNutzung.Select(2, mDb).Single().Kbz);
         }
 
         private string[] MinergieRaeume(int pHausID)
