@@ -248,7 +248,7 @@ namespace DL
                 MeteoStation atr = new MeteoStation(pUserDbProj);
                 atr.DBID = rdr.ID;
 
-                // Kbz is not read here, so a loaded station keeps the inherited default for Kbz.
+                atr.Kbz = rdr.Kbz;
                 atr.Bez = rdr.Bez;
                 atr.Hoehe = rdr.Hoehe;
                 atr.Beschreibung = rdr.Beschreibung;

@@ -346,10 +346,18 @@ namespace RENDAZO.Tests
 
         // A record that is loaded, changed and saved keeps the values Select reads back: the
         // month order of a meteo month, the monitored flag of a layer, the standard-use flag
-        // of a day and a week schedule, and the short name of a 380/1 (2006) usage.
+        // of a day and a week schedule, and the short name of a 380/1 (2006) usage and of a
+        // meteo station.
         [Fact]
         public void GeladenGeaendertGespeichertBehaeltGespeicherteWerte()
         {
+            MeteoStation station = new MeteoStation(mDb) { Kbz = "ST1", Bez = "Station" };
+            station.Insert();
+            MeteoStation station2 = MeteoStation.Select(mDb).Single(m => m.ID == station.ID);
+            station2.Hoehe = 500;
+            station2.Updata();
+            Assert.Equal("ST1", MeteoStation.Select(mDb).Single(m => m.ID == station.ID).Kbz);
+
             DLMeteoZusatz monat = new DLMeteoZusatz(mDb) { MTID = 5, Order = 3, taMittel = 1f };
             monat.Insert();
             DLMeteoZusatz monat2 = DLMeteoZusatz.Select(5, mDb).Single();

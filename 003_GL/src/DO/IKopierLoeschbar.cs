@@ -5,6 +5,7 @@ namespace GL.DO
   /// <summary>
   /// entfernt das Objec aus dem Projekt
   /// </summary>
+  /// <param name="pGuiObject">The page, so that the user interface can be told about the removal.</param>
     void Delete(IPage pGuiObject);
     /// <summary>
     /// Puts the object onto the project clipboard.
